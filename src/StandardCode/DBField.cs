@@ -1,0 +1,10 @@
+namespace StandardCode
+{
+    /// <summary>
+    /// One field of a database record. frmPartDetails names it in a using alias and uses no
+    /// member of it.
+    /// </summary>
+    public class DBField
+    {
+    }
+}

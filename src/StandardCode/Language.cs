@@ -1,0 +1,9 @@
+namespace StandardCode
+{
+    /// <summary>Languages MessagesClass has texts in.</summary>
+    public enum Language
+    {
+        Greek,
+        Spanish
+    }
+}
