@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using StandardCode;
 using System.Data;
+using easyInvoicing;
 
 /// <summary>
 /// Record for one measure unit; Precision is the number of decimals its quantities take.

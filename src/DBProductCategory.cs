@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using StandardCode;
 using System.Data;
+using easyInvoicing;
 
 /// <summary>
 /// Record for one product category.

@@ -1,3 +1,4 @@
+using easyInvoice.Popups;
 partial class FrmInstantInvoiceReturnDetails
 {
     private System.ComponentModel.IContainer components = null;

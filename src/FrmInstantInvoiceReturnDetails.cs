@@ -1,5 +1,6 @@
 using easyInvoice.Properties;
 using Microsoft.Reporting.WinForms;
+using PrintingEngine;
 using StandardCode;
 using System;
 using System.Data;
@@ -487,6 +488,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
             // Copies a line of the original invoice into a new return line.
             Invoice.InvoiceItems.Add(new DBInvoiceReturnItem()
             {
+                RuntimeKey = Invoice.getNextRuntimeKey(),
                 InvoiceReturnItemId = newItem.InvoiceItemId,
                 InvoiceReturnId = newItem.InvoiceId,
                 Description = newItem.Description,

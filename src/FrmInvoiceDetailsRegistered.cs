@@ -1,4 +1,4 @@
-using easyInvoice.Class_Files;
+using easyInvoice;
 using easyInvoice.Popups;
 using Microsoft.Reporting.WinForms;
 using PrintingEngine;
@@ -30,6 +30,7 @@ public class FrmInvoiceDetailsRegistered : Form
     private StandardCode.StandardControls.AdvControl txtCancellationReason;
     private Button btnAlterInvoice;
     private Button button1;
+    private Button btnPrint;
 
     /// <summary>
     /// Fills the read-only fields from the invoice. Status code 2 counts as cancelled: the cancel
@@ -273,6 +274,7 @@ public class FrmInvoiceDetailsRegistered : Form
         this.button1 = new System.Windows.Forms.Button();
         this.btnAlterInvoice = new System.Windows.Forms.Button();
         this.btnClose = new System.Windows.Forms.Button();
+        this.btnPrint = new System.Windows.Forms.Button();
         this.tableLayoutPanel1.SuspendLayout();
         this.tableLayoutPanel3.SuspendLayout();
         this.SuspendLayout();
@@ -307,6 +309,7 @@ public class FrmInvoiceDetailsRegistered : Form
         this.tableLayoutPanel3.Controls.Add(this.txtCancellationReason, 0, 9);
         this.tableLayoutPanel3.Controls.Add(this.btnAlterInvoice, 1, 1);
         this.tableLayoutPanel3.Controls.Add(this.button1, 1, 0);
+        this.tableLayoutPanel3.Controls.Add(this.btnPrint, 0, 1);
         this.tableLayoutPanel3.Name = "tableLayoutPanel3";
         // 
         // label2
@@ -556,6 +559,10 @@ public class FrmInvoiceDetailsRegistered : Form
         this.btnAlterInvoice.Name = "btnAlterInvoice";
         this.btnAlterInvoice.UseVisualStyleBackColor = false;
         this.btnAlterInvoice.Click += new System.EventHandler(this.btnAlterInvoice_Click);
+        resources.ApplyResources(this.btnPrint, "btnPrint");
+        this.btnPrint.Image = easyInvoice.Properties.Resources.printer;
+        this.btnPrint.Name = "btnPrint";
+        this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
         // 
         // btnClose
         // 

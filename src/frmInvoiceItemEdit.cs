@@ -1,5 +1,5 @@
-using easyInvoice.Class_Files;
 using easyInvoice.Reports;
+using easyInvoicing;
 using System.Windows.Forms;
 
 /// <summary>

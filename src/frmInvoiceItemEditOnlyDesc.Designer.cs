@@ -1,3 +1,4 @@
+using easyInvoicing;
 partial class frmInvoiceItemEditOnlyDesc
 {
     private System.ComponentModel.IContainer components = null;

@@ -1,3 +1,4 @@
+using easyInvoicing;
 using System.Windows.Forms;
 
 public class frmOfferItemEdit : Form

@@ -14,6 +14,7 @@ public partial class frmSupplierMng : Form
   private TabPage tabPage2;
   private ucSupplierCharges ucSupplierCharges1;
   private Button btnClose;
+  private Button btnEditSupplier;
   private ucSupplierPayments ucSupplierPayments1;
   private TableLayoutPanel tableLayoutPanel2;
   private AdvControl txtDescription;
@@ -47,6 +48,7 @@ public partial class frmSupplierMng : Form
     this.nOldBalance = new AdvControl();
     this.dOldBalanceDate = new AdvControl();
     this.btnClose = new Button();
+    this.btnEditSupplier = new Button();
     this.tbcInvPayments = new TabControl();
     this.tabPage1 = new TabPage();
     this.tabPage2 = new TabPage();
@@ -90,6 +92,7 @@ public partial class frmSupplierMng : Form
     this.tableLayoutPanel2.Controls.Add((Control) this.txtNotes, 1, 1);
     this.tableLayoutPanel2.Controls.Add((Control) this.nOldBalance, 2, 0);
     this.tableLayoutPanel2.Controls.Add((Control) this.dOldBalanceDate, 2, 1);
+    this.tableLayoutPanel2.Controls.Add((Control) this.btnEditSupplier, 2, 2);
     this.tableLayoutPanel2.Dock = DockStyle.Fill;
     this.tableLayoutPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f);
     this.tableLayoutPanel2.Location = new System.Drawing.Point(2, 2);
@@ -323,6 +326,12 @@ public partial class frmSupplierMng : Form
     this.btnClose.Text = "Κλείσιμο";
     this.btnClose.UseVisualStyleBackColor = false;
     this.btnClose.Click += new EventHandler(this.btnClose_Click);
+    this.btnEditSupplier.Dock = DockStyle.Fill;
+    this.btnEditSupplier.Margin = new Padding(1, 1, 1, 1);
+    this.btnEditSupplier.Name = "btnEditSupplier";
+    this.btnEditSupplier.TabIndex = 8;
+    this.btnEditSupplier.Text = "Επεξεργασία Στοιχείων";
+    this.btnEditSupplier.Click += new EventHandler(this.btnEditSupplier_Click);
     this.tbcInvPayments.Appearance = TabAppearance.Buttons;
     this.tbcInvPayments.Controls.Add((Control) this.tabPage1);
     this.tbcInvPayments.Controls.Add((Control) this.tabPage2);

@@ -21,6 +21,7 @@ public partial class frmSupplierMng : Form
     this.ucSupplierPayments1.SupplierId = this.Supplier.SupplierId;
     this.ucSupplierPaymentReturns1.SupplierId = this.Supplier.SupplierId;
     this.ucSupplierReturns1.initializeSupplier(this.Supplier.SupplierId);
+    this.ucSupplierCharges1.initializeSupplier(this.Supplier.SupplierId);
   }
 
   private void btnClose_Click(object sender, EventArgs e)

@@ -191,11 +191,13 @@ CREATE TABLE IF NOT EXISTS PaymentType (
     IsCheque TINYINT(1) NOT NULL DEFAULT 0
 );
 
-INSERT IGNORE INTO PaymentType (PaymentTypeId, Description, IsCredit, IsCheque) VALUES
-    (1, 'Μετρητά', 0, 0),
-    (2, 'Επιταγή', 0, 1),
-    (3, 'Κατάθεση σε τράπεζα', 0, 0),
-    (4, 'Πίστωση', 1, 0);
+-- Type 1 is the default of the instant payment (FrmInstantPayment), which starts as on credit.
+INSERT INTO PaymentType (PaymentTypeId, Description, IsCredit, IsCheque) VALUES
+    (1, 'Πίστωση', 1, 0),
+    (2, 'Μετρητά', 0, 0),
+    (3, 'Επιταγή', 0, 1),
+    (4, 'Κατάθεση σε τράπεζα', 0, 0)
+ON DUPLICATE KEY UPDATE Description = VALUES(Description), IsCredit = VALUES(IsCredit), IsCheque = VALUES(IsCheque);
 
 DELIMITER //
 

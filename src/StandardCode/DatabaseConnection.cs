@@ -2,6 +2,8 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace StandardCode
 {
@@ -11,6 +13,9 @@ namespace StandardCode
     /// </summary>
     public static class DatabaseConnection
     {
+        /// <summary>The logged-in user's name, written into the action log; the log-in sets it.</summary>
+        public static string UserName;
+
         private static SqlCommand createCommand(string procedureName, SqlParameter[] parameters)
         {
             SqlCommand cmd = new SqlCommand(procedureName, new SqlConnection(ConfigurationManager.AppSettings["dbInfo"]));
@@ -30,6 +35,7 @@ namespace StandardCode
             {
                 cmd.Connection.Open();
                 action(cmd);
+                logAction(procedureName, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -44,6 +50,29 @@ namespace StandardCode
                 cmd.Connection.Dispose();
                 cmd.Dispose();
             }
+        }
+
+        /// <summary>
+        /// The action log: after a successful dbo.[prefix]saveX or dbo.[prefix]deleteX, one entry with
+        /// the table X, the parameters' names and values (as sent, ids as returned; passwords hidden)
+        /// and UserName. The date is the database's.
+        /// </summary>
+        private static void logAction(string procedureName, SqlParameter[] parameters)
+        {
+            Match m = Regex.Match(procedureName, @"(save|delete)([A-Z]\w*)$");
+            if (!m.Success || parameters == null)
+            {
+                return;
+            }
+            string details = string.Join("; ", parameters.Select(p => p.ParameterName + "="
+                + (p.ParameterName.ToLower().Contains("password") ? "***" : GeneralCode.getString(p.Value))));
+            run("dbo.logAction", new SqlParameter[]
+            {
+                new SqlParameter("TableName", m.Groups[2].Value),
+                new SqlParameter("ColumnNames", string.Join(", ", parameters.Select(p => p.ParameterName))),
+                new SqlParameter("Details", (m.Groups[1].Value == "delete" ? "Διαγραφή: " : "") + details),
+                new SqlParameter("UserName", (object)UserName ?? DBNull.Value)
+            }, cmd => cmd.ExecuteNonQuery());
         }
 
         public static bool executeStoredProcedure(string procedureName, SqlParameter[] parameters)

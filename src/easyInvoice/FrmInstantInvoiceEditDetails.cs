@@ -223,6 +223,10 @@ namespace easyInvoice
             Invoice.InvoiceDescription = txtInvoiceDescription.FieldValue;
             Invoice.Notes = txtNotes.FieldValue;
             Invoice.CustomerInvoiceName = ddlContact.DisplayValue;
+            if (((Button)sender).Name == "btnRegister")
+            {
+                Invoice.Status = InvoiceStatus.Registered;
+            }
             DBInvoice invoice = new DBInvoice();
             invoice.CustomerId = Invoice.CustomerId;
 

@@ -40,7 +40,6 @@ namespace easyInvoice
         private frmRALVIBEX_Reports AccountantReports;
         private frmCreditNotes CreditNotes;
         private frmExpensesReturn expenseReturns;
-        private frmDocsNeedFixing tobefixed;
         private frmOfferProducts offerProducts;
         private Popups.RALVIBEX.frmSupplierProducts supplierProducts;
 
@@ -451,16 +450,6 @@ namespace easyInvoice
         private void version_Click(object sender, EventArgs e)
         {
 
-        }
-
-        private void problematicRecords_Click(object sender, EventArgs e)
-        {
-            if (tobefixed!=null)
-            {
-                tobefixed.Dispose();
-            }
-            tobefixed = new frmDocsNeedFixing();
-            showForm(tobefixed);
         }
 
         /// <summary>

@@ -97,6 +97,7 @@ public partial class frmOfferProducts : Form {
 	private void advSearchClear1_OnClear_Click(object? sender, EventArgs e) {
 		txtProductDescription.FieldValue = null;
 		dllSearchProductCategory.FieldValue = null;
+		txtFullCode.FieldValue = null;
 		loadProducts();
 	}
 

@@ -1,7 +1,3 @@
-using easyInvoice.Clients;
-using easyInvoice.Products;
-using easyInvoice.Reporting;
-using easyInvoice.Sales;
 using StandardCode;
 using System;
 using System.ComponentModel;
@@ -47,7 +43,7 @@ namespace easyInvoice
             {
                 MessagesClass messagesClass = new MessagesClass();
                 // Any answer other than Yes leaves without deleting or reloading.
-                if (MessageBox.Show(messagesClass.getMessage("ConfirmDeletion", StandardCode.Language.Spanish), messagesClass.getMessage("Confirmation", StandardCode.Language.Spanish), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                if (MessageBox.Show(messagesClass.getMessage("ConfirmDeletion", StandardCode.Language.Greek), messagesClass.getMessage("Confirmation", StandardCode.Language.Greek), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 {
                     return;
                 }                

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using easyInvoice.Properties;
 
-namespace easyInvoice
+namespace easyInvoicing
 {
     public class ucInvoiceReturnItemEdit : UserControl
     { 

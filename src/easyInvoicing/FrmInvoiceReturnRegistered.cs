@@ -1,4 +1,5 @@
 using Microsoft.Reporting.WinForms;
+using PrintingEngine;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -66,7 +67,7 @@ namespace easyInvoicing
         private void loadInvoiceReport(LocalReport report)
         {
             report.ReportEmbeddedResource = "JalnoNo.Reports.RptInvoiceDefault.rdlc";
-            DBInvoice invoice = new DBInvoice { InvoiceId = _invoice.InvoiceReturnId };
+            DBInvoiceReturn invoice = new DBInvoiceReturn { InvoiceReturnId = _invoice.InvoiceReturnId };
 
             DataTable dtInvoice     = invoice.getInvoiceDetails();
             DataTable dtVATAnalysis = invoice.getVATAnalysis();
@@ -75,9 +76,9 @@ namespace easyInvoicing
             var dtAging             = customer.getCustomerAgingReport(txtCustomerId.FieldValue, _invoice.InvoiceDate);
              
 
-            DataTable dtInvoiceItems = new DBInvoiceItem
+            DataTable dtInvoiceItems = new DBInvoiceReturnItem
             {
-                InvoiceId = _invoice.InvoiceReturnId
+                InvoiceReturnId = _invoice.InvoiceReturnId
 
             }.getRecords();
 

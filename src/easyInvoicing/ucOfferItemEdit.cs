@@ -44,6 +44,9 @@ namespace easyInvoicing
         public void iniItem(DBOfferItem invoiceItem)
         {
             OfferItem = invoiceItem;
+            // Filling the fields must not recalculate: the amounts are shown as stored, and the
+            // fields a recalculation reads are still empty.
+            recalculating = true;
 
             txtDescription.Enabled = true;
             txtDescription.FieldValue = OfferItem.Description;
@@ -74,6 +77,7 @@ namespace easyInvoicing
                 nQuantity.FieldValue = 1;
             }
 
+            recalculating = false;
             IsLoaded = true;
         }
 

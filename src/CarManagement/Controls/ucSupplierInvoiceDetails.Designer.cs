@@ -32,7 +32,8 @@ namespace CarManagement.Controls
             this.lblID = new System.Windows.Forms.Label();
             this.txtInvoiceCode = new StandardCode.StandardControls.AdvControl();
             this.dInvoiceDate = new StandardCode.StandardControls.AdvControl();
-            this.ddlSupplier = new CarManagement.Controls.ucDDLAutocomplete();
+            this.ddlSupplier = new ucDDLAutocomplete();
+            this.ucOKCancel1 = new StandardCode.StandardControls.AdvSaveCancel();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -45,6 +46,7 @@ namespace CarManagement.Controls
             this.tableLayoutPanel1.Controls.Add(this.ddlSupplier, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.txtInvoiceCode, 0, 2);
             this.tableLayoutPanel1.Controls.Add(this.dInvoiceDate, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucOKCancel1, 1, 3);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -162,6 +164,15 @@ namespace CarManagement.Controls
             this.ddlSupplier.TabIndex = 1;
             this.ddlSupplier.ValueMember = "";
             // 
+            // ucOKCancel1
+            // 
+            this.ucOKCancel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucOKCancel1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucOKCancel1.Name = "ucOKCancel1";
+            this.ucOKCancel1.TabIndex = 4;
+            this.ucOKCancel1.OnSave_Click += new StandardCode.StandardControls.AdvSaveCancel.ButtonClickedEventHandler(this.ucOKCancel1_OnOK);
+            this.ucOKCancel1.OnCancel_Click += new StandardCode.StandardControls.AdvSaveCancel.ButtonClickedEventHandler(this.ucOKCancel1_OnCancel);
+            // 
             // ucSupplierInvoiceDetails
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -182,6 +193,7 @@ namespace CarManagement.Controls
         private ucDDLAutocomplete ddlSupplier;
         private StandardCode.StandardControls.AdvControl txtInvoiceCode;
         private StandardCode.StandardControls.AdvControl dInvoiceDate;
+        private StandardCode.StandardControls.AdvSaveCancel ucOKCancel1;
 
 
     }

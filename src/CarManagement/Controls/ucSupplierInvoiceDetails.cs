@@ -52,14 +52,14 @@ namespace CarManagement.Controls
 
         #region Events
 
-        private void ucOKCancel1_OnCancel()
+        private void ucOKCancel1_OnCancel(object sender, EventArgs e)
         {
             // Discards unsaved edits. This works because OK copies fields into _supplierInvoice
             // only after the duplicate check passes.
             SetItem(this._supplierInvoice);
         }
 
-        private void ucOKCancel1_OnOK()
+        private void ucOKCancel1_OnOK(object sender, EventArgs e)
         {
             // A separate probe object lets the check use the typed values without touching the
             // edited record.

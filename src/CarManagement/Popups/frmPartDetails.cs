@@ -1,14 +1,10 @@
 using StandardCode;
-using StandardCode.Data;
-using StandardCode.Reporting;
 
 using System;
 using System.Windows.Forms;
 using StandardCode.StandardControls;
-using StandardCode.Emails;
 
 using List = System.Collections.Generic.List<StandardCode.DBField>;
-using StandardCode.Barcodes;
 
 namespace CarManagement.Popups
 {

@@ -1,7 +1,6 @@
 using easyInvoice.Controls.Customers;
 using StandardCode;
 using StandardCode.StandardControls;
-using StandardCode.StandardReports.Filters;
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using StandardCode.StandardControls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Security.Policy;
 using System.Windows.Forms;
 
 namespace easyInvoice.Controls.RALVIBEX

@@ -85,9 +85,8 @@ namespace easyInvoice.Controls.RALVIBEX
 
         }
         /// <summary>
-        /// A return tied to an origin expense takes its lines from that expense and does not read
-        /// its own. Only a return without an origin reads its stored return lines. A return with
-        /// neither id stays at zero.
+        /// A new return tied to an origin expense starts from that expense's amounts, as new lines.
+        /// A saved return reads its stored return lines. A return with neither id stays at zero.
         /// </summary>
         public void iniItem(DBExpenseReturn expense)
         {
@@ -104,7 +103,7 @@ namespace easyInvoice.Controls.RALVIBEX
                 (expense.OriginExpenseId == null || expense.OriginExpenseId == DBNull.Value ))
                 return;
 
-            if (expense.OriginExpenseId != null && expense.OriginExpenseId != DBNull.Value)
+            if (expense.OriginExpenseId != null && expense.OriginExpenseId != DBNull.Value && (expense.ExpenseReturnId == null || expense.ExpenseReturnId == DBNull.Value))
             {
                 DBExpenseVAT expenseVat = new DBExpenseVAT();
                 expenseVat.ExpenseId = expense.OriginExpenseId;
@@ -120,7 +119,6 @@ namespace easyInvoice.Controls.RALVIBEX
                         VATs.Rows[j]["NetAmount"] = vatAnal.Rows[0]["NetAmount"];
                         VATs.Rows[j]["GrossAmount"] = vatAnal.Rows[0]["GrossAmount"];
                         VATs.Rows[j]["VATAmount"] = vatAnal.Rows[0]["VATAmount"];
-                        VATs.Rows[j]["ExpenseVATId"] = vatAnal.Rows[0]["ExpenseVATId"];
                     }
                 }
                 return;

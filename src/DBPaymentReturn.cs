@@ -1,0 +1,142 @@
+using System;
+using System.Data.SqlClient;
+using StandardCode;
+using System.Data;
+using System.Windows.Forms;
+
+/// <summary>
+/// Money given back to a customer (a refund); it raises the customer's balance. RemainderAmount
+/// is the balance before it, NewBalance after. Before getRecords, CustomerId and IsCancelled act
+/// as filters (null matches all).
+/// </summary>
+public class DBPaymentReturn : DBEntity
+{
+    public object PaymentReturnId;
+    public object CustomerId;
+    public object CompanyInfoId;
+    public object PaymentTypeId;
+    public object BankId;
+    public object CheckNo;
+    public object PaymentAmount;
+    public object PaymentDate;
+    public object RemainderAmount;
+    public object NewBalance;
+    public object ReceiptCode;
+    public object IsManualReceipt;
+    public object Notes;
+    public object IsCancelled;
+    public object CancellationReason;
+
+    /// <summary>Set by the instant payment form from the chosen payment type.</summary>
+    public object IsCredit;
+    /// <summary>True leaves the credit types out of the instant payment form.</summary>
+    public bool IsCreditUnavailable;
+
+    public DBPaymentReturn()
+    {
+        DisplayMember = "ReceiptCode";
+        ValueMember = "PaymentReturnId";
+    }
+
+    public override object getPrimaryKeyValue()
+    {
+        return PaymentReturnId;
+    }
+
+    public override void clearPrimaryKeyValue()
+    {
+        PaymentReturnId = null;
+    }
+
+    private static object value(object o)
+    {
+        return o == null || o.ToString() == "" ? DBNull.Value : o;
+    }
+
+    public override DataTable getRecords()
+    {
+        DataTable dt = new DataTable();
+        SqlParameter[] plist = new SqlParameter[2];
+        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
+        plist[1] = new SqlParameter("IsCancelled", value(IsCancelled));
+
+        DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentReturn", plist, dt);
+        return dt;
+    }
+
+    public override bool saveRecord()
+    {
+        SqlParameter[] plist = new SqlParameter[13];
+        plist[0] = new SqlParameter("PaymentReturnId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "PaymentReturnId", DataRowVersion.Current, value(PaymentReturnId));
+        plist[1] = new SqlParameter("CustomerId", value(CustomerId));
+        plist[2] = new SqlParameter("CompanyInfoId", value(CompanyInfoId));
+        plist[3] = new SqlParameter("PaymentTypeId", value(PaymentTypeId));
+        plist[4] = new SqlParameter("BankId", value(BankId));
+        plist[5] = new SqlParameter("CheckNo", value(CheckNo));
+        plist[6] = new SqlParameter("PaymentAmount", value(PaymentAmount));
+        plist[7] = new SqlParameter("PaymentDate", value(PaymentDate));
+        plist[8] = new SqlParameter("RemainderAmount", value(RemainderAmount));
+        plist[9] = new SqlParameter("NewBalance", value(NewBalance));
+        plist[10] = new SqlParameter("ReceiptCode", value(ReceiptCode));
+        plist[11] = new SqlParameter("IsManualReceipt", value(IsManualReceipt));
+        plist[12] = new SqlParameter("Notes", value(Notes));
+
+        bool result = DatabaseConnection.executeStoredProcedure("dbo.savePaymentReturn", plist);
+
+        PaymentReturnId = plist[0].Value;
+        return result;
+    }
+
+    /// <summary>Cancels the refund for CancellationReason.</summary>
+    public bool cancelRecord()
+    {
+        SqlParameter[] plist = new SqlParameter[2];
+        plist[0] = new SqlParameter("PaymentReturnId", value(PaymentReturnId));
+        plist[1] = new SqlParameter("CancellationReason", value(CancellationReason));
+        return DatabaseConnection.executeStoredProcedure("dbo.cancelPaymentReturn", plist);
+    }
+
+    /// <summary>The refund receipt's data (refund, type, bank, customer).</summary>
+    public DataTable ReportPayment()
+    {
+        DataTable dt = new DataTable();
+        SqlParameter[] plist = new SqlParameter[1];
+        plist[0] = new SqlParameter("PaymentReturnId", value(PaymentReturnId));
+        DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentReturnReport", plist, dt);
+        return dt;
+    }
+
+    /// <summary>
+    /// Opens the payment form as a refund. A new refund starts today with the customer's balance
+    /// as its remainder.
+    /// </summary>
+    public override void ShowPopupWindow()
+    {
+        if (value(PaymentReturnId) == DBNull.Value)
+        {
+            if (value(PaymentDate) == DBNull.Value)
+            {
+                PaymentDate = DateTime.Now;
+            }
+            if (value(RemainderAmount) == DBNull.Value)
+            {
+                DBInvoice invoice = new DBInvoice();
+                invoice.CustomerId = CustomerId;
+                DataTable dt = invoice.getCustomerPendingCharge();
+                RemainderAmount = dt.Rows.Count > 0 ? GeneralCode.getDecimalValue(dt.Rows[0]["PendingCharge"]) : 0m;
+            }
+        }
+        FrmPaymentDetails frm = new FrmPaymentDetails(this);
+        frm.ShowDialog();
+        frm.Dispose();
+    }
+
+    /// <summary>Asks how the refund is paid (FrmInstantPayment).</summary>
+    public DialogResult ShowInstantPayment()
+    {
+        FrmInstantPayment frm = new FrmInstantPayment(this);
+        DialogResult result = frm.ShowDialog();
+        frm.Dispose();
+        return result;
+    }
+}
