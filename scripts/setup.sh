@@ -34,7 +34,7 @@ done
 mkdir -p "$ROOT/.tmp"
 if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
     dotnet build "$ROOT/stubs/SqlServer" -c Release -o "$ROOT/.tmp/sqlserver" -v q -nologo >/dev/null
-    nohup dotnet "$ROOT/.tmp/sqlserver/SqlServer.dll" "$ROOT/stubs/SqlServer/settings.json" > "$ROOT/.tmp/sqlserver.log" 2>&1 &
+    setsid nohup dotnet "$ROOT/.tmp/sqlserver/SqlServer.dll" "$ROOT/stubs/SqlServer/settings.json" > "$ROOT/.tmp/sqlserver.log" 2>&1 &
     for _ in $(seq 1 60); do
         (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null && break
         sleep 0.5

@@ -44,6 +44,7 @@ public class DBInvoice : DBEntity
     public object PreviousBalance;
     public object NewBalance;
     public object CancellationReason;
+    public object CancellationDate;
 
     public object AdvancedStatus;
     public object DateFrom;
@@ -217,6 +218,26 @@ public class DBInvoice : DBEntity
     {
         return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoice",
             new SqlParameter[] { idParameter(InvoiceId), new SqlParameter("CancellationReason", value(CancellationReason)) });
+    }
+
+    /// <summary>Cancels the invoice on CancellationDate (now when empty) for CancellationReason, and its payment.</summary>
+    public bool cancelRecordOnDate()
+    {
+        return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoiceOnDate", new SqlParameter[] { idParameter(InvoiceId),
+            new SqlParameter("CancellationReason", value(CancellationReason)), new SqlParameter("CancellationDate", value(CancellationDate)) });
+    }
+
+    /// <summary>Saves only the descriptions of a stored invoice: its description, notes and its lines' descriptions.</summary>
+    public bool saveDescriptions()
+    {
+        bool result = DatabaseConnection.executeStoredProcedure("dbo.saveInvoiceDescriptions", new SqlParameter[] { idParameter(InvoiceId),
+            new SqlParameter("InvoiceDescription", value(InvoiceDescription)), new SqlParameter("Notes", value(Notes)) });
+        foreach (DBInvoiceItem item in InvoiceItems)
+        {
+            result &= DatabaseConnection.executeStoredProcedure("dbo.saveInvoiceItemDescription", new SqlParameter[] {
+                new SqlParameter("InvoiceItemId", value(item.InvoiceItemId)), new SqlParameter("Description", value(item.Description)) });
+        }
+        return result;
     }
 
     public bool togglePaidInvoice()

@@ -33,16 +33,22 @@ public class DBPayment : DBEntity
     /// <summary>True leaves the credit types out of the instant payment form.</summary>
     public bool IsCreditUnavailable;
 
+    /// <summary>Filters of getRecordsAdvanced (with CustomerId, ReceiptCode, IsCancelled).</summary>
+    public object DateFrom;
+    public object DateTo;
+    private bool? allowUpdate;
+
     public DBPayment()
     {
         DisplayMember = "ReceiptCode";
         ValueMember = "PaymentId";
     }
 
-    /// <summary>A payment of a closed fiscal period keeps its amount and links.</summary>
+    /// <summary>A payment of a closed fiscal period keeps its amount and links, unless set true (the accountant's list).</summary>
     public bool AllowUpdate
     {
-        get { return PaymentDate == null || PaymentDate == DBNull.Value || DBInvoice.IsDateInFiscalPeriod(Convert.ToDateTime(PaymentDate)); }
+        set { allowUpdate = value; }
+        get { return allowUpdate ?? (PaymentDate == null || PaymentDate == DBNull.Value || DBInvoice.IsDateInFiscalPeriod(Convert.ToDateTime(PaymentDate))); }
     }
 
     public override object getPrimaryKeyValue()
@@ -69,6 +75,20 @@ public class DBPayment : DBEntity
         plist[2] = new SqlParameter("InvoiceId", value(InvoiceId));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getPayment", plist, dt);
+        return dt;
+    }
+
+    /// <summary>The payments matching the filters, with CustomerName, PaymentType and InvoiceCode, for the payments lists.</summary>
+    public DataTable getRecordsAdvanced()
+    {
+        DataTable dt = new DataTable();
+        SqlParameter[] plist = new SqlParameter[5];
+        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
+        plist[1] = new SqlParameter("ReceiptCode", value(ReceiptCode));
+        plist[2] = new SqlParameter("DateFrom", value(DateFrom));
+        plist[3] = new SqlParameter("DateTo", value(DateTo));
+        plist[4] = new SqlParameter("IsCancelled", value(IsCancelled));
+        DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentAdvanced", plist, dt);
         return dt;
     }
 

@@ -43,11 +43,3 @@ public partial class FrmConfirmInvoiceCancellation : Form
         Close();
     }
 }
-
-/// <summary>The same question, asked from the registered invoice's view.</summary>
-public class FrmConfirmInvoiceCancellationPopup : FrmConfirmInvoiceCancellation
-{
-    public FrmConfirmInvoiceCancellationPopup(DBInvoice invoice) : base(invoice)
-    {
-    }
-}

@@ -52,6 +52,23 @@ public class FrmInvoiceDetailsRegistered : Form
         var cancelled = (StandardCode.GeneralCode.getString(_invoice.Status) == "2");
         btnCancelInvoice.Enabled = !cancelled;
         txtCancellationReason.Visible = dCancellationDate.Visible = cancelled;
+        if (cancelled)
+        {
+            showCancellation();
+        }
+    }
+
+    /// <summary>Reads the stored status back and shows it, with the cancellation's date and reason.</summary>
+    private void showCancellation()
+    {
+        var row = _invoice.getInvoiceDetails().Rows[0];
+        _invoice.Status = row["Status"];
+        txtStatus.FieldValue = row["StatusName"];
+        dCancellationDate.FieldValue = row["CancellationDate"];
+        txtCancellationReason.FieldValue = row["CancellationReason"];
+        var cancelled = DBInvoice.statusOf(_invoice.Status) == InvoiceStatus.Cancelled;
+        btnCancelInvoice.Enabled = btnAlterInvoice.Enabled = !cancelled;
+        txtCancellationReason.Visible = dCancellationDate.Visible = cancelled;
     }
 
     public FrmInvoiceDetailsRegistered(DBInvoiceReturn invoice)
@@ -141,7 +158,7 @@ public class FrmInvoiceDetailsRegistered : Form
     {
         var report = new LocalReport();
 
-        loadInvoiceReport(report);
+        loadInvoiceReport(report, _invoice);
 
         var pt = new Printing();
         var printer = AppConfigClass.getPrinterName();
@@ -152,7 +169,7 @@ public class FrmInvoiceDetailsRegistered : Form
     /// The configuration chooses the template with or without customer balance. Only InvoiceId is
     /// copied to the new DBInvoice, so both queries depend on the id alone.
     /// </summary>
-    private void loadInvoiceReport(LocalReport report)
+    internal static void loadInvoiceReport(LocalReport report, DBInvoice _invoice)
     {
         if (AppConfigClass.invoiceWithBalance())
         {
@@ -203,6 +220,7 @@ public class FrmInvoiceDetailsRegistered : Form
         // The popup's result is not checked, so the report is reloaded however the popup was
         // closed.
         loadInvoiceReport();
+        showCancellation();
     }
 
     private void btnAddPayments_Click(object sender, EventArgs e)

@@ -13,9 +13,9 @@ public partial class FrmPaymentDetails : Form
         InitializeComponent();
         payment = _payment;
         txtNotes.FieldValue = payment.Notes;
+        nRemainderAmount.FieldValue = payment.RemainderAmount;
         nPaymentAmount.FieldValue = payment.PaymentAmount;
         dtpPaymentDate.FieldValue = payment.PaymentDate;
-        nRemainderAmount.FieldValue = payment.RemainderAmount;
         txtCheckNo.FieldValue = payment.CheckNo;
         txtReceiptCode.FieldValue = payment.ReceiptCode;
         // IsManualReceipt may be null or DBNull; only a stored true ticks the box.
@@ -52,9 +52,9 @@ public partial class FrmPaymentDetails : Form
         ddlPaymentType.FieldLabel = "Τρόπος  Επιστροφής";
 
         txtNotes.FieldValue = paymentReturn.Notes;
+        nRemainderAmount.FieldValue = paymentReturn.RemainderAmount;
         nPaymentAmount.FieldValue = paymentReturn.PaymentAmount;
         dtpPaymentDate.FieldValue = paymentReturn.PaymentDate;
-        nRemainderAmount.FieldValue = paymentReturn.RemainderAmount;
         txtCheckNo.FieldValue = paymentReturn.CheckNo;
         txtReceiptCode.FieldValue = paymentReturn.ReceiptCode;
         cbxManualReceipt.Checked = paymentReturn.IsManualReceipt != null && paymentReturn.IsManualReceipt != DBNull.Value && (bool)paymentReturn.IsManualReceipt;

@@ -119,7 +119,8 @@ CREATE TABLE IF NOT EXISTS PaymentReturn (
 
 DELIMITER //
 
--- The customer's balance at the given moment (NULL: now).
+-- The customer's balance at the given moment (NULL: now): registered invoices and refunds less
+-- payments and credit notes.
 CREATE OR REPLACE FUNCTION customerBalance(pCustomerId BIGINT, pAsOf DATETIME(3)) RETURNS DECIMAL(18,2)
 READS SQL DATA
 BEGIN
@@ -129,7 +130,9 @@ BEGIN
          - COALESCE((SELECT SUM(p.PaymentAmount) FROM Payment p
                      WHERE p.CustomerId = pCustomerId AND p.IsCancelled = 0 AND p.PaymentDate <= asOf), 0)
          + COALESCE((SELECT SUM(r.PaymentAmount) FROM PaymentReturn r
-                     WHERE r.CustomerId = pCustomerId AND r.IsCancelled = 0 AND r.PaymentDate <= asOf), 0);
+                     WHERE r.CustomerId = pCustomerId AND r.IsCancelled = 0 AND r.PaymentDate <= asOf), 0)
+         - COALESCE((SELECT SUM(n.TotalAmount) FROM InvoiceReturn n
+                     WHERE n.CustomerId = pCustomerId AND n.InvoiceDate <= asOf), 0);
 END //
 
 -- Customers ------------------------------------------------------------------------------------
@@ -409,7 +412,8 @@ BEGIN
     ORDER BY p.PaymentDate DESC, p.PaymentId DESC;
 END //
 
--- A payment without a receipt code gets its id as code.
+-- A payment without a receipt code gets its id as code. An edit that leaves the invoice or the new
+-- balance empty keeps the stored ones (the payment form is not always given them).
 CREATE OR REPLACE PROCEDURE savePayment(INOUT PaymentId DECIMAL(18,0), IN CustomerId DECIMAL(18,0), IN CompanyInfoId DECIMAL(18,0),
     IN InvoiceId DECIMAL(18,0), IN PaymentTypeId DECIMAL(18,0), IN BankId DECIMAL(18,0), IN CheckNo VARCHAR(100),
     IN PaymentAmount DECIMAL(18,2), IN PaymentDate DATETIME(3), IN RemainderAmount DECIMAL(18,2), IN NewBalance DECIMAL(18,2),
@@ -424,9 +428,9 @@ BEGIN
         UPDATE Payment t SET t.ReceiptCode = CAST(t.PaymentId AS CHAR) WHERE t.PaymentId = PaymentId AND t.ReceiptCode IS NULL;
     ELSE
         UPDATE Payment t SET t.CustomerId = CustomerId, t.CompanyInfoId = COALESCE(CompanyInfoId, t.CompanyInfoId),
-               t.InvoiceId = InvoiceId, t.PaymentTypeId = PaymentTypeId, t.BankId = BankId, t.CheckNo = CheckNo,
-               t.PaymentAmount = PaymentAmount, t.PaymentDate = COALESCE(PaymentDate, t.PaymentDate),
-               t.RemainderAmount = RemainderAmount, t.NewBalance = NewBalance,
+               t.InvoiceId = COALESCE(InvoiceId, t.InvoiceId), t.PaymentTypeId = PaymentTypeId, t.BankId = BankId,
+               t.CheckNo = CheckNo, t.PaymentAmount = PaymentAmount, t.PaymentDate = COALESCE(PaymentDate, t.PaymentDate),
+               t.RemainderAmount = RemainderAmount, t.NewBalance = COALESCE(NewBalance, t.NewBalance),
                t.ReceiptCode = COALESCE(ReceiptCode, t.ReceiptCode), t.IsManualReceipt = COALESCE(IsManualReceipt, 0), t.Notes = Notes
         WHERE t.PaymentId = PaymentId;
     END IF;
@@ -483,7 +487,7 @@ BEGIN
         UPDATE PaymentReturn t SET t.CustomerId = CustomerId, t.CompanyInfoId = COALESCE(CompanyInfoId, t.CompanyInfoId),
                t.PaymentTypeId = PaymentTypeId, t.BankId = BankId, t.CheckNo = CheckNo, t.PaymentAmount = PaymentAmount,
                t.PaymentDate = COALESCE(PaymentDate, t.PaymentDate), t.RemainderAmount = RemainderAmount,
-               t.NewBalance = NewBalance, t.ReceiptCode = COALESCE(ReceiptCode, t.ReceiptCode),
+               t.NewBalance = COALESCE(NewBalance, t.NewBalance), t.ReceiptCode = COALESCE(ReceiptCode, t.ReceiptCode),
                t.IsManualReceipt = COALESCE(IsManualReceipt, 0), t.Notes = Notes
         WHERE t.PaymentReturnId = PaymentReturnId;
     END IF;

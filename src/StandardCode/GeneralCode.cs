@@ -15,13 +15,13 @@ namespace StandardCode
         public static bool SetLabelFontSize;
 
         /// <summary>Empty text for null and DBNull.</summary>
-        public static string getString(this object value)
+        public static string getString(object value)
         {
             return value == null || value == DBNull.Value ? "" : value.ToString();
         }
 
         /// <summary>True for true, a non-zero number or the text "true"/"1".</summary>
-        public static bool getBool(this object value)
+        public static bool getBool(object value)
         {
             string text = getString(value).Trim();
             if (text == "")
@@ -61,6 +61,18 @@ namespace StandardCode
         public static object IsNull(this object value)
         {
             return value == null || value.ToString() == "" ? DBNull.Value : value;
+        }
+    }
+
+    /// <summary>
+    /// getString as an extension on any value; GeneralCode's own stays a plain method so that a
+    /// file with `using static StandardCode.GeneralCode` can call it by its bare name.
+    /// </summary>
+    public static class GeneralCodeExtensions
+    {
+        public static string getString(this object value)
+        {
+            return GeneralCode.getString(value);
         }
     }
 }

@@ -21,6 +21,8 @@ namespace easyInvoice
         double nTotalNetPriceD = 0;
         double nTotalVATD = 0;
         double nTotalFinalPriceD = 0;
+        // A stored invoice opened here keeps its amounts: only its descriptions and notes are saved.
+        bool descriptionsOnly;
 
         public FrmInstantInvoiceEditDetails(ArrayList invoiceItemsToAdd, object CustomerId, object CarVisitHistoryId )
 		{
@@ -77,6 +79,11 @@ namespace easyInvoice
 			Invoice = invoice;
             // Items are read from the database, replacing whatever InvoiceItems held before.
             Invoice.loadInvoiceItems();
+            descriptionsOnly = true;
+            DataRow stored = Invoice.getInvoiceDetails().Rows[0];
+            Invoice.InvoiceDescription = stored["InvoiceDescription"];
+            Invoice.Notes = stored["Notes"];
+            dgvInvoiceItems.Columns["Quantity"].ReadOnly = true;
 			
 			txtInvoiceCodePrefix.FieldValue = Invoice.InvoiceCode;
 			dtpInvoiceDate.FieldValue = Invoice.InvoiceDate;
@@ -218,6 +225,15 @@ namespace easyInvoice
 			{
 				return;
 			}
+
+            if (descriptionsOnly)
+            {
+                Invoice.InvoiceDescription = txtInvoiceDescription.FieldValue;
+                Invoice.Notes = txtNotes.FieldValue;
+                Invoice.saveDescriptions();
+                Close();
+                return;
+            }
 
 			Invoice.CustomerId = ddlContact.FieldValue;
             Invoice.InvoiceDescription = txtInvoiceDescription.FieldValue;

@@ -80,8 +80,14 @@ namespace easyInvoice
                 TotalAmount = row["TotalAmount"],
                 Status = row["Status"]
             };
-            invoice.ShowPopupWindow();
+            openInvoice(invoice);
             loadInvoices();
+        }
+
+        /// <summary>What a row opens: the invoice's own window (the accountant's list opens another).</summary>
+        protected virtual void openInvoice(DBInvoice invoice)
+        {
+            invoice.ShowPopupWindow();
         }
 
         /// <summary>Colours as on the customer's card: drafts yellow, cancelled grey.</summary>

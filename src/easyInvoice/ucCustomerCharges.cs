@@ -236,7 +236,7 @@ namespace easyInvoice
             {
                 // Status is compared as text; statuses other than "-1" and "2" fall to the default
                 // case.
-                switch (GeneralCode.getString(dgvInvoices.Rows[i].Cells["Status"].Value))
+                switch (getString(dgvInvoices.Rows[i].Cells["Status"].Value))
                 {
                     case "-1":
                         dgvInvoices.Rows[i].DefaultCellStyle.BackColor = Color.LightYellow;
@@ -248,7 +248,7 @@ namespace easyInvoice
 
                     // Unpaid rows in this case keep the grid's default back colour.
                     default:
-                        bool ispaid = GeneralCode.getBool(dgvInvoices.Rows[i].Cells["IsPaid"].Value);
+                        bool ispaid = getBool(dgvInvoices.Rows[i].Cells["IsPaid"].Value);
 
                         if (ispaid)
                         {

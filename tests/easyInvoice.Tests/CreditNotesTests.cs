@@ -86,6 +86,7 @@ public class CreditNotesTests
         Assert.Equal(customer.CustomerId.ToString(), saved["CustomerId"].ToString());
         Assert.Equal(invoice.InvoiceId.ToString(), saved["RefInvoiceId"].ToString());
         Assert.Equal(37.20m, saved["TotalAmount"]);
+        Assert.Equal(62.80m, new DBInvoice { CustomerId = customer.CustomerId }.getCustomerPendingCharge().Rows[0]["PendingCharge"]);
         Assert.Equal(new[] { 24.80m, 12.40m }, Lines(saved["InvoiceReturnId"]).Rows.Cast<DataRow>().Select(r => (decimal)r["TotalFinalPrice"]));
 
         using (var list = new frmCreditNotes())

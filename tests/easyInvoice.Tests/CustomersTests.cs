@@ -91,7 +91,7 @@ public class CustomersTests
         Assert.Empty(new DBCustomer { FullName = name, VATNumber = "ΑΛΛΟ" }.getRecords().Rows);
     }
 
-    /// <summary>Adds a payment or refund of 30 on the card tab, cancels it, and checks the balance on the way.</summary>
+    /// <summary>Adds a payment or refund of 30 on the card tab, edits it, cancels it, and checks the balance on the way.</summary>
     void AddListAndCancel<T>(decimal balanceAfter) where T : UserControl, new()
     {
         var c = NewCustomer();
@@ -113,6 +113,15 @@ public class CustomersTests
         Assert.Equal(30m, grid.Rows[0].Cells["PaymentAmount"].Value);
         Assert.Equal("Μετρητά", grid.Rows[0].Cells["pPaymentType"].Value);
         Assert.Equal(balanceAfter, Balance(c));
+
+        TestUI.WhenShown<FrmPaymentDetails>(f =>
+        {
+            Assert.Equal(30m, TestUI.Find<AdvControl>(f, "nPaymentAmount").FieldValue);
+            TestUI.Find<AdvControl>(f, "txtNotes").FieldValue = "ΔΙΟΡΘΩΣΗ";
+            Save(f);
+        });
+        Click(grid, 0, "ReceiptCode");
+        Assert.Equal("ΔΙΟΡΘΩΣΗ", grid.Rows[0].Cells["Notes"].Value);
 
         TestUI.WhenShown<FrmConfirmPaymentCancellation>(f =>
         {

@@ -76,6 +76,8 @@ namespace easyInvoice.Popups
             DBInvoiceItem tempItem = new DBInvoiceItem();
             tempItem.InvoiceId = _initialInvoice.InvoiceId;
             DataTable dtItems =  tempItem.getRecords();
+            // Only the designer's columns: moving a row copies every grid column by name.
+            dgvInitialInvoiceItems.AutoGenerateColumns = false;
 
             dgvInitialInvoiceItems.DataSource = dtItems;
 
@@ -87,6 +89,7 @@ namespace easyInvoice.Popups
 
 
             ucInvoiceItemSelection1.loadCbxForCode();
+            advControl1.FieldValue = _initialInvoice.TotalAmount;
 
             loadInvoiceItemsUI();
 
@@ -240,6 +243,7 @@ namespace easyInvoice.Popups
             this.txtTotalFinalAmountD.FieldValue = nTotalFinalPriceD.ToString("C2");
             this.txtTotalNetAmountD.FieldValue = nTotalNetPriceD.ToString("C2");
             this.txtTotalVatD.FieldValue = nTotalVATD.ToString("C2");
+            nOldTotal.FieldValue = GeneralCode.getDecimalValue(_initialInvoice.TotalAmount) + (decimal)nTotalFinalPrice;
         }
 
         private void ucInvoiceItemSelection1_OnItemReady(DBInvoiceItem newItem)
@@ -401,11 +405,6 @@ namespace easyInvoice.Popups
                 return;
 
 
-            // Totals were already reduced for these items in loadInvoiceItemsUI. Rebuilding the UI
-            // after this call would subtract them a second time, once as negated invoice lines and
-            // again through dgvModifiedList.
-            addItemsToDelete();
-
             Invoice.CustomerId = _initialInvoice.CustomerId;
             Invoice.InvoiceCode = "";
             Invoice.InvoiceDate = dtpInvoiceDate.FieldValue;
@@ -477,6 +476,10 @@ namespace easyInvoice.Popups
                     Invoice.NewBalance = Invoice.PreviousBalance;
                 }
                 Invoice.InstantPayment = payment;
+                // Totals were already reduced for these items in loadInvoiceItemsUI. Rebuilding the UI
+                // after this call would subtract them a second time, once as negated invoice lines and
+                // again through dgvModifiedList.
+                addItemsToDelete();
                 Invoice.Status = InvoiceStatus.Registered;
                 Invoice.saveRecord();
 
