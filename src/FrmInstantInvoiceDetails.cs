@@ -25,7 +25,6 @@ public partial class FrmInstantInvoiceDetails : Form
     {
         InitializeComponent();
         dgvInvoiceItems.AutoGenerateColumns = false;
-        GridImages.ShowColumnImages(this);
         Invoice = invoice;
         // The stored lines of a draft; none for a new invoice.
         Invoice.loadInvoiceItems();

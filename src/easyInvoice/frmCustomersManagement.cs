@@ -18,7 +18,6 @@ namespace easyInvoice
         {
             InitializeComponent();
             dgvCustomers.AutoGenerateColumns = false;
-            GridImages.ShowColumnImages(this);
         }
 
         private void loadCustomers()

@@ -15,7 +15,6 @@ namespace easyInvoice
         {
             InitializeComponent();
             dgvInvoices.AutoGenerateColumns = false;
-            GridImages.ShowColumnImages(this);
 
             DBCustomer customer = new DBCustomer();
             ddlCustomer.DisplayMember = customer.DisplayMember;

@@ -18,7 +18,6 @@ namespace easyInvoice
         {
             InitializeComponent();
             dgvPayments.AutoGenerateColumns = false;
-            GridImages.ShowColumnImages(this);
 
             DBCustomer customer = new DBCustomer();
             ddlCustomer.DisplayMember = customer.DisplayMember;
