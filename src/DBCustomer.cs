@@ -54,19 +54,14 @@ public class DBCustomer : DBEntity
         Notes = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[4];
         plist[0] = new SqlParameter("CustomerId", DBNull.Value);
-        plist[1] = new SqlParameter("FullName", value(FullName));
-        plist[2] = new SqlParameter("VATNumber", value(VATNumber));
-        plist[3] = new SqlParameter("Phone1", value(Phone1));
+        plist[1] = new SqlParameter("FullName", GeneralCode.IsNull(FullName));
+        plist[2] = new SqlParameter("VATNumber", GeneralCode.IsNull(VATNumber));
+        plist[3] = new SqlParameter("Phone1", GeneralCode.IsNull(Phone1));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getCustomer", plist, dt);
 
@@ -76,18 +71,18 @@ public class DBCustomer : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[12];
-        plist[0] = new SqlParameter("CustomerId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "CustomerId", DataRowVersion.Current, value(CustomerId));
-        plist[1] = new SqlParameter("FullName", value(FullName));
-        plist[2] = new SqlParameter("VATNumber", value(VATNumber));
-        plist[3] = new SqlParameter("Phone1", value(Phone1));
-        plist[4] = new SqlParameter("Phone2", value(Phone2));
-        plist[5] = new SqlParameter("Email", value(Email));
-        plist[6] = new SqlParameter("Fax", value(Fax));
-        plist[7] = new SqlParameter("AddressLine1", value(AddressLine1));
-        plist[8] = new SqlParameter("AddressArea", value(AddressArea));
-        plist[9] = new SqlParameter("City", value(City));
-        plist[10] = new SqlParameter("PostCode", value(PostCode));
-        plist[11] = new SqlParameter("Notes", value(Notes));
+        plist[0] = new SqlParameter("CustomerId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "CustomerId", DataRowVersion.Current, GeneralCode.IsNull(CustomerId));
+        plist[1] = new SqlParameter("FullName", GeneralCode.IsNull(FullName));
+        plist[2] = new SqlParameter("VATNumber", GeneralCode.IsNull(VATNumber));
+        plist[3] = new SqlParameter("Phone1", GeneralCode.IsNull(Phone1));
+        plist[4] = new SqlParameter("Phone2", GeneralCode.IsNull(Phone2));
+        plist[5] = new SqlParameter("Email", GeneralCode.IsNull(Email));
+        plist[6] = new SqlParameter("Fax", GeneralCode.IsNull(Fax));
+        plist[7] = new SqlParameter("AddressLine1", GeneralCode.IsNull(AddressLine1));
+        plist[8] = new SqlParameter("AddressArea", GeneralCode.IsNull(AddressArea));
+        plist[9] = new SqlParameter("City", GeneralCode.IsNull(City));
+        plist[10] = new SqlParameter("PostCode", GeneralCode.IsNull(PostCode));
+        plist[11] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveCustomer", plist);
 
@@ -138,8 +133,8 @@ public class DBCustomer : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[2];
-        plist[0] = new SqlParameter("CustomerId", value(customerId));
-        plist[1] = new SqlParameter("AgingDate", value(date));
+        plist[0] = new SqlParameter("CustomerId", GeneralCode.IsNull(customerId));
+        plist[1] = new SqlParameter("AgingDate", GeneralCode.IsNull(date));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getCustomerAgingReport", plist, dt);
         return dt;
@@ -150,7 +145,7 @@ public class DBCustomer : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("InvoiceId", value(invoiceId));
+        plist[0] = new SqlParameter("InvoiceId", GeneralCode.IsNull(invoiceId));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getCustomerAgingReportForInvoice", plist, dt);
         return dt;

@@ -72,14 +72,9 @@ public class DBInvoice : DBEntity
         InvoiceId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     private static SqlParameter idParameter(object id)
     {
-        return new SqlParameter("InvoiceId", value(id));
+        return new SqlParameter("InvoiceId", GeneralCode.IsNull(id));
     }
 
     private DataTable get(string procedure, params SqlParameter[] plist)
@@ -96,7 +91,7 @@ public class DBInvoice : DBEntity
         {
             return (InvoiceStatus)status;
         }
-        if (value(status) == DBNull.Value)
+        if (GeneralCode.IsNull(status) == DBNull.Value)
         {
             return InvoiceStatus.Draft;
         }
@@ -130,18 +125,18 @@ public class DBInvoice : DBEntity
     /// <summary>The customer's (or everyone's) registered invoices, for pick lists.</summary>
     public override DataTable getRecords()
     {
-        return get("dbo.getInvoice", new SqlParameter("CustomerId", value(CustomerId)));
+        return get("dbo.getInvoice", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
     }
 
     /// <summary>The invoices matching the filters, with StatusName, for the invoice lists.</summary>
     public DataTable getRecordsAdvanced()
     {
         return get("dbo.getInvoiceAdvanced",
-            new SqlParameter("CustomerId", value(CustomerId)),
-            new SqlParameter("AdvancedStatus", value(AdvancedStatus)),
-            new SqlParameter("InvoiceCode", value(InvoiceCode)),
-            new SqlParameter("DateFrom", value(DateFrom)),
-            new SqlParameter("DateTo", value(DateTo)));
+            new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)),
+            new SqlParameter("AdvancedStatus", GeneralCode.IsNull(AdvancedStatus)),
+            new SqlParameter("InvoiceCode", GeneralCode.IsNull(InvoiceCode)),
+            new SqlParameter("DateFrom", GeneralCode.IsNull(DateFrom)),
+            new SqlParameter("DateTo", GeneralCode.IsNull(DateTo)));
     }
 
     /// <summary>
@@ -151,32 +146,32 @@ public class DBInvoice : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[26];
-        plist[0] = new SqlParameter("InvoiceId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "InvoiceId", DataRowVersion.Current, value(InvoiceId));
-        plist[1] = new SqlParameter("InvoiceCode", value(InvoiceCode));
-        plist[2] = new SqlParameter("InvoiceDate", value(InvoiceDate));
-        plist[3] = new SqlParameter("NextPaymentDeadline", value(NextPaymentDeadline));
-        plist[4] = new SqlParameter("CompanyInfoId", value(CompanyInfoId));
-        plist[5] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[6] = new SqlParameter("CustomerInvoiceName", value(CustomerInvoiceName));
-        plist[7] = new SqlParameter("InvoiceDescription", value(InvoiceDescription));
-        plist[8] = new SqlParameter("Notes", value(Notes));
-        plist[9] = new SqlParameter("TotalNetAmount", value(TotalNetAmount));
-        plist[10] = new SqlParameter("TotalVatAmount", value(TotalVatAmount));
-        plist[11] = new SqlParameter("TotalAmount", value(TotalAmount));
-        plist[12] = new SqlParameter("TotalNetAmountD", value(TotalNetAmountD));
-        plist[13] = new SqlParameter("TotalVatAmountD", value(TotalVatAmountD));
-        plist[14] = new SqlParameter("TotalAmountD", value(TotalAmountD));
-        plist[15] = new SqlParameter("Discount", value(Discount));
-        plist[16] = new SqlParameter("DiscountPercent", value(DiscountPercent));
-        plist[17] = new SqlParameter("DiscountIsPerc", value(DiscountIsPerc));
+        plist[0] = new SqlParameter("InvoiceId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "InvoiceId", DataRowVersion.Current, GeneralCode.IsNull(InvoiceId));
+        plist[1] = new SqlParameter("InvoiceCode", GeneralCode.IsNull(InvoiceCode));
+        plist[2] = new SqlParameter("InvoiceDate", GeneralCode.IsNull(InvoiceDate));
+        plist[3] = new SqlParameter("NextPaymentDeadline", GeneralCode.IsNull(NextPaymentDeadline));
+        plist[4] = new SqlParameter("CompanyInfoId", GeneralCode.IsNull(CompanyInfoId));
+        plist[5] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[6] = new SqlParameter("CustomerInvoiceName", GeneralCode.IsNull(CustomerInvoiceName));
+        plist[7] = new SqlParameter("InvoiceDescription", GeneralCode.IsNull(InvoiceDescription));
+        plist[8] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
+        plist[9] = new SqlParameter("TotalNetAmount", GeneralCode.IsNull(TotalNetAmount));
+        plist[10] = new SqlParameter("TotalVatAmount", GeneralCode.IsNull(TotalVatAmount));
+        plist[11] = new SqlParameter("TotalAmount", GeneralCode.IsNull(TotalAmount));
+        plist[12] = new SqlParameter("TotalNetAmountD", GeneralCode.IsNull(TotalNetAmountD));
+        plist[13] = new SqlParameter("TotalVatAmountD", GeneralCode.IsNull(TotalVatAmountD));
+        plist[14] = new SqlParameter("TotalAmountD", GeneralCode.IsNull(TotalAmountD));
+        plist[15] = new SqlParameter("Discount", GeneralCode.IsNull(Discount));
+        plist[16] = new SqlParameter("DiscountPercent", GeneralCode.IsNull(DiscountPercent));
+        plist[17] = new SqlParameter("DiscountIsPerc", GeneralCode.IsNull(DiscountIsPerc));
         plist[18] = new SqlParameter("Status", (int)statusOf(Status));
-        plist[19] = new SqlParameter("IsCredit", value(IsCredit));
-        plist[20] = new SqlParameter("OriginId", value(OriginId));
-        plist[21] = new SqlParameter("OfferId", value(OfferId));
-        plist[22] = new SqlParameter("RefInvoiceId", value(RefInvoiceId));
-        plist[23] = new SqlParameter("ResponsibleId", value(ResponsibleId));
-        plist[24] = new SqlParameter("PreviousBalance", value(PreviousBalance));
-        plist[25] = new SqlParameter("NewBalance", value(NewBalance));
+        plist[19] = new SqlParameter("IsCredit", GeneralCode.IsNull(IsCredit));
+        plist[20] = new SqlParameter("OriginId", GeneralCode.IsNull(OriginId));
+        plist[21] = new SqlParameter("OfferId", GeneralCode.IsNull(OfferId));
+        plist[22] = new SqlParameter("RefInvoiceId", GeneralCode.IsNull(RefInvoiceId));
+        plist[23] = new SqlParameter("ResponsibleId", GeneralCode.IsNull(ResponsibleId));
+        plist[24] = new SqlParameter("PreviousBalance", GeneralCode.IsNull(PreviousBalance));
+        plist[25] = new SqlParameter("NewBalance", GeneralCode.IsNull(NewBalance));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveInvoice", plist);
         InvoiceId = plist[0].Value;
@@ -217,25 +212,25 @@ public class DBInvoice : DBEntity
     public bool cancelRecord()
     {
         return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoice",
-            new SqlParameter[] { idParameter(InvoiceId), new SqlParameter("CancellationReason", value(CancellationReason)) });
+            new SqlParameter[] { idParameter(InvoiceId), new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason)) });
     }
 
     /// <summary>Cancels the invoice on CancellationDate (now when empty) for CancellationReason, and its payment.</summary>
     public bool cancelRecordOnDate()
     {
         return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoiceOnDate", new SqlParameter[] { idParameter(InvoiceId),
-            new SqlParameter("CancellationReason", value(CancellationReason)), new SqlParameter("CancellationDate", value(CancellationDate)) });
+            new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason)), new SqlParameter("CancellationDate", GeneralCode.IsNull(CancellationDate)) });
     }
 
     /// <summary>Saves only the descriptions of a stored invoice: its description, notes and its lines' descriptions.</summary>
     public bool saveDescriptions()
     {
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveInvoiceDescriptions", new SqlParameter[] { idParameter(InvoiceId),
-            new SqlParameter("InvoiceDescription", value(InvoiceDescription)), new SqlParameter("Notes", value(Notes)) });
+            new SqlParameter("InvoiceDescription", GeneralCode.IsNull(InvoiceDescription)), new SqlParameter("Notes", GeneralCode.IsNull(Notes)) });
         foreach (DBInvoiceItem item in InvoiceItems)
         {
             result &= DatabaseConnection.executeStoredProcedure("dbo.saveInvoiceItemDescription", new SqlParameter[] {
-                new SqlParameter("InvoiceItemId", value(item.InvoiceItemId)), new SqlParameter("Description", value(item.Description)) });
+                new SqlParameter("InvoiceItemId", GeneralCode.IsNull(item.InvoiceItemId)), new SqlParameter("Description", GeneralCode.IsNull(item.Description)) });
         }
         return result;
     }
@@ -266,13 +261,13 @@ public class DBInvoice : DBEntity
     /// <summary>The customer's TotalCharge, TotalPayment, TotalPaymentReturn and Balance.</summary>
     public DataTable getCustomerPAmounts()
     {
-        return get("dbo.getCustomerPAmounts", new SqlParameter("CustomerId", value(CustomerId)));
+        return get("dbo.getCustomerPAmounts", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
     }
 
     /// <summary>The customer's balance now, in column PendingCharge.</summary>
     public DataTable getCustomerPendingCharge()
     {
-        return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", value(CustomerId)));
+        return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
     }
 
     public int getNextRuntimeKey()
@@ -284,7 +279,7 @@ public class DBInvoice : DBEntity
     public void loadInvoiceItems()
     {
         InvoiceItems = new ArrayList();
-        if (value(InvoiceId) == DBNull.Value)
+        if (GeneralCode.IsNull(InvoiceId) == DBNull.Value)
         {
             return;
         }
@@ -307,23 +302,7 @@ public class DBInvoice : DBEntity
         foreach (DataRow row in query.getRecords().Rows)
         {
             DBInvoiceItem item = new DBInvoiceItem();
-            item.FullCode = row["FullCode"];
-            item.Description = row["Description"];
-            item.Quantity = row["Quantity"];
-            item.ItemNetPrice = row["ItemNetPrice"];
-            item.ItemFinalPrice = row["ItemFinalPrice"];
-            item.ItemVATAmount = row["ItemVATAmount"];
-            item.VATCategoryId = row["VATCategoryId"];
-            item.VATCategoryValue = row["VATCategoryValue"];
-            item.VATCategoryDescription = row["VATCategoryDescription"];
-            item.ItemDiscountPercent = row["ItemDiscountPercent"];
-            item.ItemDiscount = row["ItemDiscount"];
-            item.ItemPriceWithDiscount = row["ItemPriceWithDiscount"];
-            item.ItemNetPriceWithDiscount = row["ItemNetPriceWithDiscount"];
-            item.ItemVATWithDiscount = row["ItemVATWithDiscount"];
-            item.TotalNetPrice = row["TotalNetPrice"];
-            item.TotalVAT = row["TotalVAT"];
-            item.TotalFinalPrice = row["TotalFinalPrice"];
+            item.copyPrices(row);
             item.RuntimeKey = getNextRuntimeKey();
             InvoiceItems.Add(item);
         }
@@ -332,15 +311,7 @@ public class DBInvoice : DBEntity
     /// <summary>The line with that key (compared as numbers), or null.</summary>
     public DBInvoiceItem getInvoiceItemByRuntimeKey(object key)
     {
-        decimal k = GeneralCode.getDecimalValue(key);
-        foreach (DBInvoiceItem item in InvoiceItems)
-        {
-            if (item.RuntimeKey == k)
-            {
-                return item;
-            }
-        }
-        return null;
+        return DBInvoiceLine.findByRuntimeKey<DBInvoiceItem>(InvoiceItems, key);
     }
 
     public void removeInvoiceItemByRuntimeKey(object key)

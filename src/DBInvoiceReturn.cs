@@ -53,14 +53,9 @@ public class DBInvoiceReturn : DBEntity
         InvoiceReturnId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     private SqlParameter idParameter()
     {
-        return new SqlParameter("InvoiceReturnId", value(InvoiceReturnId));
+        return new SqlParameter("InvoiceReturnId", GeneralCode.IsNull(InvoiceReturnId));
     }
 
     private DataTable get(string procedure, params SqlParameter[] plist)
@@ -74,33 +69,33 @@ public class DBInvoiceReturn : DBEntity
     public DataTable getRecordsAdvanced()
     {
         return get("dbo.getInvoiceReturnAdvanced",
-            new SqlParameter("CustomerId", value(CustomerId)),
-            new SqlParameter("InvoiceCode", value(InvoiceCode)),
-            new SqlParameter("DateFrom", value(DateFrom)),
-            new SqlParameter("DateTo", value(DateTo)));
+            new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)),
+            new SqlParameter("InvoiceCode", GeneralCode.IsNull(InvoiceCode)),
+            new SqlParameter("DateFrom", GeneralCode.IsNull(DateFrom)),
+            new SqlParameter("DateTo", GeneralCode.IsNull(DateTo)));
     }
 
     /// <summary>Saves the header, then its lines, removing the lines no longer listed.</summary>
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[17];
-        plist[0] = new SqlParameter("InvoiceReturnId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "InvoiceReturnId", DataRowVersion.Current, value(InvoiceReturnId));
-        plist[1] = new SqlParameter("InvoiceCode", value(InvoiceCode));
-        plist[2] = new SqlParameter("InvoiceDate", value(InvoiceDate));
-        plist[3] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[4] = new SqlParameter("CustomerInvoiceName", value(CustomerInvoiceName));
-        plist[5] = new SqlParameter("RefInvoiceId", value(RefInvoiceId));
-        plist[6] = new SqlParameter("Notes", value(Notes));
-        plist[7] = new SqlParameter("PublicNote", value(PublicNote));
-        plist[8] = new SqlParameter("TotalNetAmount", value(TotalNetAmount));
-        plist[9] = new SqlParameter("TotalVatAmount", value(TotalVatAmount));
-        plist[10] = new SqlParameter("TotalAmount", value(TotalAmount));
-        plist[11] = new SqlParameter("TotalNetAmountD", value(TotalNetAmountD));
-        plist[12] = new SqlParameter("TotalVatAmountD", value(TotalVatAmountD));
-        plist[13] = new SqlParameter("TotalAmountD", value(TotalAmountD));
-        plist[14] = new SqlParameter("Discount", value(Discount));
-        plist[15] = new SqlParameter("DiscountPercent", value(DiscountPercent));
-        plist[16] = new SqlParameter("DiscountIsPerc", value(DiscountIsPerc));
+        plist[0] = new SqlParameter("InvoiceReturnId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "InvoiceReturnId", DataRowVersion.Current, GeneralCode.IsNull(InvoiceReturnId));
+        plist[1] = new SqlParameter("InvoiceCode", GeneralCode.IsNull(InvoiceCode));
+        plist[2] = new SqlParameter("InvoiceDate", GeneralCode.IsNull(InvoiceDate));
+        plist[3] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[4] = new SqlParameter("CustomerInvoiceName", GeneralCode.IsNull(CustomerInvoiceName));
+        plist[5] = new SqlParameter("RefInvoiceId", GeneralCode.IsNull(RefInvoiceId));
+        plist[6] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
+        plist[7] = new SqlParameter("PublicNote", GeneralCode.IsNull(PublicNote));
+        plist[8] = new SqlParameter("TotalNetAmount", GeneralCode.IsNull(TotalNetAmount));
+        plist[9] = new SqlParameter("TotalVatAmount", GeneralCode.IsNull(TotalVatAmount));
+        plist[10] = new SqlParameter("TotalAmount", GeneralCode.IsNull(TotalAmount));
+        plist[11] = new SqlParameter("TotalNetAmountD", GeneralCode.IsNull(TotalNetAmountD));
+        plist[12] = new SqlParameter("TotalVatAmountD", GeneralCode.IsNull(TotalVatAmountD));
+        plist[13] = new SqlParameter("TotalAmountD", GeneralCode.IsNull(TotalAmountD));
+        plist[14] = new SqlParameter("Discount", GeneralCode.IsNull(Discount));
+        plist[15] = new SqlParameter("DiscountPercent", GeneralCode.IsNull(DiscountPercent));
+        plist[16] = new SqlParameter("DiscountIsPerc", GeneralCode.IsNull(DiscountIsPerc));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveInvoiceReturn", plist);
         InvoiceReturnId = plist[0].Value;
@@ -125,7 +120,7 @@ public class DBInvoiceReturn : DBEntity
     public bool updateInvoiceReturnNote()
     {
         return DatabaseConnection.executeStoredProcedure("dbo.updateInvoiceReturnNote",
-            new SqlParameter[] { idParameter(), new SqlParameter("Notes", value(Notes)), new SqlParameter("PublicNote", value(PublicNote)) });
+            new SqlParameter[] { idParameter(), new SqlParameter("Notes", GeneralCode.IsNull(Notes)), new SqlParameter("PublicNote", GeneralCode.IsNull(PublicNote)) });
     }
 
     /// <summary>The credit note with its customer and the invoice it credits, for the printed note.</summary>
@@ -143,7 +138,7 @@ public class DBInvoiceReturn : DBEntity
     /// <summary>The customer's balance now, in column PendingCharge.</summary>
     public DataTable getCustomerPendingCharge()
     {
-        return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", value(CustomerId)));
+        return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
     }
 
     public int getNextRuntimeKey()
@@ -155,7 +150,7 @@ public class DBInvoiceReturn : DBEntity
     public void loadInvoiceItems()
     {
         InvoiceItems = new ArrayList();
-        if (value(InvoiceReturnId) == DBNull.Value)
+        if (GeneralCode.IsNull(InvoiceReturnId) == DBNull.Value)
         {
             return;
         }
@@ -170,15 +165,7 @@ public class DBInvoiceReturn : DBEntity
     /// <summary>The line with that key (compared as numbers), or null.</summary>
     public DBInvoiceReturnItem getInvoiceItemByRuntimeKey(object key)
     {
-        decimal k = GeneralCode.getDecimalValue(key);
-        foreach (DBInvoiceReturnItem item in InvoiceItems)
-        {
-            if (item.RuntimeKey == k)
-            {
-                return item;
-            }
-        }
-        return null;
+        return DBInvoiceLine.findByRuntimeKey<DBInvoiceReturnItem>(InvoiceItems, key);
     }
 
     public void removeInvoiceItemByRuntimeKey(object key)
@@ -194,7 +181,7 @@ public class DBInvoiceReturn : DBEntity
     public override void ShowPopupWindow()
     {
         Form frm;
-        if (value(InvoiceReturnId) == DBNull.Value)
+        if (GeneralCode.IsNull(InvoiceReturnId) == DBNull.Value)
         {
             frm = new FrmInstantInvoiceReturnDetails(this);
         }

@@ -52,19 +52,14 @@ public class DBOffer : DBEntity
         OfferId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     /// <summary>The offers matching the filters, with CustomerName, ResponsibleName and StatusName.</summary>
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[3];
-        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[1] = new SqlParameter("DateFrom", value(DateFrom));
-        plist[2] = new SqlParameter("DateTo", value(DateTo));
+        plist[0] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[1] = new SqlParameter("DateFrom", GeneralCode.IsNull(DateFrom));
+        plist[2] = new SqlParameter("DateTo", GeneralCode.IsNull(DateTo));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getOffer", plist, dt);
         return dt;
@@ -87,7 +82,7 @@ public class DBOffer : DBEntity
     public void loadOfferItems()
     {
         OfferItems = new ArrayList();
-        if (value(OfferId) == DBNull.Value)
+        if (GeneralCode.IsNull(OfferId) == DBNull.Value)
         {
             return;
         }
@@ -118,13 +113,13 @@ public class DBOffer : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[7];
-        plist[0] = new SqlParameter("OfferId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "OfferId", DataRowVersion.Current, value(OfferId));
-        plist[1] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[2] = new SqlParameter("ResponsibleId", value(ResponsibleId));
-        plist[3] = new SqlParameter("Notes", value(Notes));
-        plist[4] = new SqlParameter("TotalNetAmount", value(TotalNetAmount));
-        plist[5] = new SqlParameter("TotalVatAmount", value(TotalVatAmount));
-        plist[6] = new SqlParameter("TotalAmount", value(TotalAmount));
+        plist[0] = new SqlParameter("OfferId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "OfferId", DataRowVersion.Current, GeneralCode.IsNull(OfferId));
+        plist[1] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[2] = new SqlParameter("ResponsibleId", GeneralCode.IsNull(ResponsibleId));
+        plist[3] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
+        plist[4] = new SqlParameter("TotalNetAmount", GeneralCode.IsNull(TotalNetAmount));
+        plist[5] = new SqlParameter("TotalVatAmount", GeneralCode.IsNull(TotalVatAmount));
+        plist[6] = new SqlParameter("TotalAmount", GeneralCode.IsNull(TotalAmount));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveOffer", plist);
         OfferId = plist[0].Value;
@@ -149,7 +144,7 @@ public class DBOffer : DBEntity
     public override bool deleteRecord()
     {
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("OfferId", value(OfferId));
+        plist[0] = new SqlParameter("OfferId", GeneralCode.IsNull(OfferId));
 
         return DatabaseConnection.executeStoredProcedure("dbo.deleteOffer", plist);
     }

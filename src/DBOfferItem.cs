@@ -46,17 +46,12 @@ public class DBOfferItem : DBEntity
         OfferItemId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     /// <summary>The lines of OfferId.</summary>
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("OfferId", value(OfferId));
+        plist[0] = new SqlParameter("OfferId", GeneralCode.IsNull(OfferId));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getOfferItem", plist, dt);
         return dt;
@@ -92,26 +87,26 @@ public class DBOfferItem : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[20];
-        plist[0] = new SqlParameter("OfferItemId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "OfferItemId", DataRowVersion.Current, value(OfferItemId));
-        plist[1] = new SqlParameter("OfferId", value(OfferId));
-        plist[2] = new SqlParameter("OfferProductId", value(OfferProductId));
-        plist[3] = new SqlParameter("FullCode", value(FullCode));
-        plist[4] = new SqlParameter("Description", value(Description));
-        plist[5] = new SqlParameter("Quantity", value(Quantity));
-        plist[6] = new SqlParameter("ItemNetPrice", value(ItemNetPrice));
-        plist[7] = new SqlParameter("ItemFinalPrice", value(ItemFinalPrice));
-        plist[8] = new SqlParameter("ItemVATAmount", value(ItemVATAmount));
-        plist[9] = new SqlParameter("VATCategoryId", value(VATCategoryId));
-        plist[10] = new SqlParameter("VATCategoryValue", value(VATCategoryValue));
-        plist[11] = new SqlParameter("VATCategoryDescription", value(VATCategoryDescription));
-        plist[12] = new SqlParameter("ItemDiscountPercent", value(ItemDiscountPercent));
-        plist[13] = new SqlParameter("ItemDiscount", value(ItemDiscount));
-        plist[14] = new SqlParameter("ItemPriceWithDiscount", value(ItemPriceWithDiscount));
-        plist[15] = new SqlParameter("ItemNetPriceWithDiscount", value(ItemNetPriceWithDiscount));
-        plist[16] = new SqlParameter("ItemVATWithDiscount", value(ItemVATWithDiscount));
-        plist[17] = new SqlParameter("TotalNetPrice", value(TotalNetPrice));
-        plist[18] = new SqlParameter("TotalVAT", value(TotalVAT));
-        plist[19] = new SqlParameter("TotalFinalPrice", value(TotalFinalPrice));
+        plist[0] = new SqlParameter("OfferItemId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "OfferItemId", DataRowVersion.Current, GeneralCode.IsNull(OfferItemId));
+        plist[1] = new SqlParameter("OfferId", GeneralCode.IsNull(OfferId));
+        plist[2] = new SqlParameter("OfferProductId", GeneralCode.IsNull(OfferProductId));
+        plist[3] = new SqlParameter("FullCode", GeneralCode.IsNull(FullCode));
+        plist[4] = new SqlParameter("Description", GeneralCode.IsNull(Description));
+        plist[5] = new SqlParameter("Quantity", GeneralCode.IsNull(Quantity));
+        plist[6] = new SqlParameter("ItemNetPrice", GeneralCode.IsNull(ItemNetPrice));
+        plist[7] = new SqlParameter("ItemFinalPrice", GeneralCode.IsNull(ItemFinalPrice));
+        plist[8] = new SqlParameter("ItemVATAmount", GeneralCode.IsNull(ItemVATAmount));
+        plist[9] = new SqlParameter("VATCategoryId", GeneralCode.IsNull(VATCategoryId));
+        plist[10] = new SqlParameter("VATCategoryValue", GeneralCode.IsNull(VATCategoryValue));
+        plist[11] = new SqlParameter("VATCategoryDescription", GeneralCode.IsNull(VATCategoryDescription));
+        plist[12] = new SqlParameter("ItemDiscountPercent", GeneralCode.IsNull(ItemDiscountPercent));
+        plist[13] = new SqlParameter("ItemDiscount", GeneralCode.IsNull(ItemDiscount));
+        plist[14] = new SqlParameter("ItemPriceWithDiscount", GeneralCode.IsNull(ItemPriceWithDiscount));
+        plist[15] = new SqlParameter("ItemNetPriceWithDiscount", GeneralCode.IsNull(ItemNetPriceWithDiscount));
+        plist[16] = new SqlParameter("ItemVATWithDiscount", GeneralCode.IsNull(ItemVATWithDiscount));
+        plist[17] = new SqlParameter("TotalNetPrice", GeneralCode.IsNull(TotalNetPrice));
+        plist[18] = new SqlParameter("TotalVAT", GeneralCode.IsNull(TotalVAT));
+        plist[19] = new SqlParameter("TotalFinalPrice", GeneralCode.IsNull(TotalFinalPrice));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.saveOfferItem", plist);
 
@@ -128,7 +123,7 @@ public class DBOfferItem : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("OfferProductId", value(OfferProductId));
+        plist[0] = new SqlParameter("OfferProductId", GeneralCode.IsNull(OfferProductId));
         DatabaseConnection.executeGetStoredProcedure("dbo.getOfferItemProduct", plist, dt);
         if (dt.Rows.Count == 0)
         {

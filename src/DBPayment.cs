@@ -61,18 +61,13 @@ public class DBPayment : DBEntity
         PaymentId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[3];
-        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[1] = new SqlParameter("IsCancelled", value(IsCancelled));
-        plist[2] = new SqlParameter("InvoiceId", value(InvoiceId));
+        plist[0] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[1] = new SqlParameter("IsCancelled", GeneralCode.IsNull(IsCancelled));
+        plist[2] = new SqlParameter("InvoiceId", GeneralCode.IsNull(InvoiceId));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getPayment", plist, dt);
         return dt;
@@ -83,11 +78,11 @@ public class DBPayment : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[5];
-        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[1] = new SqlParameter("ReceiptCode", value(ReceiptCode));
-        plist[2] = new SqlParameter("DateFrom", value(DateFrom));
-        plist[3] = new SqlParameter("DateTo", value(DateTo));
-        plist[4] = new SqlParameter("IsCancelled", value(IsCancelled));
+        plist[0] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[1] = new SqlParameter("ReceiptCode", GeneralCode.IsNull(ReceiptCode));
+        plist[2] = new SqlParameter("DateFrom", GeneralCode.IsNull(DateFrom));
+        plist[3] = new SqlParameter("DateTo", GeneralCode.IsNull(DateTo));
+        plist[4] = new SqlParameter("IsCancelled", GeneralCode.IsNull(IsCancelled));
         DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentAdvanced", plist, dt);
         return dt;
     }
@@ -95,20 +90,20 @@ public class DBPayment : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[14];
-        plist[0] = new SqlParameter("PaymentId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "PaymentId", DataRowVersion.Current, value(PaymentId));
-        plist[1] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[2] = new SqlParameter("CompanyInfoId", value(CompanyInfoId));
-        plist[3] = new SqlParameter("InvoiceId", value(InvoiceId));
-        plist[4] = new SqlParameter("PaymentTypeId", value(PaymentTypeId));
-        plist[5] = new SqlParameter("BankId", value(BankId));
-        plist[6] = new SqlParameter("CheckNo", value(CheckNo));
-        plist[7] = new SqlParameter("PaymentAmount", value(PaymentAmount));
-        plist[8] = new SqlParameter("PaymentDate", value(PaymentDate));
-        plist[9] = new SqlParameter("RemainderAmount", value(RemainderAmount));
-        plist[10] = new SqlParameter("NewBalance", value(NewBalance));
-        plist[11] = new SqlParameter("ReceiptCode", value(ReceiptCode));
-        plist[12] = new SqlParameter("IsManualReceipt", value(IsManualReceipt));
-        plist[13] = new SqlParameter("Notes", value(Notes));
+        plist[0] = new SqlParameter("PaymentId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "PaymentId", DataRowVersion.Current, GeneralCode.IsNull(PaymentId));
+        plist[1] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[2] = new SqlParameter("CompanyInfoId", GeneralCode.IsNull(CompanyInfoId));
+        plist[3] = new SqlParameter("InvoiceId", GeneralCode.IsNull(InvoiceId));
+        plist[4] = new SqlParameter("PaymentTypeId", GeneralCode.IsNull(PaymentTypeId));
+        plist[5] = new SqlParameter("BankId", GeneralCode.IsNull(BankId));
+        plist[6] = new SqlParameter("CheckNo", GeneralCode.IsNull(CheckNo));
+        plist[7] = new SqlParameter("PaymentAmount", GeneralCode.IsNull(PaymentAmount));
+        plist[8] = new SqlParameter("PaymentDate", GeneralCode.IsNull(PaymentDate));
+        plist[9] = new SqlParameter("RemainderAmount", GeneralCode.IsNull(RemainderAmount));
+        plist[10] = new SqlParameter("NewBalance", GeneralCode.IsNull(NewBalance));
+        plist[11] = new SqlParameter("ReceiptCode", GeneralCode.IsNull(ReceiptCode));
+        plist[12] = new SqlParameter("IsManualReceipt", GeneralCode.IsNull(IsManualReceipt));
+        plist[13] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.savePayment", plist);
 
@@ -120,8 +115,8 @@ public class DBPayment : DBEntity
     public bool cancelRecord()
     {
         SqlParameter[] plist = new SqlParameter[2];
-        plist[0] = new SqlParameter("PaymentId", value(PaymentId));
-        plist[1] = new SqlParameter("CancellationReason", value(CancellationReason));
+        plist[0] = new SqlParameter("PaymentId", GeneralCode.IsNull(PaymentId));
+        plist[1] = new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason));
         return DatabaseConnection.executeStoredProcedure("dbo.cancelPayment", plist);
     }
 
@@ -130,7 +125,7 @@ public class DBPayment : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("PaymentId", value(PaymentId));
+        plist[0] = new SqlParameter("PaymentId", GeneralCode.IsNull(PaymentId));
         DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentReport", plist, dt);
 
         dt.Columns.Add("Watermark", typeof(bool));
@@ -147,13 +142,13 @@ public class DBPayment : DBEntity
     /// </summary>
     public override void ShowPopupWindow()
     {
-        if (value(PaymentId) == DBNull.Value)
+        if (GeneralCode.IsNull(PaymentId) == DBNull.Value)
         {
-            if (value(PaymentDate) == DBNull.Value)
+            if (GeneralCode.IsNull(PaymentDate) == DBNull.Value)
             {
                 PaymentDate = DateTime.Now;
             }
-            if (value(RemainderAmount) == DBNull.Value)
+            if (GeneralCode.IsNull(RemainderAmount) == DBNull.Value)
             {
                 DBInvoice invoice = new DBInvoice();
                 invoice.CustomerId = CustomerId;

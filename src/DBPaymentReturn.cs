@@ -48,17 +48,12 @@ public class DBPaymentReturn : DBEntity
         PaymentReturnId = null;
     }
 
-    private static object value(object o)
-    {
-        return o == null || o.ToString() == "" ? DBNull.Value : o;
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[2];
-        plist[0] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[1] = new SqlParameter("IsCancelled", value(IsCancelled));
+        plist[0] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[1] = new SqlParameter("IsCancelled", GeneralCode.IsNull(IsCancelled));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentReturn", plist, dt);
         return dt;
@@ -67,19 +62,19 @@ public class DBPaymentReturn : DBEntity
     public override bool saveRecord()
     {
         SqlParameter[] plist = new SqlParameter[13];
-        plist[0] = new SqlParameter("PaymentReturnId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "PaymentReturnId", DataRowVersion.Current, value(PaymentReturnId));
-        plist[1] = new SqlParameter("CustomerId", value(CustomerId));
-        plist[2] = new SqlParameter("CompanyInfoId", value(CompanyInfoId));
-        plist[3] = new SqlParameter("PaymentTypeId", value(PaymentTypeId));
-        plist[4] = new SqlParameter("BankId", value(BankId));
-        plist[5] = new SqlParameter("CheckNo", value(CheckNo));
-        plist[6] = new SqlParameter("PaymentAmount", value(PaymentAmount));
-        plist[7] = new SqlParameter("PaymentDate", value(PaymentDate));
-        plist[8] = new SqlParameter("RemainderAmount", value(RemainderAmount));
-        plist[9] = new SqlParameter("NewBalance", value(NewBalance));
-        plist[10] = new SqlParameter("ReceiptCode", value(ReceiptCode));
-        plist[11] = new SqlParameter("IsManualReceipt", value(IsManualReceipt));
-        plist[12] = new SqlParameter("Notes", value(Notes));
+        plist[0] = new SqlParameter("PaymentReturnId", SqlDbType.Decimal, 0, ParameterDirection.InputOutput, true, 0, 0, "PaymentReturnId", DataRowVersion.Current, GeneralCode.IsNull(PaymentReturnId));
+        plist[1] = new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId));
+        plist[2] = new SqlParameter("CompanyInfoId", GeneralCode.IsNull(CompanyInfoId));
+        plist[3] = new SqlParameter("PaymentTypeId", GeneralCode.IsNull(PaymentTypeId));
+        plist[4] = new SqlParameter("BankId", GeneralCode.IsNull(BankId));
+        plist[5] = new SqlParameter("CheckNo", GeneralCode.IsNull(CheckNo));
+        plist[6] = new SqlParameter("PaymentAmount", GeneralCode.IsNull(PaymentAmount));
+        plist[7] = new SqlParameter("PaymentDate", GeneralCode.IsNull(PaymentDate));
+        plist[8] = new SqlParameter("RemainderAmount", GeneralCode.IsNull(RemainderAmount));
+        plist[9] = new SqlParameter("NewBalance", GeneralCode.IsNull(NewBalance));
+        plist[10] = new SqlParameter("ReceiptCode", GeneralCode.IsNull(ReceiptCode));
+        plist[11] = new SqlParameter("IsManualReceipt", GeneralCode.IsNull(IsManualReceipt));
+        plist[12] = new SqlParameter("Notes", GeneralCode.IsNull(Notes));
 
         bool result = DatabaseConnection.executeStoredProcedure("dbo.savePaymentReturn", plist);
 
@@ -91,8 +86,8 @@ public class DBPaymentReturn : DBEntity
     public bool cancelRecord()
     {
         SqlParameter[] plist = new SqlParameter[2];
-        plist[0] = new SqlParameter("PaymentReturnId", value(PaymentReturnId));
-        plist[1] = new SqlParameter("CancellationReason", value(CancellationReason));
+        plist[0] = new SqlParameter("PaymentReturnId", GeneralCode.IsNull(PaymentReturnId));
+        plist[1] = new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason));
         return DatabaseConnection.executeStoredProcedure("dbo.cancelPaymentReturn", plist);
     }
 
@@ -101,7 +96,7 @@ public class DBPaymentReturn : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("PaymentReturnId", value(PaymentReturnId));
+        plist[0] = new SqlParameter("PaymentReturnId", GeneralCode.IsNull(PaymentReturnId));
         DatabaseConnection.executeGetStoredProcedure("dbo.getPaymentReturnReport", plist, dt);
         return dt;
     }
@@ -112,13 +107,13 @@ public class DBPaymentReturn : DBEntity
     /// </summary>
     public override void ShowPopupWindow()
     {
-        if (value(PaymentReturnId) == DBNull.Value)
+        if (GeneralCode.IsNull(PaymentReturnId) == DBNull.Value)
         {
-            if (value(PaymentDate) == DBNull.Value)
+            if (GeneralCode.IsNull(PaymentDate) == DBNull.Value)
             {
                 PaymentDate = DateTime.Now;
             }
-            if (value(RemainderAmount) == DBNull.Value)
+            if (GeneralCode.IsNull(RemainderAmount) == DBNull.Value)
             {
                 DBInvoice invoice = new DBInvoice();
                 invoice.CustomerId = CustomerId;
