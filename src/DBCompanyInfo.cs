@@ -42,14 +42,17 @@ public class DBCompanyInfo : DBEntity
         CompanyDetails = null;
     }
 
-    /// <summary>The company with this CompanyInfoId, or every company when it is empty.</summary>
+    /// <summary>
+    /// The company with this CompanyInfoId, or every company when it is empty, through the
+    /// procedure the main form loads company info with (its name and tax number filters unset).
+    /// </summary>
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[1];
         plist[0] = new SqlParameter("CompanyInfoId", CompanyInfoId == null || CompanyInfoId.ToString() == "" ? DBNull.Value : CompanyInfoId);
 
-        DatabaseConnection.executeGetStoredProcedure("dbo.getCompanyInfo", plist, dt);
+        DatabaseConnection.executeGetStoredProcedure("dbo.SI_getCompanyInfo", plist, dt);
 
         return dt;
     }

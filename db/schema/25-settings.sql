@@ -38,16 +38,8 @@ CREATE TABLE IF NOT EXISTS ActionLog (
 
 DELIMITER //
 
--- One company, or all when CompanyInfoId is null.
-CREATE OR REPLACE PROCEDURE getCompanyInfo(IN CompanyInfoId DECIMAL(18,0))
-BEGIN
-    SELECT c.CompanyInfoId, c.CompanyName, c.TaxNumber, c.CompanyDetails
-    FROM CompanyInfo c
-    WHERE CompanyInfoId IS NULL OR c.CompanyInfoId = CompanyInfoId
-    ORDER BY c.CompanyInfoId;
-END //
-
--- The company info the main form loads at start; each filter applies when not null.
+-- The company info the main form loads at start, and DBCompanyInfo's list; each filter applies
+-- when not null.
 CREATE OR REPLACE PROCEDURE SI_getCompanyInfo(IN CompanyInfoId DECIMAL(18,0), IN CompanyName VARCHAR(200), IN TaxNumber VARCHAR(50))
 BEGIN
     SELECT c.CompanyInfoId, c.CompanyName, c.TaxNumber, c.CompanyDetails

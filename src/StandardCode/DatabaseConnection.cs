@@ -35,7 +35,7 @@ namespace StandardCode
             {
                 cmd.Connection.Open();
                 action(cmd);
-                logAction(procedureName, parameters);
+                logAction(cmd.Connection, procedureName, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -57,7 +57,7 @@ namespace StandardCode
         /// the table X, the parameters' names and values (as sent, ids as returned; passwords hidden)
         /// and UserName. The date is the database's.
         /// </summary>
-        private static void logAction(string procedureName, SqlParameter[] parameters)
+        private static void logAction(SqlConnection connection, string procedureName, SqlParameter[] parameters)
         {
             Match m = Regex.Match(procedureName, @"(save|delete)([A-Z]\w*)$");
             if (!m.Success || parameters == null)
@@ -66,13 +66,26 @@ namespace StandardCode
             }
             string details = string.Join("; ", parameters.Select(p => p.ParameterName + "="
                 + (p.ParameterName.ToLower().Contains("password") ? "***" : GeneralCode.getString(p.Value))));
-            run("dbo.logAction", new SqlParameter[]
+            using (SqlCommand log = new SqlCommand("dbo.logAction", connection))
             {
-                new SqlParameter("TableName", m.Groups[2].Value),
-                new SqlParameter("ColumnNames", string.Join(", ", parameters.Select(p => p.ParameterName))),
-                new SqlParameter("Details", (m.Groups[1].Value == "delete" ? "Διαγραφή: " : "") + details),
-                new SqlParameter("UserName", (object)UserName ?? DBNull.Value)
-            }, cmd => cmd.ExecuteNonQuery());
+                log.CommandType = CommandType.StoredProcedure;
+                log.Parameters.AddRange(new SqlParameter[]
+                {
+                    new SqlParameter("TableName", m.Groups[2].Value),
+                    new SqlParameter("ColumnNames", string.Join(", ", parameters.Select(p => p.ParameterName))),
+                    new SqlParameter("Details", (m.Groups[1].Value == "delete" ? "Διαγραφή: " : "") + details),
+                    new SqlParameter("UserName", (object)UserName ?? DBNull.Value)
+                });
+                // A failed log entry is reported but does not fail the call it logs.
+                try
+                {
+                    log.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    Console.Error.WriteLine("dbo.logAction: " + ex.Message);
+                }
+            }
         }
 
         public static bool executeStoredProcedure(string procedureName, SqlParameter[] parameters)

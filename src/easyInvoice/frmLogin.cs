@@ -19,13 +19,14 @@ namespace easyInvoice
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (GeneralCode.getString(txtUserName.FieldValue).Trim() == "")
+            string userName = GeneralCode.getString(txtUserName.FieldValue).Trim();
+            if (userName == "")
             {
                 MessageBox.Show("Δώστε όνομα χρήστη.", "Είσοδος", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtUserName.FocusControl();
                 return;
             }
-            DBUserLogin user = new DBUserLogin { UserName = GeneralCode.getString(txtUserName.FieldValue).Trim(), password = txtPassword.Text };
+            DBUserLogin user = new DBUserLogin { UserName = userName, password = txtPassword.Text };
             if (!user.checkLogin())
             {
                 MessageBox.Show("Λάθος όνομα χρήστη ή κωδικός.", "Είσοδος", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -33,6 +33,8 @@ namespace StandardCode.StandardControls
         private string customDateFormat;
         private bool showDateUpDown;
         private DataTable autocompleteSource;
+        // Set while a pick list is bound again, so the binding's own steps raise no InputChanged.
+        private bool rebinding;
         private string displayMember;
         private string valueMember;
         /// <summary>Set by ucFilterControl.ComboStyle; null leaves the kind's own style.</summary>
@@ -307,12 +309,20 @@ namespace StandardCode.StandardControls
             ComboBox combo = input as ComboBox;
             if (combo != null)
             {
+                object before = FieldValue;
+                rebinding = true;
                 combo.DataSource = null;
                 combo.DisplayMember = displayMember ?? "";
                 combo.ValueMember = valueMember ?? "";
                 combo.DataSource = autocompleteSource;
                 // A freshly bound list starts with nothing chosen.
                 DropdownWithNew.selectValue(combo, null);
+                rebinding = false;
+                // One change for the whole rebind, and only when it changed the value.
+                if (!Equals(before, FieldValue))
+                {
+                    input_Changed(this, EventArgs.Empty);
+                }
                 return;
             }
             TextBox textBox = input as TextBox;
@@ -464,7 +474,7 @@ namespace StandardCode.StandardControls
 
         private void input_Changed(object sender, EventArgs e)
         {
-            if (InputChanged != null)
+            if (!rebinding && InputChanged != null)
             {
                 InputChanged(this, e);
             }
