@@ -10,32 +10,22 @@ namespace StandardCode.Controls
     /// entity's details form. Fill loads the list from Entity.getRecords; FieldValue is the chosen
     /// record's key (ValueMember), SelectedItem its row.
     /// </summary>
-    public class DropdownWithNew : UserControl
+    public class DropdownWithNew : LabelledControl
     {
         public delegate void SelectedIndexChangedEventHandler(object sender, EventArgs e);
 
         /// <summary>Raised, with this control as sender, whenever the chosen entry changes.</summary>
         public event SelectedIndexChangedEventHandler OnSelectedIndexChanged;
 
-        private readonly TableLayoutPanel layout;
-        private readonly Label fieldLabel;
         private readonly ComboBox ddl;
         private readonly Button btnAddNew;
 
         private DBEntity entity;
-        private LabelSize labelSize = LabelSize.Normal;
-        private bool isRequired;
         private bool allowEdit = true;
         private bool allowNew;
 
-        public DropdownWithNew()
+        public DropdownWithNew() : base(new ColumnStyle(SizeType.Percent, 100F), new ColumnStyle(SizeType.Absolute, 0F))
         {
-            fieldLabel = new Label();
-            fieldLabel.Dock = DockStyle.Fill;
-            fieldLabel.TextAlign = ContentAlignment.MiddleLeft;
-            fieldLabel.Margin = new Padding(0, 1, 0, 1);
-            fieldLabel.Text = "Label";
-
             ddl = new ComboBox();
             ddl.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             ddl.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -49,21 +39,8 @@ namespace StandardCode.Controls
             btnAddNew.Visible = false;
             btnAddNew.Click += btnAddNew_Click;
 
-            layout = new TableLayoutPanel();
-            layout.Dock = DockStyle.Fill;
-            layout.Margin = new Padding(0);
-            layout.ColumnCount = 3;
-            layout.RowCount = 1;
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, (float)labelSize));
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 0F));
-            layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
-            layout.Controls.Add(fieldLabel, 0, 0);
             layout.Controls.Add(ddl, 1, 0);
             layout.Controls.Add(btnAddNew, 2, 0);
-
-            Controls.Add(layout);
-            Size = new Size(300, 30);
         }
 
         #region Properties
@@ -72,46 +49,6 @@ namespace StandardCode.Controls
         {
             get { return entity; }
             set { entity = value; }
-        }
-
-        public string FieldLabel
-        {
-            get { return fieldLabel.Text; }
-            set { fieldLabel.Text = value; }
-        }
-
-        /// <summary>The label column's width, in pixels, is the member's value.</summary>
-        public LabelSize LabelSize
-        {
-            get { return labelSize; }
-            set
-            {
-                labelSize = value;
-                layout.ColumnStyles[0].Width = (float)value;
-            }
-        }
-
-        /// <summary>A required field has its label in bold (Mono draws no underline).</summary>
-        public bool IsRequired
-        {
-            get { return isRequired; }
-            set
-            {
-                isRequired = value;
-                applyLabelFont();
-            }
-        }
-
-        private void applyLabelFont()
-        {
-            // Null lets the label follow this control's font.
-            fieldLabel.Font = isRequired ? new Font(Font, FontStyle.Bold) : null;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            applyLabelFont();
         }
 
         /// <summary>False locks the choice and hides the add button.</summary>
@@ -153,12 +90,6 @@ namespace StandardCode.Controls
 
         /// <summary>Fill lists the records in DisplayMember order.</summary>
         public bool Sorted { get; set; }
-
-        public string DataField { get; set; }
-
-        public int DataIndex { get; set; } = -1;
-
-        public string ErrorMessage { get; set; }
 
         /// <summary>
         /// The chosen record's key, or null. Setting it chooses the record with that key (keys

@@ -12,21 +12,17 @@ namespace StandardCode.StandardControls
     /// string, numbers as a decimal, a date as a DateTime, a check box as a bool, a pick list as
     /// the chosen ValueMember; an empty input reads as null.
     /// </summary>
-    public class AdvControl : UserControl
+    public class AdvControl : LabelledControl
     {
         public delegate void InputValueChanged(object sender, EventArgs e);
 
         /// <summary>Raised, with this control as sender, whenever the input's value changes.</summary>
         public event InputValueChanged InputChanged;
 
-        private readonly TableLayoutPanel layout;
-        private readonly Label fieldLabel;
         private Control input;
 
         private AdvControlType controlType = AdvControlType.Text;
-        private LabelSize labelSize = LabelSize.Normal;
         private bool allowEdit = true;
-        private bool isRequired;
         private HorizontalAlignment alignment = HorizontalAlignment.Left;
         private CharacterCasing characterCase = CharacterCasing.Normal;
         private int decimals = 2;
@@ -40,26 +36,8 @@ namespace StandardCode.StandardControls
         /// <summary>Set by ucFilterControl.ComboStyle; null leaves the kind's own style.</summary>
         protected ComboBoxStyle? comboStyle;
 
-        public AdvControl()
+        public AdvControl() : base(new ColumnStyle(SizeType.Percent, 100F))
         {
-            fieldLabel = new Label();
-            fieldLabel.Dock = DockStyle.Fill;
-            fieldLabel.TextAlign = ContentAlignment.MiddleLeft;
-            fieldLabel.Margin = new Padding(0, 1, 0, 1);
-            fieldLabel.Text = "Label";
-
-            layout = new TableLayoutPanel();
-            layout.Dock = DockStyle.Fill;
-            layout.Margin = new Padding(0);
-            layout.ColumnCount = 2;
-            layout.RowCount = 1;
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, (float)labelSize));
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
-            layout.Controls.Add(fieldLabel, 0, 0);
-
-            Controls.Add(layout);
-            Size = new Size(300, 30);
             createInput();
         }
 
@@ -74,23 +52,6 @@ namespace StandardCode.StandardControls
             }
         }
 
-        public string FieldLabel
-        {
-            get { return fieldLabel.Text; }
-            set { fieldLabel.Text = value; }
-        }
-
-        /// <summary>The label column's width, in pixels, is the member's value.</summary>
-        public LabelSize LabelSize
-        {
-            get { return labelSize; }
-            set
-            {
-                labelSize = value;
-                layout.ColumnStyles[0].Width = (float)value;
-            }
-        }
-
         public bool AllowEdit
         {
             get { return allowEdit; }
@@ -99,29 +60,6 @@ namespace StandardCode.StandardControls
                 allowEdit = value;
                 applySettings();
             }
-        }
-
-        /// <summary>A required field has its label in bold (Mono draws no underline).</summary>
-        public bool IsRequired
-        {
-            get { return isRequired; }
-            set
-            {
-                isRequired = value;
-                applyLabelFont();
-            }
-        }
-
-        private void applyLabelFont()
-        {
-            // Null lets the label follow this control's font.
-            fieldLabel.Font = isRequired ? new Font(Font, FontStyle.Bold) : null;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            applyLabelFont();
         }
 
         public HorizontalAlignment Alignment
@@ -220,12 +158,6 @@ namespace StandardCode.StandardControls
                 }
             }
         }
-
-        public string DataField { get; set; }
-
-        public int DataIndex { get; set; } = -1;
-
-        public string ErrorMessage { get; set; }
 
         public object FieldValue
         {
