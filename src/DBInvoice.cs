@@ -117,9 +117,13 @@ public class DBInvoice : DBEntity
     /// </summary>
     public static bool IsDateInFiscalPeriod(DateTime date)
     {
-        DateTime now = DateTime.Now;
-        DateTime start = new DateTime(now.Year, (now.Month - 1) / 3 * 3 + 1, 1);
-        return date >= start;
+        return date >= fiscalPeriodStart(DateTime.Now);
+    }
+
+    /// <summary>The first day of day's quarter, where its fiscal period starts.</summary>
+    public static DateTime fiscalPeriodStart(DateTime day)
+    {
+        return new DateTime(day.Year, (day.Month - 1) / 3 * 3 + 1, 1);
     }
 
     /// <summary>The customer's (or everyone's) registered invoices, for pick lists.</summary>
@@ -208,17 +212,10 @@ public class DBInvoice : DBEntity
         return DatabaseConnection.executeStoredProcedure("dbo.deleteInvoice", new SqlParameter[] { idParameter(InvoiceId) });
     }
 
-    /// <summary>Cancels the invoice for CancellationReason, and the payment made with it.</summary>
+    /// <summary>Cancels the invoice on CancellationDate (now when empty) for CancellationReason, and the payment made with it.</summary>
     public bool cancelRecord()
     {
-        return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoice",
-            new SqlParameter[] { idParameter(InvoiceId), new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason)) });
-    }
-
-    /// <summary>Cancels the invoice on CancellationDate (now when empty) for CancellationReason, and its payment.</summary>
-    public bool cancelRecordOnDate()
-    {
-        return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoiceOnDate", new SqlParameter[] { idParameter(InvoiceId),
+        return DatabaseConnection.executeStoredProcedure("dbo.cancelInvoice", new SqlParameter[] { idParameter(InvoiceId),
             new SqlParameter("CancellationReason", GeneralCode.IsNull(CancellationReason)), new SqlParameter("CancellationDate", GeneralCode.IsNull(CancellationDate)) });
     }
 
@@ -268,6 +265,13 @@ public class DBInvoice : DBEntity
     public DataTable getCustomerPendingCharge()
     {
         return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
+    }
+
+    /// <summary>The balance of customer customerId now (0 when none is read).</summary>
+    public static decimal getCustomerBalance(object customerId)
+    {
+        DataTable dt = new DBInvoice() { CustomerId = customerId }.getCustomerPendingCharge();
+        return dt.Rows.Count > 0 ? GeneralCode.getDecimalValue(dt.Rows[0]["PendingCharge"]) : 0m;
     }
 
     public int getNextRuntimeKey()

@@ -74,7 +74,6 @@ public class DBOffer : DBEntity
         offer.ResponsibleId = row["ResponsibleId"];
         offer.Notes = row["Notes"];
         offer.loadOfferItems();
-        offer.calculateTotals();
         return offer;
     }
 

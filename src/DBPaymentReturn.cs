@@ -115,10 +115,7 @@ public class DBPaymentReturn : DBEntity
             }
             if (GeneralCode.IsNull(RemainderAmount) == DBNull.Value)
             {
-                DBInvoice invoice = new DBInvoice();
-                invoice.CustomerId = CustomerId;
-                DataTable dt = invoice.getCustomerPendingCharge();
-                RemainderAmount = dt.Rows.Count > 0 ? GeneralCode.getDecimalValue(dt.Rows[0]["PendingCharge"]) : 0m;
+                RemainderAmount = DBInvoice.getCustomerBalance(CustomerId);
             }
         }
         FrmPaymentDetails frm = new FrmPaymentDetails(this);

@@ -17,8 +17,8 @@ public class DBVATSummary : DBEntity
     {
         DataTable dt = new DataTable();
         SqlParameter[] plist = new SqlParameter[2];
-        plist[0] = new SqlParameter("DateFrom", DateFrom == null || DateFrom.ToString() == "" ? DBNull.Value : DateFrom);
-        plist[1] = new SqlParameter("DateTo", DateTo == null || DateTo.ToString() == "" ? DBNull.Value : DateTo);
+        plist[0] = new SqlParameter("DateFrom", GeneralCode.IsNull(DateFrom));
+        plist[1] = new SqlParameter("DateTo", GeneralCode.IsNull(DateTo));
 
         DatabaseConnection.executeGetStoredProcedure("dbo.getVATSummary", plist, dt);
         return dt;

@@ -27,7 +27,7 @@ public partial class FrmConfirmInvoiceCancellationPopup : Form
         }
         invoice.CancellationReason = txtReason.FieldValue;
         invoice.CancellationDate = dCancellationDate.FieldValue;
-        if (!invoice.cancelRecordOnDate())
+        if (!invoice.cancelRecord())
         {
             MessageBox.Show("Η ακύρωση απέτυχε.");
             return;

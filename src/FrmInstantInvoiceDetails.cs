@@ -153,8 +153,7 @@ public partial class FrmInstantInvoiceDetails : Form
         }
 
         // Register: the customer's balance before this invoice, then how it is paid.
-        DataTable pending = new DBInvoice() { CustomerId = Invoice.CustomerId }.getCustomerPendingCharge();
-        Invoice.PreviousBalance = pending.Rows.Count > 0 ? GeneralCode.getDecimalValue(pending.Rows[0]["PendingCharge"]) : 0m;
+        Invoice.PreviousBalance = DBInvoice.getCustomerBalance(Invoice.CustomerId);
 
         DBPayment payment = new DBPayment();
         payment.PaymentAmount = Invoice.TotalAmount;
@@ -192,24 +191,8 @@ public partial class FrmInstantInvoiceDetails : Form
     /// <summary>The printed invoice's data, read back from the saved invoice.</summary>
     private void loadInvoiceReport(LocalReport report)
     {
-        if (AppConfigClass.invoiceWithBalance())
-        {
-            report.ReportEmbeddedResource = "easyInvoice.Reports.Customers.RptInvoiceDefaultWithCustBalance.rdlc";
-        }
-        else
-        {
-            report.ReportEmbeddedResource = "easyInvoice.Reports.Customers.RptInvoiceDefault.rdlc";
-        }
-        DBInvoice invoice = new DBInvoice() { InvoiceId = Invoice.InvoiceId };
-        DataTable dtInvoiceItems = new DBInvoiceItem() { InvoiceId = Invoice.InvoiceId }.getRecords();
-        DataTable dtAging = new DBCustomer().getCustomerAgingReport(Invoice.CustomerId, Invoice.InvoiceDate);
-
-        report.DataSources.Clear();
-        report.DataSources.Add(new ReportDataSource("DsInvoice", invoice.getInvoiceDetails()));
-        report.DataSources.Add(new ReportDataSource("dsInvoiceItems", dtInvoiceItems));
-        report.DataSources.Add(new ReportDataSource("DsCompanyInfo", DBCompanyInfo.dtCompanyInfo));
-        report.DataSources.Add(new ReportDataSource("DsVATAnalysis", invoice.getVATAnalysis()));
-        report.DataSources.Add(new ReportDataSource("dsAging", dtAging));
+        FrmInvoiceDetailsRegistered.loadInvoiceReport(report, Invoice);
+        report.DataSources.Add(new ReportDataSource("dsAging", new DBCustomer().getCustomerAgingReport(Invoice.CustomerId, Invoice.InvoiceDate)));
     }
 
     private void FrmInstantInvoiceDetails_Load(object sender, EventArgs e)

@@ -52,16 +52,11 @@ public class FrmInvoiceDetailsRegistered : Form
         var cancelled = (StandardCode.GeneralCode.getString(_invoice.Status) == "2");
         btnCancelInvoice.Enabled = !cancelled;
         txtCancellationReason.Visible = dCancellationDate.Visible = cancelled;
-        if (cancelled)
-        {
-            showCancellation();
-        }
     }
 
-    /// <summary>Reads the stored status back and shows it, with the cancellation's date and reason.</summary>
-    private void showCancellation()
+    /// <summary>Shows the stored status read back in row (getInvoiceDetails), with the cancellation's date and reason.</summary>
+    private void showCancellation(System.Data.DataRow row)
     {
-        var row = _invoice.getInvoiceDetails().Rows[0];
         _invoice.Status = row["Status"];
         txtStatus.FieldValue = row["StatusName"];
         dCancellationDate.FieldValue = row["CancellationDate"];
@@ -132,6 +127,7 @@ public class FrmInvoiceDetailsRegistered : Form
 
             reportViewer1.RefreshReport();
             reportViewer1.Refresh();
+            showCancellation(dtInvoice.Rows[0]);
         }
         else
         { 
@@ -220,7 +216,6 @@ public class FrmInvoiceDetailsRegistered : Form
         // The popup's result is not checked, so the report is reloaded however the popup was
         // closed.
         loadInvoiceReport();
-        showCancellation();
     }
 
     private void btnAddPayments_Click(object sender, EventArgs e)

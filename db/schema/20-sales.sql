@@ -182,10 +182,11 @@ END //
 CREATE OR REPLACE PROCEDURE getCustomerAgingReport(IN CustomerId DECIMAL(18,0), IN AgingDate DATETIME(3))
 BEGIN
     DECLARE asOf DATETIME(3) DEFAULT COALESCE(AgingDate, NOW(3));
+    DECLARE bal DECIMAL(18,2) DEFAULT customerBalance(CustomerId, asOf);
     SELECT i.InvoiceId, i.InvoiceCode, i.InvoiceDate, i.TotalAmount,
            COALESCE((SELECT SUM(p.PaymentAmount) FROM Payment p WHERE p.InvoiceId = i.InvoiceId AND p.IsCancelled = 0), 0) AS PaidAmount,
            DATEDIFF(asOf, i.InvoiceDate) AS DaysOpen,
-           customerBalance(i.CustomerId, asOf) AS Balance
+           bal AS Balance
     FROM Invoice i
     WHERE i.CustomerId = CustomerId AND i.Status = 1 AND i.IsPaid = 0 AND i.InvoiceDate <= asOf
     ORDER BY i.InvoiceDate, i.InvoiceId;
@@ -283,12 +284,13 @@ BEGIN
     UPDATE Invoice t SET t.IsPaid = NOT t.IsPaid WHERE t.InvoiceId = InvoiceId;
 END //
 
--- Cancels the invoice and the payment made with it (a cash invoice's).
-CREATE OR REPLACE PROCEDURE cancelInvoice(IN InvoiceId DECIMAL(18,0), IN CancellationReason TEXT)
+-- Cancels the invoice and the payment made with it (a cash invoice's) on the given date (now when none is given).
+CREATE OR REPLACE PROCEDURE cancelInvoice(IN InvoiceId DECIMAL(18,0), IN CancellationReason TEXT, IN CancellationDate DATETIME(3))
 BEGIN
-    UPDATE Invoice t SET t.Status = 2, t.CancellationDate = NOW(3), t.CancellationReason = CancellationReason
+    DECLARE d DATETIME(3) DEFAULT COALESCE(CancellationDate, NOW(3));
+    UPDATE Invoice t SET t.Status = 2, t.CancellationDate = d, t.CancellationReason = CancellationReason
     WHERE t.InvoiceId = InvoiceId;
-    UPDATE Payment p SET p.IsCancelled = 1, p.CancellationDate = NOW(3), p.CancellationReason = CancellationReason
+    UPDATE Payment p SET p.IsCancelled = 1, p.CancellationDate = d, p.CancellationReason = CancellationReason
     WHERE p.InvoiceId = InvoiceId AND p.IsCancelled = 0;
 END //
 

@@ -50,8 +50,7 @@ namespace easyInvoice
 
         private void loadBalance()
         {
-            DataTable dt = new DBInvoice() { CustomerId = selectedCustomerId }.getCustomerPAmounts();
-            lblBalance.Text = dt.Rows.Count > 0 ? "Υπόλοιπο: " + GeneralCode.getDecimalValue(dt.Rows[0]["Balance"]).ToString("C2") : "";
+            lblBalance.Text = "Υπόλοιπο: " + DBInvoice.getCustomerBalance(selectedCustomerId).ToString("C2");
         }
 
         private void frmCustomersManagement_Load(object sender, EventArgs e)

@@ -115,7 +115,6 @@ namespace easyInvoice
             Offer.CustomerId = ddlCustomer.FieldValue;
             Offer.ResponsibleId = ddlResponsible.FieldValue;
             Offer.Notes = txtNotes.FieldValue;
-            Offer.calculateTotals();
             return Offer.saveRecord();
         }
 

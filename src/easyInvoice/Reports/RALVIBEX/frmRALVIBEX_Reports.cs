@@ -18,7 +18,7 @@ namespace easyInvoice.Reports.RALVIBEX
         private void frmRALVIBEX_Reports_Load(object sender, EventArgs e)
         {
             DateTime today = DateTime.Today;
-            dtFrom.FieldValue = new DateTime(today.Year, (today.Month - 1) / 3 * 3 + 1, 1);
+            dtFrom.FieldValue = DBInvoice.fiscalPeriodStart(today);
             dtTo.FieldValue = today;
         }
 
