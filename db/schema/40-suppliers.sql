@@ -182,6 +182,18 @@ END //
 
 -- Expenses -----------------------------------------------------------------------------------------
 
+-- What expense pExpenseId still owes: its gross amount less its credit notes and the payments
+-- settling it, not counting payment pExceptPaymentId (NULL: counting every payment).
+CREATE OR REPLACE FUNCTION expenseOwed(pExpenseId BIGINT, pExceptPaymentId BIGINT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+    RETURN COALESCE((SELECT e.GrossAmount FROM Expense e WHERE e.ExpenseId = pExpenseId), 0)
+         - COALESCE((SELECT SUM(er.GrossAmount) FROM ExpenseReturn er WHERE er.OriginExpenseId = pExpenseId), 0)
+         - COALESCE((SELECT SUM(pe.Amount) FROM ExpensePaymentExpense pe
+                     WHERE pe.ExpenseId = pExpenseId
+                       AND (pExceptPaymentId IS NULL OR pe.ExpensePaymentId <> pExceptPaymentId)), 0);
+END //
+
 -- Filters left NULL match everything. PendingAmount is what the expense still owes, not counting
 -- what payment ExpensePaymentId settles (so a payment being edited sees its own expenses as open).
 CREATE OR REPLACE PROCEDURE getExpense(IN SupplierId DECIMAL(18,0), IN InvoiceCode VARCHAR(100), IN DateFrom DATETIME(3),
@@ -190,7 +202,7 @@ BEGIN
     SELECT e.ExpenseId, e.SupplierId, s.SupplierName, e.InvoiceCode, e.InvoiceDate, e.NetAmount, e.VATAmount, e.GrossAmount,
            CONCAT(e.InvoiceCode, ' (', DATE_FORMAT(e.InvoiceDate, '%d/%m/%Y'), ')') AS DisplayDescription,
            COALESCE(r.Returned, 0) AS ReturnedAmount, COALESCE(p.Paid, 0) AS PaidAmount,
-           COALESCE(e.GrossAmount, 0) - COALESCE(r.Returned, 0) - COALESCE(p.Paid, 0) AS PendingAmount
+           expenseOwed(e.ExpenseId, ExpensePaymentId) AS PendingAmount
     FROM Expense e
     LEFT JOIN Supplier s ON s.SupplierId = e.SupplierId
     LEFT JOIN (SELECT er.OriginExpenseId, SUM(er.GrossAmount) AS Returned FROM ExpenseReturn er
@@ -373,10 +385,7 @@ BEGIN
     INSERT INTO ExpensePaymentExpense (ExpensePaymentId, ExpenseId, Amount)
     SELECT ExpensePaymentId, x.ExpenseId, LEAST(x.Owed, COALESCE(PaymentAmount, 0) - (x.RunningOwed - x.Owed))
     FROM (SELECT o.ExpenseId, o.Owed, SUM(o.Owed) OVER (ORDER BY o.InvoiceDate, o.ExpenseId) AS RunningOwed
-          FROM (SELECT e.ExpenseId, e.InvoiceDate,
-                       COALESCE(e.GrossAmount, 0)
-                       - COALESCE((SELECT SUM(er.GrossAmount) FROM ExpenseReturn er WHERE er.OriginExpenseId = e.ExpenseId), 0)
-                       - COALESCE((SELECT SUM(pe.Amount) FROM ExpensePaymentExpense pe WHERE pe.ExpenseId = e.ExpenseId), 0) AS Owed
+          FROM (SELECT e.ExpenseId, e.InvoiceDate, expenseOwed(e.ExpenseId, ExpensePaymentId) AS Owed
                 FROM Expense e
                 WHERE FIND_IN_SET(e.ExpenseId, ExpensesIds) > 0) o
           WHERE o.Owed > 0) x

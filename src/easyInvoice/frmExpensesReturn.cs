@@ -14,8 +14,9 @@ namespace easyInvoice
     public partial class frmExpensesReturn : Form
     {
         DBExpenseReturn _expenseReturn;
-        // Set while the editor is filled, so the drop-downs' changes do not act on the note.
-        bool _loading;
+        // Set while the editor is filled (first by the form's load), so the drop-downs' changes do
+        // not act on the note.
+        bool _loading = true;
 
         public frmExpensesReturn()
         {

@@ -166,7 +166,6 @@ namespace easyInvoice
             this.ucSupplierPaymentDetails1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucSupplierPaymentDetails1.Name = "ucSupplierPaymentDetails1";
             this.ucSupplierPaymentDetails1.OnItemReady += new easyInvoice.Controls.RALVIBEX.ucSupplierPaymentDetails.ItemReady(this.ucSupplierPaymentDetails1_OnItemReady);
-            this.ucSupplierPaymentDetails1.OnItemClose += new easyInvoice.Controls.RALVIBEX.ucSupplierPaymentDetails.ItemClose(this.ucSupplierPaymentDetails1_OnItemClose);
             // 
             // frmSupplierPayments
             // 

@@ -67,10 +67,5 @@ namespace easyInvoice
             loadPayments();
             ucSupplierPaymentDetails1.setItem(new DBExpensePayment());
         }
-
-        private void ucSupplierPaymentDetails1_OnItemClose()
-        {
-            loadPayments();
-        }
     }
 }

@@ -172,7 +172,6 @@ namespace easyInvoice
             this.ucSupplierDetails1.Size = new System.Drawing.Size(514, 589);
             this.ucSupplierDetails1.TabIndex = 1;
             this.ucSupplierDetails1.OnItemReady += new easyInvoice.Controls.RALVIBEX.ucSupplierDetails.ItemReady(this.ucSupplierDetails1_OnItemReady);
-            this.ucSupplierDetails1.OnItemClose += new easyInvoice.Controls.RALVIBEX.ucSupplierDetails.ItemClose(this.ucSupplierDetails1_OnItemClose);
             // 
             // btnNewSupplier
             // 

@@ -54,11 +54,6 @@ namespace easyInvoice
             ucSupplierDetails1.setItem(new DBSupplier());
         }
 
-        private void ucSupplierDetails1_OnItemClose()
-        {
-            ucSupplierDetails1.setItem(new DBSupplier());
-        }
-
         private void btnNewSupplier_Click(object sender, EventArgs e)
         {
             ucSupplierDetails1.setItem(new DBSupplier());

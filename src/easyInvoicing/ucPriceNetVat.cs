@@ -57,7 +57,7 @@ namespace easyInvoicing
             set
             {
                 vatRate = value.getDecimalValue();
-                show(txtGross, Math.Round(txtNet.Text.getDecimalValue() * (1 + vatRate), 2));
+                showGrossFromNet();
             }
         }
 
@@ -68,11 +68,16 @@ namespace easyInvoicing
             updating = false;
         }
 
+        private void showGrossFromNet()
+        {
+            show(txtGross, Math.Round(txtNet.Text.getDecimalValue() * (1 + vatRate), 2));
+        }
+
         private void txtNet_TextChanged(object sender, EventArgs e)
         {
             if (!updating)
             {
-                show(txtGross, Math.Round(txtNet.Text.getDecimalValue() * (1 + vatRate), 2));
+                showGrossFromNet();
             }
         }
 

@@ -19,7 +19,6 @@ namespace easyInvoice.Controls.RALVIBEX
         public event TotalAmountChanged OnTotalAmountChanged;
 
         DataTable _expenses;
-        object _supplierId;
         decimal _paymentAmount;
         DataRow _pendingInvoice;
         decimal _remainingAmount;
@@ -29,15 +28,8 @@ namespace easyInvoice.Controls.RALVIBEX
             InitializeComponent();
         }
 
-        public object SupplierId
-        {
-            get { return _supplierId; }
-            set
-            {
-                _supplierId = value;
-                loadExpenses();
-            }
-        }
+        /// <summary>Only stored: setting SelectedIds afterwards loads this supplier's expenses.</summary>
+        public object SupplierId { get; set; }
 
         public object ExpensePaymentId { get; set; }
 
@@ -93,9 +85,9 @@ namespace easyInvoice.Controls.RALVIBEX
         private void loadExpenses()
         {
             DataTable all = new DataTable();
-            if (_supplierId != null && _supplierId != DBNull.Value)
+            if (SupplierId != null && SupplierId != DBNull.Value)
             {
-                all = new DBExpense() { SupplierId = _supplierId, ExpensePaymentId = this.ExpensePaymentId }.getRecords();
+                all = new DBExpense() { SupplierId = SupplierId, ExpensePaymentId = this.ExpensePaymentId }.getRecords();
             }
             _expenses = all.Clone();
             foreach (DataRow row in all.Rows)
@@ -103,7 +95,7 @@ namespace easyInvoice.Controls.RALVIBEX
                 if (GeneralCode.getDecimalValue(row["PendingAmount"]) > 0)
                     _expenses.ImportRow(row);
             }
-            _expenses.Columns.Add("Selected", typeof(bool)).DefaultValue = false;
+            _expenses.Columns.Add("Selected", typeof(bool));
             _expenses.Columns.Add("PaidNow", typeof(decimal));
             foreach (DataRow row in _expenses.Rows)
             {
