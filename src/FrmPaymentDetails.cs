@@ -226,6 +226,11 @@ public partial class FrmPaymentDetails : Form
 
     private void ddlInvoice_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        // Only a pick by the user reloads the remainder; while the form loads it keeps the record's.
+        if (!isLoaded)
+        {
+            return;
+        }
         // The remainder is read from the first column of the first row. With no rows the shown
         // remainder is left unchanged.
         DataTable res = (new DBInvoice() { InvoiceId = ddlInvoice.FieldValue }).getInvoiceRemainder();

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -86,6 +88,42 @@ namespace StandardCode
 
         public int DataIndex { get; set; } = -1;
 
+        /// <summary>Told to the user when the field is required and empty; empty gives the standard message.</summary>
         public string ErrorMessage { get; set; }
+
+        /// <summary>True when the field holds no value.</summary>
+        protected abstract bool isEmpty();
+
+        /// <summary>
+        /// A required field that is empty fails the form's ValidateChildren call, and the user is
+        /// told which field. Mono also validates a field when the focus leaves it and when its
+        /// form closes, even with AutoValidate disabled; those checks must not stop the user.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (isRequired && isEmpty() && validatedByProgram())
+            {
+                e.Cancel = true;
+                MessageBox.Show(string.IsNullOrEmpty(ErrorMessage)
+                    ? string.Format(new MessagesClass().getMessage("RequiredField", Language.Greek), FieldLabel)
+                    : ErrorMessage);
+            }
+        }
+
+        /// <summary>True when the program's own code, not Windows Forms, called ValidateChildren.</summary>
+        private static bool validatedByProgram()
+        {
+            StackFrame[] frames = new StackTrace().GetFrames();
+            for (int i = 0; i + 1 < frames.Length; i++)
+            {
+                Type caller = frames[i + 1].GetMethod().DeclaringType;
+                if (frames[i].GetMethod().Name == "ValidateChildren" && caller != null && caller.Assembly != typeof(Control).Assembly)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
     }
 }

@@ -8,13 +8,15 @@ namespace StandardCode
         private static readonly Dictionary<string, string> greek = new Dictionary<string, string>
         {
             { "ConfirmDeletion", "Είστε σίγουροι ότι θέλετε να διαγράψετε την εγγραφή;" },
-            { "Confirmation", "Επιβεβαίωση" }
+            { "Confirmation", "Επιβεβαίωση" },
+            { "RequiredField", "Το πεδίο «{0}» είναι υποχρεωτικό." }
         };
 
         private static readonly Dictionary<string, string> spanish = new Dictionary<string, string>
         {
             { "ConfirmDeletion", "¿Está seguro de que desea eliminar el registro?" },
-            { "Confirmation", "Confirmación" }
+            { "Confirmation", "Confirmación" },
+            { "RequiredField", "El campo «{0}» es obligatorio." }
         };
 
         /// <summary>The message's text in the language; an unknown key gives the key itself.</summary>

@@ -118,6 +118,10 @@ namespace easyInvoice
                     };
                     dbPayment.ShowPopupWindow();
                     loadPayments();
+                    if (OnDataChanged != null)
+                    {
+                        OnDataChanged(this, e);
+                    }
                     break;
                 case "btnEditPayment":
                     DBPayment dbPayment2 = new DBPayment();

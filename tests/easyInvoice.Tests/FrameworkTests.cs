@@ -14,12 +14,11 @@ public class FrameworkTests
     class ListEntity : DBEntity
     {
         public object Id;
-        public readonly DataTable Table = new DataTable();
+        /// <summary>The records "in the database", shared by every instance.</summary>
+        static readonly DataTable Table = new DataTable();
 
-        public ListEntity()
+        static ListEntity()
         {
-            DisplayMember = "Name";
-            ValueMember = "Id";
             Table.Columns.Add("Id", typeof(decimal));
             Table.Columns.Add("Name", typeof(string));
             Table.Columns.Add("Rate", typeof(decimal));
@@ -28,13 +27,19 @@ public class FrameworkTests
             Table.Rows.Add(3m, "Βήτα", 6m);
         }
 
+        public ListEntity()
+        {
+            DisplayMember = "Name";
+            ValueMember = "Id";
+        }
+
         public override DataTable getRecords() => Table.Copy();
         public override object getPrimaryKeyValue() => Id;
-        public override void clearPrimaryKeyValue() { Id = null; }
 
-        /// <summary>Stands for the details form: "saves" a new record.</summary>
+        /// <summary>Stands for the details form: "saves" a new record, opened empty.</summary>
         public override void ShowPopupWindow()
         {
+            Assert.Null(Id);
             Table.Rows.Add(7m, "Νέο", 0m);
             Id = 7m;
         }
@@ -95,6 +100,8 @@ public class FrameworkTests
             object sender = null;
             ddl.OnSelectedIndexChanged += (s, e) => sender = s;
             ddl.Fill();
+            // A filled list starts with nothing chosen.
+            Assert.Null(ddl.FieldValue);
 
             // The keys are decimals; an int key finds the same record.
             ddl.FieldValue = 3;
@@ -111,7 +118,9 @@ public class FrameworkTests
             ddl.FieldValue = 99;
             Assert.Null(ddl.FieldValue);
 
-            // The add button opens the entity's form, reloads and chooses the new record.
+            // The add button opens an empty record's form (not the entity's last one), reloads and
+            // chooses the new record.
+            entity.Id = 3m;
             form.Show();
             var add = ddl.Controls[0].Controls.OfType<Button>().Single();
             add.PerformClick();

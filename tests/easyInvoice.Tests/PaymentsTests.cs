@@ -95,6 +95,72 @@ public class PaymentsTests
         Assert.Equal(70m, invoice.getInvoiceRemainder().Rows[0]["Remainder"]);
     }
 
+    /// <summary>
+    /// A new payment starts from the customer's balance; picking an invoice shows what it owes;
+    /// reopened and saved, the payment keeps the remainder it was saved with.
+    /// </summary>
+    [Fact]
+    public void Payment_NewFromBalance_ReopenedKeepsItsRemainder()
+    {
+        var customer = CustomersTests.NewCustomer();
+        var invoice = CustomersTests.NewInvoice(customer, 100m, DateTime.Now.AddMinutes(-2));
+        CustomersTests.NewInvoice(customer, 50m, DateTime.Now.AddMinutes(-1));
+        using (var form = Shown<frmPayments>())
+        {
+            Filter(form, "ddlCustomer").FieldValue = customer.CustomerId;
+            TestUI.WhenShown<FrmPaymentDetails>(f =>
+            {
+                var remainder = TestUI.Find<AdvControl>(f, "nRemainderAmount");
+                Assert.Equal(150m, remainder.FieldValue);
+                Assert.Null(TestUI.Find<DropdownWithNew>(f, "ddlInvoice").FieldValue);
+                TestUI.Find<DropdownWithNew>(f, "ddlInvoice").FieldValue = invoice.InvoiceId;
+                Assert.Equal(100m, remainder.FieldValue);
+                TestUI.Find<DropdownWithNew>(f, "ddlPaymentType").FieldValue = 2;
+                TestUI.Find<AdvControl>(f, "nPaymentAmount").FieldValue = 40m;
+                Save(f);
+            });
+            Press(form, "Νέα Πληρωμή", StandardCode.GeneralCode.DefaultAddText);
+            Open(form, customer, f =>
+            {
+                Assert.Equal(100m, TestUI.Find<AdvControl>(f, "nRemainderAmount").FieldValue);
+                Save(f);
+            });
+        }
+        var saved = Assert.Single(new DBPayment { CustomerId = customer.CustomerId }.getRecords().Rows.Cast<DataRow>());
+        Assert.Equal(100m, saved["RemainderAmount"]);
+    }
+
+    /// <summary>
+    /// Clearing the amount while typing keeps the form open; saving without it is refused with a
+    /// message and stores nothing; with it the payment is saved.
+    /// </summary>
+    [Fact]
+    public void Payment_WithoutAmount_RefusedUntilFilled()
+    {
+        var customer = CustomersTests.NewCustomer();
+        using (var form = Shown<frmPayments>())
+        {
+            Filter(form, "ddlCustomer").FieldValue = customer.CustomerId;
+            TestUI.WhenShown<FrmPaymentDetails>(f =>
+            {
+                TestUI.Find<DropdownWithNew>(f, "ddlPaymentType").FieldValue = 2;
+                var amount = TestUI.Find<AdvControl>(f, "nPaymentAmount");
+                amount.FieldValue = 10m;
+                amount.FieldValue = null;
+                bool told = false;
+                TestUI.WhenShown<Form>(m => { told = true; m.DialogResult = DialogResult.OK; });
+                Save(f);
+                Assert.True(told);
+                Assert.True(f.Visible);
+                Assert.Empty(new DBPayment { CustomerId = customer.CustomerId }.getRecords().Rows);
+                amount.FieldValue = 20m;
+                Save(f);
+            });
+            Press(form, "Νέα Πληρωμή", StandardCode.GeneralCode.DefaultAddText);
+        }
+        Assert.Equal(20m, Assert.Single(new DBPayment { CustomerId = customer.CustomerId }.getRecords().Rows.Cast<DataRow>())["PaymentAmount"]);
+    }
+
     /// <summary>A payment of a closed quarter keeps its amount in the plain list; the accountant's list changes it.</summary>
     [Fact]
     public void Payment_OfClosedPeriod_EditedOnlyThroughAccountantsList()
@@ -106,6 +172,9 @@ public class PaymentsTests
             Open(form, customer, f =>
             {
                 Assert.False(TestUI.Find<AdvControl>(f, "nPaymentAmount").Enabled);
+                // Mono opens the list of a disabled drop-down unless the list itself is disabled.
+                var invoices = TestUI.Find<DropdownWithNew>(f, "ddlInvoice").Controls[0].Controls.OfType<ComboBox>().Single();
+                Assert.False((bool)typeof(Control).GetField("is_enabled", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(invoices));
                 f.Close();
             });
         }

@@ -23,6 +23,8 @@ namespace StandardCode.Controls
         private DBEntity entity;
         private bool allowEdit = true;
         private bool allowNew;
+        // Set while Fill binds the list, so the binding's own steps raise no change.
+        private bool filling;
 
         public DropdownWithNew() : base(new ColumnStyle(SizeType.Percent, 100F), new ColumnStyle(SizeType.Absolute, 0F))
         {
@@ -58,7 +60,7 @@ namespace StandardCode.Controls
             set
             {
                 allowEdit = value;
-                ddl.Enabled = value;
+                ddl.Enabled = value && Enabled;
                 showAddButton();
             }
         }
@@ -116,9 +118,13 @@ namespace StandardCode.Controls
         #endregion
 
         #region Custom Functions
-        /// <summary>Loads the list from Entity.getRecords, shown by the entity's DisplayMember.</summary>
+        /// <summary>
+        /// Loads the list from Entity.getRecords, shown by the entity's DisplayMember, with nothing
+        /// chosen (the forms choose their defaults); raises one change if that changed the choice.
+        /// </summary>
         public void Fill()
         {
+            object before = FieldValue;
             DataTable dt = entity.getRecords();
             if (Sorted && dt.Columns.Contains(entity.DisplayMember))
             {
@@ -127,7 +133,14 @@ namespace StandardCode.Controls
             ddl.DataSource = null;
             ddl.DisplayMember = entity.DisplayMember ?? "";
             ddl.ValueMember = entity.ValueMember ?? "";
+            filling = true;
             ddl.DataSource = dt;
+            selectValue(ddl, null);
+            filling = false;
+            if (!Equals(before, FieldValue))
+            {
+                ddl_SelectedIndexChanged(ddl, EventArgs.Empty);
+            }
         }
 
         /// <summary>Chooses the record whose key is value.</summary>
@@ -215,17 +228,30 @@ namespace StandardCode.Controls
             layout.ColumnStyles[2].Width = show ? 28F : 0F;
         }
 
+        /// <summary>Mono does not stop the list of a disabled control from opening, so it is disabled too.</summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            ddl.Enabled = allowEdit && Enabled;
+            btnAddNew.Enabled = Enabled;
+        }
+
+        protected override bool isEmpty()
+        {
+            return FieldValue == null;
+        }
+
         private void ddl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (OnSelectedIndexChanged != null)
+            if (!filling && OnSelectedIndexChanged != null)
             {
                 OnSelectedIndexChanged(this, e);
             }
         }
 
         /// <summary>
-        /// Opens the entity's details form, reloads the list and chooses the record just added
-        /// (the entity's key after the form closes).
+        /// Opens the details form of a new, empty record of the entity's type, reloads the list and
+        /// chooses the record just added (its key after the form closes).
         /// </summary>
         private void btnAddNew_Click(object sender, EventArgs e)
         {
@@ -234,9 +260,9 @@ namespace StandardCode.Controls
                 MessageBox.Show("Δεν έχει οριστεί οντότητα για τη λίστα.");
                 return;
             }
-            entity.ShowPopupWindow();
-            object newPrimaryKey = entity.getPrimaryKeyValue();
-            entity.clearPrimaryKeyValue();
+            DBEntity added = (DBEntity)Activator.CreateInstance(entity.GetType());
+            added.ShowPopupWindow();
+            object newPrimaryKey = added.getPrimaryKeyValue();
             Fill();
             FieldValue = newPrimaryKey;
         }

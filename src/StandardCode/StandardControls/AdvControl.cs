@@ -404,9 +404,16 @@ namespace StandardCode.StandardControls
             }
         }
 
+        protected override bool isEmpty()
+        {
+            return FieldValue == null;
+        }
+
+        /// <summary>A number field raises no change while it is empty, so handlers can cast its value.</summary>
         private void input_Changed(object sender, EventArgs e)
         {
-            if (!rebinding && InputChanged != null)
+            bool emptyNumber = (controlType == AdvControlType.Numeric || controlType == AdvControlType.Currency) && isEmpty();
+            if (!rebinding && !emptyNumber && InputChanged != null)
             {
                 InputChanged(this, e);
             }
