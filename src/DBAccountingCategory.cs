@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using StandardCode;
 using System.Data;
+using easyInvoice.Popups.RALVIBEX;
 
 /// <summary>
 /// Record for one accounting category; fields are untyped so they can hold values bound from forms
@@ -77,7 +78,8 @@ public class DBAccountingCategory : DBEntity
 
     public override void ShowPopupWindow()
     {
-
+        FrmAccountingCategoryDetails frm = new FrmAccountingCategoryDetails(this);
+        frm.ShowDialog();
     }
 
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using StandardCode;
 using System.Data;
+using easyInvoice.Parameters.RALVIBEX;
 
 /// <summary>
 /// Record for one VAT category; Value is the rate as a fraction (0.24 for 24%).
@@ -67,7 +68,8 @@ public class DBVATCategory : DBEntity
 
     public override void ShowPopupWindow()
     {
-
+        frmVATs frm = new frmVATs(this);
+        frm.ShowDialog();
     }
 
 }

@@ -25,6 +25,10 @@ CREATE TABLE IF NOT EXISTS VATCategory (
     Value DECIMAL(5,4)
 );
 
+-- Category 1 is the one a new product starts on (frmProductDetails, frmOfferProductDetails): the
+-- standard rate. A user's later edit of it is kept.
+INSERT IGNORE INTO VATCategory (VATCategoryId, Description, Value) VALUES (1, 'ΦΠΑ 24%', 0.24);
+
 CREATE TABLE IF NOT EXISTS Responsible (
     ResponsibleId BIGINT AUTO_INCREMENT PRIMARY KEY,
     ResponsibleName VARCHAR(200)

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using easyInvoice.MainForms.RALVIBEX;
 using easyInvoice.Parameters.RALVIBEX;
+using easyInvoice.Popups.RALVIBEX;
 using StandardCode.Controls;
 using StandardCode.StandardControls;
 using Xunit;
@@ -148,6 +149,22 @@ public class AccountingTests
             Assert.Null(Find(new DBAccountingSubCategory().getRecords(), "AccountingSubCategoryId", id));
         }
         category.deleteRecord();
+    }
+
+    [Fact]
+    public void SubCategories_CategoryAddButton_SavedCategoryChosenInList()
+    {
+        var name = Unique("Έσοδα ");
+        using (var form = Open<frmAccountingSubCategories>())
+        {
+            var list = TestUI.Find<DropdownWithNew>(form, "ddlCategory");
+            TestUI.WhenShown<FrmAccountingCategoryDetails>(d => { Set(d, "txtCode", "70"); Set(d, "txtDescription", name); Save(d); });
+            list.Controls[0].Controls.OfType<Button>().Single(b => b.Text == "+").PerformClick();
+
+            Assert.Equal("70 - " + name, list.DisplayValue);
+            Assert.Equal(name, Find(new DBAccountingCategory().getRecords(), "AccountingCategoryId", list.FieldValue)["Description"]);
+            new DBAccountingCategory { AccountingCategoryId = list.FieldValue }.deleteRecord();
+        }
     }
 
     [Fact]

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using easyInvoice;
+using easyInvoice.Parameters.RALVIBEX;
 using easyInvoicing;
 using StandardCode.Controls;
 using StandardCode.StandardControls;
@@ -124,6 +125,34 @@ public class ProductsTests
     [Fact]
     public void OfferProducts_AddFindByEachFilter_EditKeepsPrices_DeleteAsksInGreek() =>
         AddFindEditDelete<frmOfferProducts, frmOfferProductDetails>("OfferProductId", "SellingPriceWithVat", () => new DBOfferProduct().getRecords());
+
+    [Fact]
+    public void NewProduct_StartsOnVATCategory1_AddButtonChoosesTheSavedCategory()
+    {
+        var name = Unique("ΦΠΑ ");
+        object first = null, added = null;
+        string shown = null;
+        using (var form = new frmProducts())
+        {
+            form.Show();
+            Application.DoEvents();
+            TestUI.WhenShown<frmProductDetails>(f =>
+            {
+                var vat = TestUI.Find<DropdownWithNew>(f, "ddlVATCategory");
+                first = vat.FieldValue;
+                // The user may press the VAT screen's own new button first.
+                TestUI.WhenShown<frmVATs>(d => { Press(d, "Νέα Κατηγορία ΦΠΑ"); Set(d, "txtDescription", name); Set(d, "nValue", 0.13m); Press(d, "Αποθήκευση"); });
+                All(vat).OfType<Button>().Single(b => b.Text == "+").PerformClick();
+                added = vat.FieldValue;
+                shown = vat.DisplayValue;
+                Press(f, "Ακύρωση");
+            });
+            Press(form, "Add", StandardCode.GeneralCode.DefaultAddText);
+        }
+        Assert.Equal("1", first?.ToString());
+        Assert.Equal(name, shown);
+        new DBVATCategory { VATCategoryId = added }.deleteRecord();
+    }
 
     [Fact]
     public void PriceNetVat_TypingOneRecomputesTheOther_RateRecomputesGross()

@@ -6,15 +6,23 @@ namespace easyInvoice.Parameters.RALVIBEX
     /// <summary>
     /// The VAT categories: a list with delete and edit image columns, and a details panel that adds a new
     /// one or edits the one chosen with the edit column.
-    /// Value is a fraction: 0,24 for 24%.
+    /// Value is a fraction: 0,24 for 24%. Opened as a dialog by a VAT drop-down's add button
+    /// (DBVATCategory.ShowPopupWindow), the panel starts on that drop-down's record and Save or
+    /// Cancel closes the dialog; Save leaves the saved category's id in that record.
     /// </summary>
     public partial class frmVATs : Form
     {
         private DBVATCategory _item;
+        private DBVATCategory _first = new DBVATCategory();
 
         public frmVATs()
         {
             InitializeComponent();
+        }
+
+        public frmVATs(DBVATCategory item) : this()
+        {
+            _first = item;
         }
 
         private void loadVATs()
@@ -33,7 +41,7 @@ namespace easyInvoice.Parameters.RALVIBEX
         private void frmVATs_Load(object sender, EventArgs e)
         {
             loadVATs();
-            setItem(new DBVATCategory());
+            setItem(_first);
         }
 
         private void dgvVATs_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -66,6 +74,7 @@ namespace easyInvoice.Parameters.RALVIBEX
             _item.Value = nValue.FieldValue;
             if (_item.saveRecord())
             {
+                if (Modal) { _first.VATCategoryId = _item.VATCategoryId; Close(); return; }
                 loadVATs();
                 setItem(new DBVATCategory());
             }
@@ -73,6 +82,7 @@ namespace easyInvoice.Parameters.RALVIBEX
 
         private void advSaveCancel1_OnCancel_Click(object sender, EventArgs e)
         {
+            if (Modal) { Close(); return; }
             setItem(new DBVATCategory());
         }
 
