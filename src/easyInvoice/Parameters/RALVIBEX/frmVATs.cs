@@ -74,7 +74,12 @@ namespace easyInvoice.Parameters.RALVIBEX
             _item.Value = nValue.FieldValue;
             if (_item.saveRecord())
             {
-                if (Modal) { _first.VATCategoryId = _item.VATCategoryId; Close(); return; }
+                if (Modal)
+                {
+                    _first.VATCategoryId = _item.VATCategoryId;
+                    Close();
+                    return;
+                }
                 loadVATs();
                 setItem(new DBVATCategory());
             }
@@ -82,7 +87,11 @@ namespace easyInvoice.Parameters.RALVIBEX
 
         private void advSaveCancel1_OnCancel_Click(object sender, EventArgs e)
         {
-            if (Modal) { Close(); return; }
+            if (Modal)
+            {
+                Close();
+                return;
+            }
             setItem(new DBVATCategory());
         }
 
