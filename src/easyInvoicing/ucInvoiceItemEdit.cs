@@ -98,6 +98,7 @@ namespace easyInvoicing {
             nVATItem.FieldValue                     = InvoiceItem.ItemVATAmount;
             nTotalVATAmount.FieldValue              = InvoiceItem.TotalVAT;
 
+            nQuantity.FieldValue                    = InvoiceItem.Quantity;
             nTotalNetPrice.FieldValue               = GeneralCode.getDecimalValue(InvoiceItem.ItemNetPriceWithDiscount) * GeneralCode.getDecimalValue(nQuantity.FieldValue);
             
             this.ddlVATCategory.FieldValue         = InvoiceItem.VATCategoryId;
@@ -109,7 +110,6 @@ namespace easyInvoicing {
                 txtDescription.Enabled              = true;
             }
 
-            nQuantity.FieldValue                    = InvoiceItem.Quantity;
             // A stored quantity of zero, or one that reads as zero, is shown as 1.
             if (GeneralCode.getDecimalValue(InvoiceItem.Quantity) == 0) {
                 nQuantity.FieldValue                = 1;

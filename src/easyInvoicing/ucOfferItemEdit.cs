@@ -64,12 +64,12 @@ namespace easyInvoicing
 
             nVATItem.FieldValue = OfferItem.ItemVATAmount;
             nTotalVATAmount.FieldValue = OfferItem.TotalVAT;
+            nQuantity.FieldValue = OfferItem.Quantity;
             // Uses whatever quantity the control holds at this point.
             nTotalNetPrice.FieldValue = GeneralCode.getDecimalValue(OfferItem.ItemNetPriceWithDiscount) * GeneralCode.getDecimalValue(nQuantity.FieldValue);
             ddlVATCategory.FieldValue = OfferItem.VATCategoryId;
             nNetPriceWithDiscount.FieldValue = OfferItem.ItemNetPriceWithDiscount;
             nVATDiscount.FieldValue = OfferItem.ItemVATWithDiscount;
-            nQuantity.FieldValue = OfferItem.Quantity;
 
             // A zero quantity falls back to 1, so totals are not all zero for a fresh item.
             if (GeneralCode.getDecimalValue(OfferItem.Quantity) == 0)

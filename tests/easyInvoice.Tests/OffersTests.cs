@@ -111,6 +111,7 @@ public class OffersTests
             {
                 // The line opens as stored, and a new quantity reprices it.
                 Assert.Equal(12.40m, TestUI.Find<AdvControl>(e, "nTotalFinalPrice").FieldValue);
+                Assert.Equal(10.00m, TestUI.Find<AdvControl>(e, "nTotalNetPrice").FieldValue);
                 TestUI.Find<AdvControl>(e, "nQuantity").FieldValue = 3m;
                 Assert.Equal(37.20m, TestUI.Find<AdvControl>(e, "nTotalFinalPrice").FieldValue);
                 TestUI.Find<AdvSaveCancel>(e, "advSaveCancel1").btnSave.PerformClick();

@@ -46,7 +46,7 @@ namespace CarManagement.Controls
             this.tableLayoutPanel1.Controls.Add(this.ddlSupplier, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.txtInvoiceCode, 0, 2);
             this.tableLayoutPanel1.Controls.Add(this.dInvoiceDate, 1, 2);
-            this.tableLayoutPanel1.Controls.Add(this.ucOKCancel1, 1, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucOKCancel1, 0, 3);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -166,6 +166,7 @@ namespace CarManagement.Controls
             // 
             // ucOKCancel1
             // 
+            this.tableLayoutPanel1.SetColumnSpan(this.ucOKCancel1, 2);
             this.ucOKCancel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucOKCancel1.Margin = new System.Windows.Forms.Padding(0);
             this.ucOKCancel1.Name = "ucOKCancel1";
