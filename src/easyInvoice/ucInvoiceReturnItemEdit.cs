@@ -73,6 +73,7 @@ namespace easyInvoicing
             IsLoaded = false;
             nVATItem.FieldValue = InvoiceItem.ItemVATAmount;
             nTotalVATAmount.FieldValue = InvoiceItem.TotalVAT;                      
+            nQuantity.FieldValue = InvoiceItem.Quantity;
             nTotalNetPrice.FieldValue = InvoiceItem.ItemNetPriceWithDiscount.getDecimalValue() * nQuantity.FieldValue.getDecimalValue();
             ddlVATCategory.FieldValue = InvoiceItem.VATCategoryId;
             nNetPriceWithDiscount.FieldValue = InvoiceItem.ItemNetPriceWithDiscount;
@@ -83,7 +84,6 @@ namespace easyInvoicing
             {
                 txtDescription.Enabled = true;
             }            
-            nQuantity.FieldValue = InvoiceItem.Quantity;
 
             // A zero quantity is shown as 1.
             if (InvoiceItem.Quantity.getDecimalValue() == 0)

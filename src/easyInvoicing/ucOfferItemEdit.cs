@@ -65,7 +65,6 @@ namespace easyInvoicing
             nVATItem.FieldValue = OfferItem.ItemVATAmount;
             nTotalVATAmount.FieldValue = OfferItem.TotalVAT;
             nQuantity.FieldValue = OfferItem.Quantity;
-            // Uses whatever quantity the control holds at this point.
             nTotalNetPrice.FieldValue = GeneralCode.getDecimalValue(OfferItem.ItemNetPriceWithDiscount) * GeneralCode.getDecimalValue(nQuantity.FieldValue);
             ddlVATCategory.FieldValue = OfferItem.VATCategoryId;
             nNetPriceWithDiscount.FieldValue = OfferItem.ItemNetPriceWithDiscount;
