@@ -36,14 +36,6 @@ public class DBBank : DBEntity
         Notes = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("BankId", BankId == null || BankId.ToString() == "" ? DBNull.Value : BankId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteBank", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

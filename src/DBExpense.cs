@@ -39,14 +39,6 @@ public class DBExpense : DBEntity
         ExpenseId = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("ExpenseId", ExpenseId == null || ExpenseId.ToString() == "" ? DBNull.Value : ExpenseId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteExpense", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

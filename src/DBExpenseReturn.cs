@@ -33,14 +33,6 @@ public class DBExpenseReturn : DBEntity
         ExpenseReturnId = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("ExpenseReturnId", ExpenseReturnId == null || ExpenseReturnId.ToString() == "" ? DBNull.Value : ExpenseReturnId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteExpenseReturn", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

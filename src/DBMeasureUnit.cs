@@ -38,14 +38,6 @@ public class DBMeasureUnit : DBEntity
         Notes = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("MeasureUnitId", MeasureUnitId == null || MeasureUnitId.ToString() == "" ? DBNull.Value : MeasureUnitId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteMeasureUnit", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

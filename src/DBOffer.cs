@@ -139,15 +139,6 @@ public class DBOffer : DBEntity
         return result;
     }
 
-    /// <summary>Deletes the offer with its lines.</summary>
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("OfferId", GeneralCode.IsNull(OfferId));
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteOffer", plist);
-    }
-
     /// <summary>Opens the offer editor on this offer.</summary>
     public override void ShowPopupWindow()
     {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using StandardCode;
 using System.Data;
-using System.Windows.Forms;
 
 /// <summary>
 /// Money given back to a customer (a refund); it raises the customer's balance. RemainderAmount
@@ -121,14 +120,5 @@ public class DBPaymentReturn : DBEntity
         FrmPaymentDetails frm = new FrmPaymentDetails(this);
         frm.ShowDialog();
         frm.Dispose();
-    }
-
-    /// <summary>Asks how the refund is paid (FrmInstantPayment).</summary>
-    public DialogResult ShowInstantPayment()
-    {
-        FrmInstantPayment frm = new FrmInstantPayment(this);
-        DialogResult result = frm.ShowDialog();
-        frm.Dispose();
-        return result;
     }
 }

@@ -34,14 +34,6 @@ public class DBProductCategory : DBEntity
         CategoryName = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("ProductCategoryId", ProductCategoryId == null || ProductCategoryId.ToString() == "" ? DBNull.Value : ProductCategoryId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteProductCategory", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

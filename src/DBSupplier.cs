@@ -68,14 +68,6 @@ public class DBSupplier : DBEntity
         SupplierId = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("SupplierId", SupplierId == null || SupplierId.ToString() == "" ? DBNull.Value : SupplierId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteSupplier", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

@@ -33,14 +33,6 @@ public class DBSupplierProduct : DBEntity
         SupplierProductId = null;
     }
 
-    public override bool deleteRecord()
-    {
-        SqlParameter[] plist = new SqlParameter[1];
-        plist[0] = new SqlParameter("SupplierProductId", SupplierProductId == null || SupplierProductId.ToString() == "" ? DBNull.Value : SupplierProductId);
-
-        return DatabaseConnection.executeStoredProcedure("dbo.deleteSupplierProduct", plist);
-    }
-
     public override DataTable getRecords()
     {
         DataTable dt = new DataTable();

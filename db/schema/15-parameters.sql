@@ -57,11 +57,6 @@ BEGIN
     END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE deleteBank(IN BankId DECIMAL(18,0))
-BEGIN
-    DELETE FROM Bank WHERE Bank.BankId = BankId;
-END //
-
 CREATE OR REPLACE PROCEDURE getMeasureUnit()
 BEGIN
     SELECT t.MeasureUnitId, t.Description, t.`Precision`, t.Notes FROM MeasureUnit t ORDER BY t.Description;
@@ -77,11 +72,6 @@ BEGIN
     END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE deleteMeasureUnit(IN MeasureUnitId DECIMAL(18,0))
-BEGIN
-    DELETE FROM MeasureUnit WHERE MeasureUnit.MeasureUnitId = MeasureUnitId;
-END //
-
 CREATE OR REPLACE PROCEDURE getProductCategory()
 BEGIN
     SELECT t.ProductCategoryId, t.CategoryName FROM ProductCategory t ORDER BY t.CategoryName;
@@ -95,11 +85,6 @@ BEGIN
     ELSE
         UPDATE ProductCategory t SET t.CategoryName = CategoryName WHERE t.ProductCategoryId = ProductCategoryId;
     END IF;
-END //
-
-CREATE OR REPLACE PROCEDURE deleteProductCategory(IN ProductCategoryId DECIMAL(18,0))
-BEGIN
-    DELETE FROM ProductCategory WHERE ProductCategory.ProductCategoryId = ProductCategoryId;
 END //
 
 CREATE OR REPLACE PROCEDURE getVATCategory()

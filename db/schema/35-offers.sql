@@ -70,12 +70,6 @@ BEGIN
     END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE deleteOffer(IN OfferId DECIMAL(18,0))
-BEGIN
-    DELETE FROM OfferItem WHERE OfferItem.OfferId = OfferId;
-    DELETE FROM Offer WHERE Offer.OfferId = OfferId;
-END //
-
 CREATE OR REPLACE PROCEDURE getOfferItem(IN OfferId DECIMAL(18,0))
 BEGIN
     SELECT t.OfferItemId, t.OfferId, t.OfferProductId, t.FullCode, t.Description, t.Quantity, t.ItemNetPrice,

@@ -142,11 +142,6 @@ BEGIN
     END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE deleteSupplier(IN SupplierId DECIMAL(18,0))
-BEGIN
-    DELETE FROM Supplier WHERE Supplier.SupplierId = SupplierId;
-END //
-
 -- Supplier products ------------------------------------------------------------------------------
 
 CREATE OR REPLACE PROCEDURE getSupplierProduct(IN SupplierId DECIMAL(18,0))
@@ -173,11 +168,6 @@ BEGIN
                t.ProductCategoryId = ProductCategoryId
         WHERE t.SupplierProductId = SupplierProductId;
     END IF;
-END //
-
-CREATE OR REPLACE PROCEDURE deleteSupplierProduct(IN SupplierProductId DECIMAL(18,0))
-BEGIN
-    DELETE FROM SupplierProduct WHERE SupplierProduct.SupplierProductId = SupplierProductId;
 END //
 
 -- Expenses -----------------------------------------------------------------------------------------
@@ -239,13 +229,6 @@ BEGIN
     END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE deleteExpense(IN ExpenseId DECIMAL(18,0))
-BEGIN
-    DELETE FROM ExpenseVAT WHERE ExpenseVAT.ExpenseId = ExpenseId;
-    DELETE FROM ExpensePaymentExpense WHERE ExpensePaymentExpense.ExpenseId = ExpenseId;
-    DELETE FROM Expense WHERE Expense.ExpenseId = ExpenseId;
-END //
-
 CREATE OR REPLACE PROCEDURE getExpenseVAT(IN ExpenseId DECIMAL(18,0))
 BEGIN
     SELECT v.ExpenseVATId, v.ExpenseId, v.VATCategoryId, v.VATDescription, v.VATValue, v.NetAmount, v.VATAmount, v.GrossAmount
@@ -303,12 +286,6 @@ BEGIN
                t.InvoiceDate = InvoiceDate, t.NetAmount = NetAmount, t.VATAmount = VATAmount, t.GrossAmount = GrossAmount
         WHERE t.ExpenseReturnId = ExpenseReturnId;
     END IF;
-END //
-
-CREATE OR REPLACE PROCEDURE deleteExpenseReturn(IN ExpenseReturnId DECIMAL(18,0))
-BEGIN
-    DELETE FROM ExpenseReturnVAT WHERE ExpenseReturnVAT.ExpenseReturnId = ExpenseReturnId;
-    DELETE FROM ExpenseReturn WHERE ExpenseReturn.ExpenseReturnId = ExpenseReturnId;
 END //
 
 -- The line id comes back as ExpenseVATId, the name the VAT analysis grid reads.

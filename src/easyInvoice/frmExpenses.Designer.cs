@@ -42,7 +42,6 @@ namespace easyInvoice
             this.advSearchClear1 = new StandardCode.StandardControls.AdvSearchClear();
             this.ucResultsNumber1 = new StandardCode.StandardControls.ucResultsNumber();
             this.dgvExpenses = new System.Windows.Forms.DataGridView();
-            this.btnDelete = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnEdit = new System.Windows.Forms.DataGridViewImageColumn();
             this.ExpenseId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SupplierName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -144,14 +143,13 @@ namespace easyInvoice
             this.advSearchClear1.AddText = "Νέο Τιμολόγιο";
             this.advSearchClear1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.advSearchClear1.Name = "advSearchClear1";
-            this.advSearchClear1.ShowActivateDelete = true;
+            this.advSearchClear1.ShowActivateDelete = false;
             this.advSearchClear1.ShowAdd = true;
             this.advSearchClear1.ShowClear = true;
             this.advSearchClear1.ShowSearch = true;
             this.advSearchClear1.OnSearch_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnSearch_Click);
             this.advSearchClear1.OnClear_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnClear_Click);
             this.advSearchClear1.OnAdd_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnAdd_Click);
-            this.advSearchClear1.ActivateDelete_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_ActivateDelete_Click);
             // 
             // ucResultsNumber1
             // 
@@ -168,7 +166,6 @@ namespace easyInvoice
             this.dgvExpenses.BackgroundColor = System.Drawing.Color.WhiteSmoke;
             this.dgvExpenses.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvExpenses.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.btnDelete,
             this.btnEdit,
             this.ExpenseId,
             this.SupplierName,
@@ -183,15 +180,6 @@ namespace easyInvoice
             this.dgvExpenses.ReadOnly = true;
             this.dgvExpenses.RowHeadersVisible = false;
             this.dgvExpenses.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvExpenses_CellClick);
-            // 
-            // btnDelete
-            // 
-            this.btnDelete.HeaderText = "";
-            this.btnDelete.Image = global::easyInvoice.Properties.Resources.icon_delete;
-            this.btnDelete.Name = "btnDelete";
-            this.btnDelete.ReadOnly = true;
-            this.btnDelete.ToolTipText = "Διαγραφή";
-            this.btnDelete.Width = 24;
             // 
             // btnEdit
             // 
@@ -343,7 +331,6 @@ namespace easyInvoice
         private StandardCode.StandardControls.AdvSearchClear advSearchClear1;
         private StandardCode.StandardControls.ucResultsNumber ucResultsNumber1;
         private System.Windows.Forms.DataGridView dgvExpenses;
-        private System.Windows.Forms.DataGridViewImageColumn btnDelete;
         private System.Windows.Forms.DataGridViewImageColumn btnEdit;
         private System.Windows.Forms.DataGridViewTextBoxColumn ExpenseId;
         private System.Windows.Forms.DataGridViewTextBoxColumn SupplierName;

@@ -89,12 +89,6 @@ namespace easyInvoice
             };
             switch (dgvExpenses.Columns[e.ColumnIndex].Name)
             {
-                case "btnDelete":
-                    if (MessageBox.Show("Διαγραφή του επιλεγμένου τιμολογίου;", "Επιβεβαίωση Ενέργειας", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) { break; }
-                    expense.deleteRecord();
-                    loadExpenses();
-                    setExpense(new DBExpense() { InvoiceDate = DateTime.Today });
-                    break;
                 case "btnEdit":
                     setExpense(expense);
                     break;
@@ -118,11 +112,6 @@ namespace easyInvoice
         private void advSearchClear1_OnAdd_Click(object sender, EventArgs e)
         {
             setExpense(new DBExpense() { InvoiceDate = DateTime.Today });
-        }
-
-        private void advSearchClear1_ActivateDelete_Click(object sender, EventArgs e)
-        {
-            dgvExpenses.Columns["btnDelete"].Visible = (sender as CheckBox).Checked;
         }
 
         private void filter_InputChanged(object sender, EventArgs e)

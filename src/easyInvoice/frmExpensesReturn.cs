@@ -145,12 +145,6 @@ namespace easyInvoice
             };
             switch (dgvExpenseReturns.Columns[e.ColumnIndex].Name)
             {
-                case "btnDelete":
-                    if (MessageBox.Show("Διαγραφή του επιλεγμένου πιστωτικού;", "Επιβεβαίωση Ενέργειας", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) { break; }
-                    expenseReturn.deleteRecord();
-                    loadExpenseReturns();
-                    setExpenseReturn(new DBExpenseReturn() { InvoiceDate = DateTime.Today });
-                    break;
                 case "btnEdit":
                     setExpenseReturn(expenseReturn);
                     break;
@@ -174,11 +168,6 @@ namespace easyInvoice
         private void advSearchClear1_OnAdd_Click(object sender, EventArgs e)
         {
             setExpenseReturn(new DBExpenseReturn() { InvoiceDate = DateTime.Today });
-        }
-
-        private void advSearchClear1_ActivateDelete_Click(object sender, EventArgs e)
-        {
-            dgvExpenseReturns.Columns["btnDelete"].Visible = (sender as CheckBox).Checked;
         }
 
         private void filter_InputChanged(object sender, EventArgs e)

@@ -38,7 +38,6 @@ namespace easyInvoice
             this.advSearchClear1 = new StandardCode.StandardControls.AdvSearchClear();
             this.ucResultsNumber1 = new StandardCode.StandardControls.ucResultsNumber();
             this.dgvOffers = new System.Windows.Forms.DataGridView();
-            this.btnDelete = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnEdit = new System.Windows.Forms.DataGridViewImageColumn();
             this.OfferId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.OfferDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -117,7 +116,7 @@ namespace easyInvoice
             this.advSearchClear1.AddText = "Νέα Προσφορά";
             this.advSearchClear1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.advSearchClear1.Name = "advSearchClear1";
-            this.advSearchClear1.ShowActivateDelete = true;
+            this.advSearchClear1.ShowActivateDelete = false;
             this.advSearchClear1.ShowAdd = true;
             this.advSearchClear1.ShowClear = true;
             this.advSearchClear1.ShowSearch = true;
@@ -125,7 +124,6 @@ namespace easyInvoice
             this.advSearchClear1.OnSearch_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnSearch_Click);
             this.advSearchClear1.OnClear_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnClear_Click);
             this.advSearchClear1.OnAdd_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_OnAdd_Click);
-            this.advSearchClear1.ActivateDelete_Click += new StandardCode.StandardControls.AdvSearchClear.ButtonClickedEventHandler(this.advSearchClear1_ActivateDelete_Click);
             // 
             // ucResultsNumber1
             // 
@@ -143,7 +141,6 @@ namespace easyInvoice
             this.dgvOffers.BackgroundColor = System.Drawing.Color.WhiteSmoke;
             this.dgvOffers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOffers.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.btnDelete,
             this.btnEdit,
             this.OfferId,
             this.OfferDate,
@@ -161,15 +158,6 @@ namespace easyInvoice
             this.dgvOffers.RowTemplate.Height = 30;
             this.dgvOffers.TabIndex = 3;
             this.dgvOffers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvOffers_CellClick);
-            // 
-            // btnDelete
-            // 
-            this.btnDelete.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
-            this.btnDelete.HeaderText = "Διαγραφή";
-            this.btnDelete.Image = global::easyInvoice.Properties.Resources.icon_delete;
-            this.btnDelete.Name = "btnDelete";
-            this.btnDelete.ReadOnly = true;
-            this.btnDelete.Visible = false;
             // 
             // btnEdit
             // 
@@ -275,7 +263,6 @@ namespace easyInvoice
         private StandardCode.StandardControls.AdvSearchClear advSearchClear1;
         private StandardCode.StandardControls.ucResultsNumber ucResultsNumber1;
         private System.Windows.Forms.DataGridView dgvOffers;
-        private System.Windows.Forms.DataGridViewImageColumn btnDelete;
         private System.Windows.Forms.DataGridViewImageColumn btnEdit;
         private System.Windows.Forms.DataGridViewTextBoxColumn OfferId;
         private System.Windows.Forms.DataGridViewTextBoxColumn OfferDate;

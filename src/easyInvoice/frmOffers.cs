@@ -1,4 +1,3 @@
-using StandardCode;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -7,7 +6,7 @@ namespace easyInvoice
 {
     /// <summary>
     /// The offers (menu Προσφορές): filters by customer and date over a grid; add, edit in
-    /// frmOfferDetails, delete.
+    /// frmOfferDetails.
     /// </summary>
     public partial class frmOffers : Form
     {
@@ -47,18 +46,6 @@ namespace easyInvoice
             DataRow row = ((DataRowView)dgvOffers.Rows[e.RowIndex].DataBoundItem).Row;
             switch (dgvOffers.Columns[e.ColumnIndex].Name)
             {
-                case "btnDelete":
-                    MessagesClass messagesClass = new MessagesClass();
-                    if (MessageBox.Show(messagesClass.getMessage("ConfirmDeletion", Language.Greek),
-                            messagesClass.getMessage("Confirmation", Language.Greek),
-                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                    {
-                        DBOffer offer = new DBOffer();
-                        offer.OfferId = row["OfferId"];
-                        offer.deleteRecord();
-                        loadOffers();
-                    }
-                    break;
                 case "btnEdit":
                     DBOffer.fromRow(row).ShowPopupWindow();
                     loadOffers();
@@ -83,11 +70,6 @@ namespace easyInvoice
         {
             new DBOffer().ShowPopupWindow();
             loadOffers();
-        }
-
-        private void advSearchClear1_ActivateDelete_Click(object sender, EventArgs e)
-        {
-            dgvOffers.Columns["btnDelete"].Visible = ((CheckBox)sender).Checked;
         }
 
         private void filter_InputChanged(object sender, EventArgs e)

@@ -30,7 +30,6 @@ namespace easyInvoice
         {
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.dgvSuppliers = new System.Windows.Forms.DataGridView();
-            this.btnDelete = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnEdit = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnCard = new System.Windows.Forms.DataGridViewImageColumn();
             this.SupplierId = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -70,7 +69,6 @@ namespace easyInvoice
             this.dgvSuppliers.BackgroundColor = System.Drawing.Color.WhiteSmoke;
             this.dgvSuppliers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSuppliers.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.btnDelete,
             this.btnEdit,
             this.btnCard,
             this.SupplierId,
@@ -87,15 +85,6 @@ namespace easyInvoice
             this.dgvSuppliers.Size = new System.Drawing.Size(574, 589);
             this.dgvSuppliers.TabIndex = 0;
             this.dgvSuppliers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSuppliers_CellClick);
-            // 
-            // btnDelete
-            // 
-            this.btnDelete.HeaderText = "";
-            this.btnDelete.Image = global::easyInvoice.Properties.Resources.icon_delete;
-            this.btnDelete.Name = "btnDelete";
-            this.btnDelete.ReadOnly = true;
-            this.btnDelete.Width = 24;
-            this.btnDelete.ToolTipText = "Διαγραφή";
             // 
             // btnEdit
             // 
@@ -203,7 +192,6 @@ namespace easyInvoice
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.DataGridView dgvSuppliers;
-        private System.Windows.Forms.DataGridViewImageColumn btnDelete;
         private System.Windows.Forms.DataGridViewImageColumn btnEdit;
         private System.Windows.Forms.DataGridViewImageColumn btnCard;
         private System.Windows.Forms.DataGridViewTextBoxColumn SupplierId;

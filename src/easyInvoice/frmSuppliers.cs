@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace easyInvoice
 {
     /// <summary>
-    /// The suppliers: a grid with delete, edit and card columns beside the ucSupplierDetails panel.
+    /// The suppliers: a grid with edit and card columns beside the ucSupplierDetails panel.
     /// </summary>
     public partial class frmSuppliers : Form
     {
@@ -31,12 +31,6 @@ namespace easyInvoice
             DBSupplier supplier = DBSupplier.fromRow(((DataRowView)dgvSuppliers.Rows[e.RowIndex].DataBoundItem).Row);
             switch (dgvSuppliers.Columns[e.ColumnIndex].Name)
             {
-                case "btnDelete":
-                    if (MessageBox.Show("Διαγραφή του επιλεγμένου προμηθευτή;", "Επιβεβαίωση Ενέργειας", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) { break; }
-                    supplier.deleteRecord();
-                    loadSuppliers();
-                    ucSupplierDetails1.setItem(new DBSupplier());
-                    break;
                 case "btnEdit":
                     ucSupplierDetails1.setItem(supplier);
                     break;

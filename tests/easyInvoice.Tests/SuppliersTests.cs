@@ -59,7 +59,7 @@ public class SuppliersTests
     }
 
     [Fact]
-    public void Suppliers_AddEditDelete_ThroughThePanel()
+    public void Suppliers_AddEdit_ThroughThePanel()
     {
         using (var form = Open(new frmSuppliers()))
         {
@@ -82,11 +82,6 @@ public class SuppliersTests
             saved = Find(new DBSupplier().getRecords(), "SupplierId", id);
             Assert.Equal("2610999999", saved["Phone1"]);
             Assert.Equal(name, saved["SupplierName"]);
-
-            TestUI.AnswerMessageBox(DialogResult.Yes);
-            Click(Row(form, "dgvSuppliers", "SupplierId", id), "btnDelete");
-            Assert.Null(Row(form, "dgvSuppliers", "SupplierId", id));
-            Assert.Null(Find(new DBSupplier().getRecords(), "SupplierId", id));
         }
     }
 
@@ -124,7 +119,7 @@ public class SuppliersTests
     }
 
     [Fact]
-    public void SupplierProducts_SavedListedDeleted()
+    public void SupplierProducts_SavedListed()
     {
         var supplier = NewSupplier();
         using (var form = Open(new frmSupplierProducts()))
@@ -140,11 +135,6 @@ public class SuppliersTests
             Assert.Equal("ΧΑΡ-01", row.Cells["ProductCode"].Value);
             var id = row.Cells["SupplierProductId"].Value;
             Assert.NotNull(Find(new DBSupplierProduct { SupplierId = supplier.SupplierId }.getRecords(), "SupplierProductId", id));
-
-            TestUI.AnswerMessageBox(DialogResult.Yes);
-            Click(row, "btnDelete");
-            Assert.Null(Row(form, "dgvSupplierProducts", "SupplierProductId", id));
-            Assert.Null(Find(new DBSupplierProduct().getRecords(), "SupplierProductId", id));
         }
     }
 }

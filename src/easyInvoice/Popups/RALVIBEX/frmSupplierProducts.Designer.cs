@@ -30,7 +30,6 @@ namespace easyInvoice.Popups.RALVIBEX
         {
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.dgvSupplierProducts = new System.Windows.Forms.DataGridView();
-            this.btnDelete = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnEdit = new System.Windows.Forms.DataGridViewImageColumn();
             this.SupplierProductId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SupplierName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -65,7 +64,6 @@ namespace easyInvoice.Popups.RALVIBEX
             this.dgvSupplierProducts.BackgroundColor = System.Drawing.Color.WhiteSmoke;
             this.dgvSupplierProducts.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSupplierProducts.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.btnDelete,
             this.btnEdit,
             this.SupplierProductId,
             this.SupplierName,
@@ -76,15 +74,6 @@ namespace easyInvoice.Popups.RALVIBEX
             this.dgvSupplierProducts.ReadOnly = true;
             this.dgvSupplierProducts.RowHeadersVisible = false;
             this.dgvSupplierProducts.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSupplierProducts_CellClick);
-            // 
-            // btnDelete
-            // 
-            this.btnDelete.HeaderText = "";
-            this.btnDelete.Image = global::easyInvoice.Properties.Resources.icon_delete;
-            this.btnDelete.Name = "btnDelete";
-            this.btnDelete.ReadOnly = true;
-            this.btnDelete.ToolTipText = "Διαγραφή";
-            this.btnDelete.Width = 24;
             // 
             // btnEdit
             // 
@@ -164,7 +153,6 @@ namespace easyInvoice.Popups.RALVIBEX
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.DataGridView dgvSupplierProducts;
-        private System.Windows.Forms.DataGridViewImageColumn btnDelete;
         private System.Windows.Forms.DataGridViewImageColumn btnEdit;
         private System.Windows.Forms.DataGridViewTextBoxColumn SupplierProductId;
         private System.Windows.Forms.DataGridViewTextBoxColumn SupplierName;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace easyInvoice.Popups.RALVIBEX
 {
     /// <summary>
-    /// The supplier products: a grid with delete and edit columns beside the ucSupplierProduct panel.
+    /// The supplier products: a grid with an edit column beside the ucSupplierProduct panel.
     /// </summary>
     public partial class frmSupplierProducts : Form
     {
@@ -41,12 +41,6 @@ namespace easyInvoice.Popups.RALVIBEX
             };
             switch (dgvSupplierProducts.Columns[e.ColumnIndex].Name)
             {
-                case "btnDelete":
-                    if (MessageBox.Show("Διαγραφή του επιλεγμένου προϊόντος;", "Επιβεβαίωση Ενέργειας", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) { break; }
-                    product.deleteRecord();
-                    loadSupplierProducts();
-                    ucSupplierProduct1.setItem(new DBSupplierProduct());
-                    break;
                 case "btnEdit":
                     ucSupplierProduct1.setItem(product);
                     break;
