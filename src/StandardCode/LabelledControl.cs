@@ -91,8 +91,8 @@ namespace StandardCode
         /// <summary>Told to the user when the field is required and empty; empty gives the standard message.</summary>
         public string ErrorMessage { get; set; }
 
-        /// <summary>True when the field holds no value.</summary>
-        protected abstract bool isEmpty();
+        /// <summary>The field's value; null when the field is empty.</summary>
+        public abstract object FieldValue { get; set; }
 
         /// <summary>
         /// A required field that is empty fails the form's ValidateChildren call, and the user is
@@ -102,7 +102,7 @@ namespace StandardCode
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (isRequired && isEmpty() && validatedByProgram())
+            if (isRequired && FieldValue == null && validatedByProgram())
             {
                 e.Cancel = true;
                 MessageBox.Show(string.IsNullOrEmpty(ErrorMessage)

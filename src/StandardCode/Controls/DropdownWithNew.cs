@@ -98,7 +98,7 @@ namespace StandardCode.Controls
         /// of different numeric types compare by value, so 3 finds 3.0m); null or a key not in
         /// the list leaves nothing chosen.
         /// </summary>
-        public object FieldValue
+        public override object FieldValue
         {
             get { return ddl.SelectedIndex < 0 ? null : ddl.SelectedValue; }
             set { selectValue(ddl, value); }
@@ -234,11 +234,6 @@ namespace StandardCode.Controls
             base.OnEnabledChanged(e);
             ddl.Enabled = allowEdit && Enabled;
             btnAddNew.Enabled = Enabled;
-        }
-
-        protected override bool isEmpty()
-        {
-            return FieldValue == null;
         }
 
         private void ddl_SelectedIndexChanged(object sender, EventArgs e)

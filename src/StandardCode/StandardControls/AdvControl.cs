@@ -159,7 +159,7 @@ namespace StandardCode.StandardControls
             }
         }
 
-        public object FieldValue
+        public override object FieldValue
         {
             get
             {
@@ -404,15 +404,10 @@ namespace StandardCode.StandardControls
             }
         }
 
-        protected override bool isEmpty()
-        {
-            return FieldValue == null;
-        }
-
         /// <summary>A number field raises no change while it is empty, so handlers can cast its value.</summary>
         private void input_Changed(object sender, EventArgs e)
         {
-            bool emptyNumber = (controlType == AdvControlType.Numeric || controlType == AdvControlType.Currency) && isEmpty();
+            bool emptyNumber = (controlType == AdvControlType.Numeric || controlType == AdvControlType.Currency) && FieldValue == null;
             if (!rebinding && !emptyNumber && InputChanged != null)
             {
                 InputChanged(this, e);
