@@ -403,6 +403,8 @@ namespace easyInvoicing
 
                         nNetPriceWithDiscount.FieldValue = netPrice * ((100 - discPer) / 100.0m);
                         nPriceWithDiscount.FieldValue = discFinalPrice;
+                        nDiscount.Value = discAmount;
+                        nVATDiscount.FieldValue = discFinalPrice - (decimal)nNetPriceWithDiscount.FieldValue;
 
                         break;
                     }
@@ -431,6 +433,8 @@ namespace easyInvoicing
 
                         nNetPriceWithDiscount.FieldValue = netPrice * ((100 - discPer) / 100.0m);
                         nPriceWithDiscount.FieldValue = discFinalPrice;
+                        nDiscount.Value = discAmount;
+                        nVATDiscount.FieldValue = discFinalPrice - (decimal)nNetPriceWithDiscount.FieldValue;
 
                         break;
                     }
@@ -458,8 +462,6 @@ namespace easyInvoicing
 
                         nItemNetPrice.FieldValue = netPrice;
 
-                        // Of the five cases, only this one writes the discount amount back from
-                        // the percentage.
                         nDiscount.Value = discAmount;
 
                         nTotalVATAmount.FieldValue = round((netPrice * (decimal)nQuantity.FieldValue) * ((100.0m - discPer) / 100.0m) * VAT);
@@ -470,6 +472,7 @@ namespace easyInvoicing
 
                         nNetPriceWithDiscount.FieldValue = netPrice * ((100 - discPer) / 100.0m);
                         nPriceWithDiscount.FieldValue = discFinalPrice;
+                        nVATDiscount.FieldValue = discFinalPrice - (decimal)nNetPriceWithDiscount.FieldValue;
                         break;
                     }
                 case 4: // Percentage Changed
@@ -496,6 +499,8 @@ namespace easyInvoicing
 
                         nNetPriceWithDiscount.FieldValue = netPrice * ((100 - discPer) / 100.0m);
                         nPriceWithDiscount.FieldValue = discFinalPrice;                       
+                        nDiscount.Value = discAmount;
+                        nVATDiscount.FieldValue = discFinalPrice - (decimal)nNetPriceWithDiscount.FieldValue;
 
                         break;
                     }
@@ -521,6 +526,8 @@ namespace easyInvoicing
 
                         nNetPriceWithDiscount.FieldValue = netPrice * ((100 - discPer) / 100.0m);
                         nPriceWithDiscount.FieldValue = discFinalPrice;
+                        nDiscount.Value = discAmount;
+                        nVATDiscount.FieldValue = discFinalPrice - (decimal)nNetPriceWithDiscount.FieldValue;
 
                         break;
                     }

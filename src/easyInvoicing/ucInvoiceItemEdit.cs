@@ -444,6 +444,8 @@ namespace easyInvoicing {
                 NetPriceWithDiscount        = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
+                nDiscount.Value = DiscountAmount;
+                nVATDiscount.FieldValue = PriceWithDiscount - NetPriceWithDiscount;
 
                 break;
 
@@ -470,6 +472,8 @@ namespace easyInvoicing {
                 NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
+                nDiscount.Value = DiscountAmount;
+                nVATDiscount.FieldValue = PriceWithDiscount - NetPriceWithDiscount;
 
                 break;
 
@@ -493,8 +497,6 @@ namespace easyInvoicing {
                
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nItemNetPrice.FieldValue = ItemNetPrice;
-                // Only this branch writes the discount amount. It is derived from the gross price
-                // the user typed.
                 nDiscount.Value = DiscountAmount;
                 this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
                 this.nVATItem.FieldValue = VATItemAmount;
@@ -504,6 +506,7 @@ namespace easyInvoicing {
                 // RECALCULATE - THE VAT AND THE NET PRICE
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
+                nVATDiscount.FieldValue = PriceWithDiscount - NetPriceWithDiscount;
 
                 break;
 
@@ -530,6 +533,8 @@ namespace easyInvoicing {
                 NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
+                nDiscount.Value = DiscountAmount;
+                nVATDiscount.FieldValue = PriceWithDiscount - NetPriceWithDiscount;
 
                 break;
 
@@ -556,6 +561,8 @@ namespace easyInvoicing {
                 NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
+                nDiscount.Value = DiscountAmount;
+                nVATDiscount.FieldValue = PriceWithDiscount - NetPriceWithDiscount;
 
                 break;
             }

@@ -177,6 +177,8 @@ namespace easyInvoicing
                     nTotalNetPrice.FieldValue = netPriceTotal;
                     nNetPriceWithDiscount.FieldValue = price * ((100 - discountPercent) / 100.0m);
                     nPriceWithDiscount.FieldValue = priceWithDiscount;
+                    nDiscount.Value = discountAmount;
+                    nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
                 case 2:  //amount changed
                     vat = (decimal)ddlVATCategory.SelectedItem["Value"];
@@ -198,6 +200,8 @@ namespace easyInvoicing
 
                     nNetPriceWithDiscount.FieldValue = (price) * ((100 - discountPercent) / 100.0m);
                     nPriceWithDiscount.FieldValue = priceWithDiscount;
+                    nDiscount.Value = discountAmount;
+                    nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
                 case 3:   //final changed
                     vat = (decimal)ddlVATCategory.SelectedItem["Value"];
@@ -215,7 +219,6 @@ namespace easyInvoicing
 
                     nNetPriceWithDiscount.FieldValue = price * ((100 - discountPercent) / 100.0m);
                     nItemNetPrice.FieldValue = price;
-                    // This is the only case that writes the discount amount back.
                     nDiscount.Value = discountAmount;
                     nTotalFinalPrice.FieldValue = finalPriceTotal;
 
@@ -224,6 +227,7 @@ namespace easyInvoicing
                     nTotalNetPrice.FieldValue = netPriceTotal;
                     nNetPriceWithDiscount.FieldValue = (price) * ((100 - discountPercent) / 100.0m);
                     nPriceWithDiscount.FieldValue = priceWithDiscount;
+                    nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
                 case 4:   //discount
                     vat = (decimal)ddlVATCategory.SelectedItem["Value"];
@@ -243,6 +247,8 @@ namespace easyInvoicing
                     nTotalNetPrice.FieldValue = netPriceTotal;
                     nNetPriceWithDiscount.FieldValue = (price) * ((100 - discountPercent) / 100.0m);
                     nPriceWithDiscount.FieldValue = priceWithDiscount;
+                    nDiscount.Value = discountAmount;
+                    nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
                 case 5:  //quantity changed
                     vat = (decimal)ddlVATCategory.SelectedItem["Value"];
@@ -266,6 +272,8 @@ namespace easyInvoicing
                     nNetPriceWithDiscount.FieldValue = (price) * ((100 - discountPercent) / 100.0m);
 
                     nPriceWithDiscount.FieldValue = priceWithDiscount;
+                    nDiscount.Value = discountAmount;
+                    nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
             }
 

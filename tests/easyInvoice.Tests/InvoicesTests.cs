@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using easyInvoice.Popups;
 using Microsoft.Reporting.WinForms;
@@ -122,6 +123,35 @@ public class InvoicesTests
         invoice.loadInvoiceItems();
         Assert.Single(invoice.InvoiceItems);
         Assert.Null(invoice.getInvoiceItemByRuntimeKey(2));
+    }
+
+    /// <summary>
+    /// Net 10,00 at 24%, quantity 2: in each line editor, 10% typed, Tab through the amount box
+    /// and Save keep 1,24 off and the VAT of the discounted price.
+    /// </summary>
+    [Fact]
+    public void LineEditors_KeepATypedDiscount_AndItsVAT()
+    {
+        var vatId = NewProducts()[0].VATCategoryId;
+        foreach (var line in new StandardCode.DBEntity[] { new DBInvoiceItem(), new DBOfferItem(), new DBInvoiceReturnItem() })
+        {
+            foreach (var (field, value) in new[] { ("Description", (object)"Γραμμή"), ("VATCategoryId", vatId), ("ItemNetPrice", 10.00m), ("ItemFinalPrice", 12.40m), ("Quantity", 2m) })
+                line.GetType().GetField(field).SetValue(line, value);
+            TestUI.WhenShown<Form>(f =>
+            {
+                var percent = TestUI.Find<NumericUpDown>(f, "nDiscountPercentage");
+                percent.Value = 10m;
+                foreach (var left in new[] { percent, TestUI.Find<NumericUpDown>(f, "nDiscount") })
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(left, new object[] { EventArgs.Empty });
+                Save(f);
+            });
+            using (var editor = line is DBOfferItem offerLine ? new frmOfferItemEdit(offerLine)
+                : line is DBInvoiceItem invoiceLine ? (Form)new frmInvoiceItemEdit(invoiceLine) : new easyInvoicing.frmInvoiceReturnItemEdit((DBInvoiceReturnItem)line))
+                editor.ShowDialog();
+            Assert.Equal(new object[] { 10m, 1.24m, 11.16m, 9.00m, 2.16m, 18.00m, 4.32m, 22.32m },
+                new[] { "ItemDiscountPercent", "ItemDiscount", "ItemPriceWithDiscount", "ItemNetPriceWithDiscount", "ItemVATWithDiscount", "TotalNetPrice", "TotalVAT", "TotalFinalPrice" }
+                    .Select(field => line.GetType().GetField(field).GetValue(line)));
+        }
     }
 
     [Fact]
