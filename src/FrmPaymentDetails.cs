@@ -214,7 +214,8 @@ public partial class FrmPaymentDetails : Form
     }
 
     /// <summary>
-    /// Changing the contact reloads the invoice list for that customer.
+    /// Changing the contact reloads the invoice list for that customer; once the form has loaded,
+    /// the remainder becomes that customer's balance.
     /// </summary>
     private void ddlContact_OnSelectedIndexChanged(object sender, EventArgs e)
     {
@@ -222,6 +223,10 @@ public partial class FrmPaymentDetails : Form
         i.CustomerId = ddlContact.FieldValue;
         ddlInvoice.Entity = i;
         ddlInvoice.Fill();
+        if (isLoaded)
+        {
+            nRemainderAmount.FieldValue = DBInvoice.getCustomerBalance(ddlContact.FieldValue);
+        }
     }
 
     private void ddlInvoice_OnSelectedIndexChanged(object sender, EventArgs e)

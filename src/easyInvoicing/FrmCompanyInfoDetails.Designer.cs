@@ -26,6 +26,11 @@ namespace easyInvoicing
 
         private void advSaveCancel1_OnSave_Click(object sender, EventArgs e)
         {
+            if (!ValidateChildren(ValidationConstraints.Enabled))
+            {
+                return;
+            }
+
             _companyInfo.CompanyName = txtCompanyName.FieldValue;
             _companyInfo.TaxNumber = txtTaxNumber.FieldValue;
             _companyInfo.CompanyDetails = txtCompanyDetails.FieldValue;

@@ -130,6 +130,28 @@ public class PaymentsTests
         Assert.Equal(100m, saved["RemainderAmount"]);
     }
 
+    /// <summary>Added with no customer in the filter: the customer chosen in the form brings their balance.</summary>
+    [Fact]
+    public void Payment_CustomerChosenInTheForm_BringsTheirBalance()
+    {
+        var customer = CustomersTests.NewCustomer();
+        CustomersTests.NewInvoice(customer, 67.80m, DateTime.Now.AddMinutes(-1));
+        using (var form = Shown<frmPayments>())
+        {
+            TestUI.WhenShown<FrmPaymentDetails>(f =>
+            {
+                TestUI.Find<DropdownWithNew>(f, "ddlContact").FieldValue = customer.CustomerId;
+                Assert.Equal(67.80m, TestUI.Find<AdvControl>(f, "nRemainderAmount").FieldValue);
+                TestUI.Find<DropdownWithNew>(f, "ddlPaymentType").FieldValue = 2;
+                TestUI.Find<AdvControl>(f, "nPaymentAmount").FieldValue = 20m;
+                Save(f);
+            });
+            Press(form, "Νέα Πληρωμή", StandardCode.GeneralCode.DefaultAddText);
+        }
+        var saved = Assert.Single(new DBPayment { CustomerId = customer.CustomerId }.getRecords().Rows.Cast<DataRow>());
+        Assert.Equal(67.80m, saved["RemainderAmount"]);
+    }
+
     /// <summary>
     /// Clearing the amount while typing keeps the form open; saving without it is refused with a
     /// message and stores nothing; with it the payment is saved.

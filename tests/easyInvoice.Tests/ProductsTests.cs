@@ -127,10 +127,10 @@ public class ProductsTests
         AddFindEditDelete<frmOfferProducts, frmOfferProductDetails>("OfferProductId", "SellingPriceWithVat", () => new DBOfferProduct().getRecords());
 
     [Fact]
-    public void NewProduct_StartsOnVATCategory1_AddButtonChoosesTheSavedCategory()
+    public void NewProduct_StartsOnVATCategory1_AddButtonCancelledKeepsIt_SavedCategoryChosen()
     {
         var name = Unique("ΦΠΑ ");
-        object first = null, added = null;
+        object first = null, kept = null, gross = null, added = null;
         string shown = null;
         using (var form = new frmProducts())
         {
@@ -139,10 +139,16 @@ public class ProductsTests
             TestUI.WhenShown<frmProductDetails>(f =>
             {
                 var vat = TestUI.Find<DropdownWithNew>(f, "ddlVATCategory");
+                var plus = All(vat).OfType<Button>().Single(b => b.Text == "+");
                 first = vat.FieldValue;
+                Type(f, "txtNet", 100m);
+                TestUI.WhenShown<frmVATs>(d => Press(d, "Ακύρωση"));
+                plus.PerformClick();
+                kept = vat.FieldValue;
+                gross = All(f).OfType<ucPriceNetVat>().Single().GrossPrice;
                 // The user may press the VAT screen's own new button first.
                 TestUI.WhenShown<frmVATs>(d => { Press(d, "Νέα Κατηγορία ΦΠΑ"); Set(d, "txtDescription", name); Set(d, "nValue", 0.13m); Press(d, "Αποθήκευση"); });
-                All(vat).OfType<Button>().Single(b => b.Text == "+").PerformClick();
+                plus.PerformClick();
                 added = vat.FieldValue;
                 shown = vat.DisplayValue;
                 Press(f, "Ακύρωση");
@@ -150,6 +156,8 @@ public class ProductsTests
             Press(form, "Add", StandardCode.GeneralCode.DefaultAddText);
         }
         Assert.Equal("1", first?.ToString());
+        Assert.Equal(first, kept);
+        Assert.Equal(124m, gross);
         Assert.Equal(name, shown);
         new DBVATCategory { VATCategoryId = added }.deleteRecord();
     }

@@ -258,6 +258,11 @@ namespace StandardCode.Controls
             DBEntity added = (DBEntity)Activator.CreateInstance(entity.GetType());
             added.ShowPopupWindow();
             object newPrimaryKey = added.getPrimaryKeyValue();
+            // Nothing added (the dialog was cancelled): the list and its choice stay as they were.
+            if (GeneralCode.IsNull(newPrimaryKey) == DBNull.Value)
+            {
+                return;
+            }
             Fill();
             FieldValue = newPrimaryKey;
         }

@@ -70,6 +70,11 @@ namespace easyInvoice.Parameters.RALVIBEX
 
         private void advSaveCancel1_OnSave_Click(object sender, EventArgs e)
         {
+            if (!ValidateChildren(ValidationConstraints.Enabled))
+            {
+                return;
+            }
+
             _item.Description = txtDescription.FieldValue;
             _item.Value = nValue.FieldValue;
             if (_item.saveRecord())
