@@ -320,14 +320,17 @@ public partial class ucDDLAutocomplete : UserControl
         // restoring Text raise these events again; they are reattached at the end.
         ddl.TextUpdate -= DropDownAutocomplete_TextChanged;
 
+        try
+        {
         string old_text = ((ComboBox)sender).Text;
         // Filtering always starts from a copy of the full list, so deleting characters widens the
         // results again. Fill or InitialDatabase must have set it before the user types;
         // FillCbxWithDatatable does not.
         DataTable dt = _initialDatasource.Copy();
-        // Apostrophes become wildcards so they cannot close the quoted RowFilter literal, and runs
-        // collapse to one. For example, "O''Neil" becomes "O%%Neil" and then "O%Neil".
-        var new_text = old_text.Replace("'", "%");
+        // Apostrophes are doubled so they cannot close the quoted RowFilter literal and still
+        // match themselves (a LIKE pattern takes no wildcard in its middle). Runs of % collapse
+        // to one.
+        var new_text = old_text.Replace("'", "''");
 
         while (new_text.Contains("%%"))
         {
@@ -353,10 +356,12 @@ public partial class ucDDLAutocomplete : UserControl
         ((ComboBox)sender).Text = old_text;
         ((ComboBox)sender).SelectionStart = old_text.Length;
         ((ComboBox)sender).SelectionLength = 0;
-
-
+        }
+        finally
+        {
         ddl.SelectedIndexChanged += AdvControl_SelectedValueChanged;
         ddl.TextUpdate += DropDownAutocomplete_TextChanged;
+        }
     }
 
     private void ddl_KeyUp(object sender, KeyEventArgs e)

@@ -343,9 +343,9 @@ namespace easyInvoicing
                 return;
             }
                         
-            // The ratio is rounded to 2 places before scaling, so the percentage moves in whole
-            // steps. A discount of 1.00 off 12.40 gives 0.0806, kept as 0.08 and shown as 8.
-            discper = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 2, MidpointRounding.AwayFromZero);
+            // The ratio is rounded to 6 places before scaling, so the percentage keeps the 4
+            // decimals its field shows. A discount of 1.55 off 12.40 gives 0.125, shown as 12.5.
+            discper = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 6, MidpointRounding.AwayFromZero);
 
             nDiscountPercentage.Value = discper * 100;
         }
@@ -364,11 +364,14 @@ namespace easyInvoicing
         {
             // Writing the price fields below can raise their change events and re-enter this
             // method. The flag makes those nested calls return at once, so it must be cleared on
-            // every way out, as in the early return below.
+            // every way out, as in the early return below and the finally block, which also runs
+            // when a cast throws because a price or the quantity is empty.
             if (recalculating) { return; }
             recalculating = true;
 
-            if (ddlVATCategory.FieldValue == null) { recalculating = false; return; }
+            if (ddlVATCategory.FieldValue == null || ddlVATCategory.FieldValue == DBNull.Value) { recalculating = false; return; }
+            try
+            {
             switch (source)
             {
                 case 1: // VAT Change
@@ -463,6 +466,7 @@ namespace easyInvoicing
                         nItemNetPrice.FieldValue = netPrice;
 
                         nDiscount.Value = discAmount;
+                        nTotalFinalPrice.FieldValue = TotFinalPrice;
 
                         nTotalVATAmount.FieldValue = round((netPrice * (decimal)nQuantity.FieldValue) * ((100.0m - discPer) / 100.0m) * VAT);
 
@@ -532,8 +536,11 @@ namespace easyInvoicing
                         break;
                     }
             }
-            
+            }
+            finally
+            {
             recalculating = false;
+            }
         }
 
         /// <summary>

@@ -361,10 +361,9 @@ namespace easyInvoicing {
                 return;
             }
 
-            // The ratio is rounded to 2 places before scaling, so the percentage comes out as a
-            // whole number. For example, 1.00 off 12.40 gives 0.0806, which becomes 0.08 and so
-            // 8%.
-            percentage                  = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 2, MidpointRounding.AwayFromZero);
+            // The ratio is rounded to 6 places before scaling, so the percentage keeps the 4
+            // decimals its field shows. For example, 1.55 off 12.40 gives 0.125 and so 12.5%.
+            percentage                  = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 6, MidpointRounding.AwayFromZero);
                 
             nDiscountPercentage.Value = percentage * 100;
         }
@@ -392,7 +391,7 @@ namespace easyInvoicing {
 
             // With no VAT category there is no rate to work from, so nothing is recalculated. The
             // flag is cleared before returning for the reason given above.
-            if (ddlVATCategory.FieldValue == null) {
+            if (ddlVATCategory.FieldValue == null || ddlVATCategory.FieldValue == DBNull.Value) {
                 recalculating               = false;
                 return;
             }
@@ -415,7 +414,9 @@ namespace easyInvoicing {
             // case 3 starts from the gross unit price. The number tells which field changed. For
             // example, net 10.00, VAT 0.24, discount 10% and quantity 2 give gross 12.40,
             // discounted gross 11.16, total 22.32, discounted net 9.00, total net 18.00 and total
-            // VAT 4.32.
+            // VAT 4.32. The flag is cleared in the finally block, also when a cast below throws
+            // because a price or the quantity is empty.
+            try {
             switch (source) {
 
                 // 1 - VATCategory
@@ -498,6 +499,7 @@ namespace easyInvoicing {
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nItemNetPrice.FieldValue = ItemNetPrice;
                 nDiscount.Value = DiscountAmount;
+                nTotalFinalPrice.FieldValue = TotalFinalPrice;
                 this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
                 this.nVATItem.FieldValue = VATItemAmount;
                 TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
@@ -566,9 +568,9 @@ namespace easyInvoicing {
 
                 break;
             }
-            
-
+            } finally {
             recalculating                   = false;
+            }
         }
 
         /// <summary>
@@ -598,6 +600,11 @@ namespace easyInvoicing {
         }
 
         private void ShowDiscountNumberDialog_Click(object sender, EventArgs e) {
+
+            // In description-only mode the percentage is locked like the other amounts.
+            if (_changeOnlyDescriptions) {
+                return;
+            }
 
             NumericUpDown showIn = this.nDiscountPercentage;
             frmNumberInput frmControl       = new frmNumberInput();

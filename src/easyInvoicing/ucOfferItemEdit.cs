@@ -135,7 +135,8 @@ namespace easyInvoicing
         {
             // Re-entry guard. Any call that arrives while a recalculation is running, including
             // one raised by the field writes below, returns at once and is dropped. The flag is
-            // cleared only at the end of the method.
+            // cleared in the finally block, also when a cast below throws because a price, the
+            // quantity or the VAT category is empty.
             if (recalculating)
                 return;
 
@@ -153,6 +154,8 @@ namespace easyInvoicing
             decimal finalPriceTotal;
             decimal netPriceTotal;
 
+            try
+            {
             switch (source)
             {
                 case 1: //vat category changed
@@ -276,8 +279,11 @@ namespace easyInvoicing
                     nVATDiscount.FieldValue = priceWithDiscount - (decimal)nNetPriceWithDiscount.FieldValue;
                     break;
             }
-
+            }
+            finally
+            {
             recalculating = false;
+            }
         }
 
         private void calculateAllAmounts(bool basedOnNetPrice)
@@ -443,9 +449,9 @@ namespace easyInvoicing
                 return;
             }
 
-            // The ratio is rounded before scaling, so the result lands on whole percents. Example:
-            // 1.30 off 12.50 gives 0.104, then 0.10, then 10.
-            discountPercent = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 2, MidpointRounding.AwayFromZero);
+            // The ratio is rounded to 6 places before scaling, so the percentage keeps the 4
+            // decimals its field shows. Example: 1.30 off 12.50 gives 0.104, then 10.4.
+            discountPercent = Math.Round(nDiscount.Value / (decimal)nFinalItemPrice.FieldValue, 6, MidpointRounding.AwayFromZero);
 
             nDiscountPercentage.Value = (discountPercent * 100);
         }

@@ -165,6 +165,11 @@ public class CorrectionsTests
             TestUI.WhenShown<frmInvoiceItemEditOnlyDesc>(d =>
             {
                 TestUI.Find<AdvControl>(d, "txtDescription").FieldValue = "ΝΕΑ ΠΕΡΙΓΡΑΦΗ ΓΡΑΜΜΗΣ";
+                bool calculatorOpened = false;
+                var calculator = TestUI.WhenShown<frmNumberInput>(n => { calculatorOpened = true; n.Close(); });
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(TestUI.Find<Label>(d, "label2"), new object[] { EventArgs.Empty });
+                calculator.Stop();
+                Assert.False(calculatorOpened);
                 Save(d);
             });
             Click(TestUI.Find<DataGridView>(f, "dgvInvoiceItems"), 1, "Description");

@@ -45,10 +45,16 @@ public class ExpensesTests
     public void Expense_TwoVATLines_SavedWithNetVATGross()
     {
         var supplier = NewSupplier();
+        supplier.SupplierName = Unique("Ο'Νιλ ");
+        supplier.saveRecord();
         var vat24 = NewVAT(0.24m);
         var vat13 = NewVAT(0.13m);
         using (var form = Open(new frmExpenses()))
         {
+            var typed = TestUI.Find<ComboBox>(TestUI.Find<ucDDLAutocomplete>(form, "ddlSupplier"), "ddl");
+            typed.Text = supplier.SupplierName.ToString();
+            typeof(ComboBox).GetMethod("OnTextUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(typed, new object[] { EventArgs.Empty });
+            Assert.Equal(supplier.SupplierName, ((System.Data.DataTable)typed.DataSource).Rows[1]["SupplierName"]);
             Set(form, "ddlSupplier", supplier.SupplierId);
             Set(form, "txtInvoiceCode", "ΤΔΑ-77");
             Set(form, "dInvoiceDate", new DateTime(2032, 4, 1));

@@ -126,32 +126,65 @@ public class InvoicesTests
     }
 
     /// <summary>
-    /// Net 10,00 at 24%, quantity 2: in each line editor, 10% typed, Tab through the amount box
-    /// and Save keep 1,24 off and the VAT of the discounted price.
+    /// For each line kind (invoice, offer, credit note): net 10,00 at 24%, quantity 2, opened in
+    /// its editor, where act runs; returns the lines.
+    /// </summary>
+    static StandardCode.DBEntity[] InEachLineEditor(Action<Form> act)
+    {
+        var vatId = NewProducts()[0].VATCategoryId;
+        var lines = new StandardCode.DBEntity[] { new DBInvoiceItem(), new DBOfferItem(), new DBInvoiceReturnItem() };
+        foreach (var line in lines)
+        {
+            foreach (var (field, value) in new[] { ("Description", (object)"Γραμμή"), ("VATCategoryId", vatId), ("ItemNetPrice", 10.00m), ("ItemFinalPrice", 12.40m), ("Quantity", 2m) })
+                line.GetType().GetField(field).SetValue(line, value);
+            TestUI.WhenShown(act);
+            using (var editor = line is DBOfferItem offerLine ? new frmOfferItemEdit(offerLine)
+                : line is DBInvoiceItem invoiceLine ? (Form)new frmInvoiceItemEdit(invoiceLine) : new easyInvoicing.frmInvoiceReturnItemEdit((DBInvoiceReturnItem)line))
+                editor.ShowDialog();
+        }
+        return lines;
+    }
+
+    /// <summary>
+    /// In each line editor, 12,5% typed, Tab through the amount box and Save keep 12,5% and 1,55
+    /// off and the VAT of the discounted price.
     /// </summary>
     [Fact]
     public void LineEditors_KeepATypedDiscount_AndItsVAT()
     {
-        var vatId = NewProducts()[0].VATCategoryId;
-        foreach (var line in new StandardCode.DBEntity[] { new DBInvoiceItem(), new DBOfferItem(), new DBInvoiceReturnItem() })
+        var lines = InEachLineEditor(f =>
         {
-            foreach (var (field, value) in new[] { ("Description", (object)"Γραμμή"), ("VATCategoryId", vatId), ("ItemNetPrice", 10.00m), ("ItemFinalPrice", 12.40m), ("Quantity", 2m) })
-                line.GetType().GetField(field).SetValue(line, value);
-            TestUI.WhenShown<Form>(f =>
-            {
-                var percent = TestUI.Find<NumericUpDown>(f, "nDiscountPercentage");
-                percent.Value = 10m;
-                foreach (var left in new[] { percent, TestUI.Find<NumericUpDown>(f, "nDiscount") })
-                    typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(left, new object[] { EventArgs.Empty });
-                Save(f);
-            });
-            using (var editor = line is DBOfferItem offerLine ? new frmOfferItemEdit(offerLine)
-                : line is DBInvoiceItem invoiceLine ? (Form)new frmInvoiceItemEdit(invoiceLine) : new easyInvoicing.frmInvoiceReturnItemEdit((DBInvoiceReturnItem)line))
-                editor.ShowDialog();
-            Assert.Equal(new object[] { 10m, 1.24m, 11.16m, 9.00m, 2.16m, 18.00m, 4.32m, 22.32m },
+            var percent = TestUI.Find<NumericUpDown>(f, "nDiscountPercentage");
+            percent.Value = 12.5m;
+            foreach (var left in new[] { percent, TestUI.Find<NumericUpDown>(f, "nDiscount") })
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(left, new object[] { EventArgs.Empty });
+            Save(f);
+        });
+        foreach (var line in lines)
+            Assert.Equal(new object[] { 12.5m, 1.55m, 10.85m, 8.75m, 2.10m, 17.50m, 4.20m, 21.70m },
                 new[] { "ItemDiscountPercent", "ItemDiscount", "ItemPriceWithDiscount", "ItemNetPriceWithDiscount", "ItemVATWithDiscount", "TotalNetPrice", "TotalVAT", "TotalFinalPrice" }
                     .Select(field => line.GetType().GetField(field).GetValue(line)));
-        }
+    }
+
+    /// <summary>
+    /// In each line editor: a quantity typed while the net price is empty fails, and the next net
+    /// price still recalculates; a gross price typed sets the line total.
+    /// </summary>
+    [Fact]
+    public void LineEditors_RecalculateAfterAFailedOne_AndAGrossPriceSetsTheTotal()
+    {
+        var totals = new System.Collections.Generic.List<decimal>();
+        InEachLineEditor(f =>
+        {
+            TestUI.Find<AdvControl>(f, "nItemNetPrice").FieldValue = null;
+            Assert.ThrowsAny<Exception>(() => TestUI.Find<AdvControl>(f, "nQuantity").FieldValue = 3m);
+            TestUI.Find<AdvControl>(f, "nItemNetPrice").FieldValue = 10m;
+            totals.Add((decimal)TestUI.Find<AdvControl>(f, "nTotalFinalPrice").FieldValue);
+            TestUI.Find<AdvControl>(f, "nFinalItemPrice").FieldValue = 24.80m;
+            totals.Add((decimal)TestUI.Find<AdvControl>(f, "nTotalFinalPrice").FieldValue);
+            f.Close();
+        });
+        Assert.Equal(new[] { 37.20m, 74.40m, 37.20m, 74.40m, 37.20m, 74.40m }, totals);
     }
 
     [Fact]

@@ -10,9 +10,9 @@ static class TestUI
 {
     /// <summary>
     /// Runs act on the next form of type T that opens after this call (a modal dialog or a
-    /// message box).
+    /// message box). Returns the timer, so a test that expects no such window can stop it.
     /// </summary>
-    public static void WhenShown<T>(Action<T> act) where T : Form
+    public static Timer WhenShown<T>(Action<T> act) where T : Form
     {
         var before = Application.OpenForms.Cast<Form>().ToList();
         var timer = new Timer { Interval = 50 };
@@ -25,6 +25,7 @@ static class TestUI
             act(form);
         };
         timer.Start();
+        return timer;
     }
 
     /// <summary>Answers the next message box (or any next dialog) with the given result.</summary>
