@@ -204,6 +204,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
 
                 // The paper width is passed as "8cm" to match the receipt printer.
                 p.PrintReport(report, printer_name, copies, AppConfigClass.PrintThermal(), "8cm");
+                report.Dispose();
 
                 this.Close();
                 return;
@@ -273,8 +274,9 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         ddlInvoice.FieldValue = Invoice.RefInvoiceId;
 
         loadInvoiceItemsUI();
-        // Always replaces the date set in the constructor with the current time.
-        dtpInvoiceDate.FieldValue = DateTime.Now;
+        // A note without a date gets the current time; a stored date is kept.
+        if (GeneralCode.IsNull(Invoice.InvoiceDate) == DBNull.Value)
+            dtpInvoiceDate.FieldValue = DateTime.Now;
         // Set after the initial fill, so the dropdown changes made during Load do not refill the
         // invoice list.
         IsLoaded = true;
@@ -489,8 +491,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
             Invoice.InvoiceItems.Add(new DBInvoiceReturnItem()
             {
                 RuntimeKey = Invoice.getNextRuntimeKey(),
-                InvoiceReturnItemId = newItem.InvoiceItemId,
-                InvoiceReturnId = newItem.InvoiceId,
+                InvoiceReturnId = Invoice.InvoiceReturnId,
                 Description = newItem.Description,
                 VATCategoryId = newItem.VATCategoryId,
                 VATCategoryValue = newItem.VATCategoryValue,

@@ -52,7 +52,8 @@ public partial class FrmInstantPayment : Form {
 
         ddlPaymentType.Fill();
         ddlPaymentType.SelectDefaultValue(1);
-        _paymentReturn.IsCredit = true;
+        // Type 1 is on credit; without credit it is not listed and the return is not on credit.
+        _paymentReturn.IsCredit = !_paymentReturn.IsCreditUnavailable;
 
         DBBank bank = new DBBank();
         ddlBank.Entity = bank;

@@ -71,13 +71,14 @@ public class FrmInvoiceDetailsRegistered : Form
         InitializeComponent();
         _invoiceReturn = invoice;
 
-        txtCustomer.FieldValue = _invoice.CustomerInvoiceName;
-        nTotalAmount.FieldValue = _invoice.TotalAmount;
-        txtInvoiceCode.FieldValue = _invoice.InvoiceCode;
-        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription((InvoiceStatus)_invoice.Status);
-        txtCustomerId.FieldValue = _invoice.CustomerId;
+        txtCustomer.FieldValue = _invoiceReturn.CustomerInvoiceName;
+        nTotalAmount.FieldValue = _invoiceReturn.TotalAmount;
+        txtInvoiceCode.FieldValue = _invoiceReturn.InvoiceCode;
+        // A credit note has no status of its own: it is registered when saved and never cancelled.
+        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription(InvoiceStatus.Registered);
+        txtCustomerId.FieldValue = _invoiceReturn.CustomerId;
 
-        var cancelled = (StandardCode.GeneralCode.getString(_invoice.Status) == "2");
+        var cancelled = false;
         btnCancelInvoice.Enabled = !cancelled;
         txtCancellationReason.Visible = dCancellationDate.Visible = cancelled;
     }
@@ -136,13 +137,23 @@ public class FrmInvoiceDetailsRegistered : Form
             var dtVATAnalysis = objInvoice.getVATAnalysis();
 
             var objCustomer = new DBCustomer();
-            var dtCustomerBalance = objCustomer.getCustomerAgingReportForInvoice(_invoice.InvoiceId);
+            var dtCustomerBalance = objCustomer.getCustomerAgingReport(_invoiceReturn.CustomerId, _invoiceReturn.InvoiceDate);
 
-            var objItem = new DBInvoiceItem();
-            objItem.InvoiceId = _invoice.InvoiceId;
+            var objItem = new DBInvoiceReturnItem();
+            objItem.InvoiceReturnId = _invoiceReturn.InvoiceReturnId;
             var dsInvoiceItems = objItem.getRecords();
 
             var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
+
+            reportViewer1.LocalReport.DataSources.Clear();
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsInvoice", dtInvoice));
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsInvoiceItems", dsInvoiceItems));
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsCompanyInfo", dtCompanyInfo));
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsVATAnalysis", dtVATAnalysis));
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsAging", dtCustomerBalance));
+
+            reportViewer1.RefreshReport();
+            reportViewer1.Refresh();
         }
     }
 
@@ -245,6 +256,7 @@ public class FrmInvoiceDetailsRegistered : Form
         var objInvoice = new easyInvoice.Popups.frmModifyInvoice(_invoice);
         objInvoice.ShowDialog();
         loadInvoiceReport();
+        objInvoice.Dispose();
     }
 
     /// <summary>

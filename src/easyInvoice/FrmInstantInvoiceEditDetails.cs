@@ -236,6 +236,7 @@ namespace easyInvoice
             }
 
 			Invoice.CustomerId = ddlContact.FieldValue;
+            Invoice.InvoiceDate = dtpInvoiceDate.FieldValue;
             Invoice.InvoiceDescription = txtInvoiceDescription.FieldValue;
             Invoice.Notes = txtNotes.FieldValue;
             Invoice.CustomerInvoiceName = ddlContact.DisplayValue;

@@ -63,6 +63,7 @@ namespace easyInvoicing
             Printing printReport    = new Printing();
             string defaultPrinter   = AppConfigClass.getPrinterName();
             printReport.PrintReport(report, defaultPrinter, 1,false,"8cm");
+            report.Dispose();
         }
         private void loadInvoiceReport(LocalReport report)
         {

@@ -43,11 +43,16 @@ namespace Microsoft.Reporting.WinForms
         }
     }
 
-    public class LocalReport
+    public class LocalReport : IDisposable
     {
         public string ReportEmbeddedResource { get; set; }
 
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
+
+        /// <summary>Holds nothing to release here: it renders nothing.</summary>
+        public void Dispose()
+        {
+        }
 
         /// <summary>The report name and each data source's name, columns and rows, as text.</summary>
         internal string ToText()

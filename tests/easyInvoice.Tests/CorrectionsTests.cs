@@ -131,6 +131,28 @@ public class CorrectionsTests
         Assert.Equal(2, Lines(original.InvoiceId).Length);
     }
 
+    /// <summary>A line moved out of the original counts against the totals at once, and no longer once moved back.</summary>
+    [Fact]
+    public void CorrectingInvoice_TotalsFollowALineMovedOutAndBack()
+    {
+        var original = NewInvoice(CustomersTests.NewCustomer(), DateTime.Now, 10m, 5.50m);
+        var shown = new System.Collections.Generic.List<object>();
+        InView(original, v =>
+        {
+            TestUI.WhenShown<frmModifyInvoice>(f =>
+            {
+                var initial = TestUI.Find<DataGridView>(f, "dgvInitialInvoiceItems");
+                Click(initial, RowOf(initial, "Description", Line(original, 10m)["Description"]), "btnEdit");
+                shown.Add(TestUI.Find<AdvControl>(f, "nOldTotal").FieldValue);
+                Click(TestUI.Find<DataGridView>(f, "dgvModifiedList"), 0, "btnDelete");
+                shown.Add(TestUI.Find<AdvControl>(f, "nOldTotal").FieldValue);
+                f.Close();
+            });
+            TestUI.Find<Button>(v, "btnAlterInvoice").PerformClick();
+        });
+        Assert.Equal(new object[] { 6.82m, 19.22m }, shown);
+    }
+
     /// <summary>Leaving the payment window and saving again must not reverse the chosen line twice.</summary>
     [Fact]
     public void CorrectingInvoice_SavedAfterACancelledPayment_ReversesTheLineOnce()

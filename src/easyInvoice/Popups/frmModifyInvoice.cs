@@ -125,6 +125,8 @@ namespace easyInvoice.Popups
                 // The grid is bound to dtItems, so removing the grid row also removes it from that
                 // table. Moving it back through dgvModifiedList_CellClick adds it there again.
                 dgvInitialInvoiceItems.Rows.RemoveAt(e.RowIndex);
+                // The totals now count the moved item against the invoice.
+                loadInvoiceItemsUI();
             }
         }
 
@@ -292,7 +294,11 @@ namespace easyInvoice.Popups
 
                 ((DataTable)this.dgvInitialInvoiceItems.DataSource).Rows.Add(tempDR);
 
-                dgvModifiedList.Rows.RemoveAt(e.RowIndex);
+                // Deleted through its row view, so it leaves the table that the totals and the save
+                // read (removing only the grid row leaves it there under Mono).
+                ((DataRowView)dgvModifiedList.Rows[e.RowIndex].DataBoundItem).Delete();
+                // The totals no longer count the item moved back.
+                loadInvoiceItemsUI();
             }
         }
 
