@@ -43,8 +43,7 @@ public class DBBankTransaction : DBEntity
         SqlParameter[] plist = new SqlParameter[1];
         plist[0] = new SqlParameter("BankTransactionId", BankTransactionId == null || BankTransactionId.ToString() == "" ? DBNull.Value : BankTransactionId);
         
-        // The procedure name is prefixed with DBPrefix here and in saveRecord, but not in
-        // getRecords.
+        // The procedure name is prefixed with DBPrefix here, in saveRecord and in getRecords.
         return StandardCode.DatabaseConnection.executeStoredProcedure(DBPrefix+"dbo.RALVIBEX_deleteBankTransaction", plist);
     }
 
@@ -60,7 +59,7 @@ public class DBBankTransaction : DBEntity
         // Only the year filter is sent; TransactionDateFrom and TransactionDateTo are not passed.
         // An unset year goes as DBNull.
         plist[0] = new SqlParameter("TransactionYear", TransactionYear == null || TransactionYear.ToString() == "" ? DBNull.Value : TransactionYear);
-        DatabaseConnection.executeGetStoredProcedure("dbo.RALVIBEX_getBankTransaction", plist, dt);
+        DatabaseConnection.executeGetStoredProcedure(DBPrefix+"dbo.RALVIBEX_getBankTransaction", plist, dt);
 
         return dt;
     }

@@ -226,6 +226,8 @@ public partial class FrmPaymentDetails : Form
         if (isLoaded)
         {
             nRemainderAmount.FieldValue = DBInvoice.getCustomerBalance(ddlContact.FieldValue);
+            // An amount already typed is taken from the new remainder.
+            if (nPaymentAmount.FieldValue != null) nPaymentAmount_InputChanged(sender, e);
         }
     }
 
@@ -242,6 +244,7 @@ public partial class FrmPaymentDetails : Form
         if(res.Rows.Count > 0)
         {
             nRemainderAmount.FieldValue = res.Rows[0][0];
+            if (nPaymentAmount.FieldValue != null) nPaymentAmount_InputChanged(sender, e);
         }
     }
 }

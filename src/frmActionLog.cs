@@ -47,6 +47,7 @@ public partial class frmActionLog : Form
         ddlUser.FieldValue = null;
         dActionFrom.FieldValue = null;
         dActionTo.FieldValue = null;
+        txtSearchText.FieldValue = null;
         loadActionLog();
     }
 

@@ -150,8 +150,7 @@ namespace easyInvoice
                         return;
                     }
 
-                    // Answering No here does not return, so a draft goes on to the manual and
-                    // fiscal-period checks below.
+                    // Answering No leaves the draft as it is.
                     if ((InvoiceStatus)Status == InvoiceStatus.Draft)
                     {
                         var delRes = MessageBox.Show("Διαγραφή του επιλεγμένου πρόχειρου τιμολογίου; \n\n Delete the selected draft invoice?", "Επιβεβαίωση / Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -171,6 +170,7 @@ namespace easyInvoice
                             }
                             return;
                         }
+                        return;
                     }
 
                     // Round-trips the date through text, so parsing follows the current culture.

@@ -98,6 +98,9 @@ public class CustomersTests
         NewInvoice(c, 100m, DateTime.Now.AddMinutes(-1));
         var uc = Host<T>(c, out Form form);
         var grid = TestUI.Find<DataGridView>(uc, "dgvPayments");
+        int changes = 0;
+        var changed = typeof(T).GetEvent("OnDataChanged");
+        changed.AddEventHandler(uc, Delegate.CreateDelegate(changed.EventHandlerType, new Action<object, EventArgs>((s, e) => changes++), "Invoke"));
 
         TestUI.WhenShown<FrmPaymentDetails>(f =>
         {
@@ -122,6 +125,7 @@ public class CustomersTests
         });
         Click(grid, 0, "ReceiptCode");
         Assert.Equal("ΔΙΟΡΘΩΣΗ", grid.Rows[0].Cells["Notes"].Value);
+        Assert.Equal(2, changes);
 
         TestUI.WhenShown<FrmConfirmPaymentCancellation>(f =>
         {
@@ -211,6 +215,12 @@ public class CustomersTests
         TestUI.Find<RadioButton>(uc, "rbtnAll").Checked = true;
         TestUI.AnswerMessageBox(DialogResult.OK);
         Click(grid, RowOf(grid, "InvoiceId", old.InvoiceId), "btnCancelInvoice");
+        bool cancellationAsked = false;
+        TestUI.AnswerMessageBox(DialogResult.No);
+        var confirm = TestUI.WhenShown<FrmConfirmInvoiceCancellation>(d => { cancellationAsked = true; d.Close(); });
+        Click(grid, RowOf(grid, "InvoiceId", draft.InvoiceId), "btnCancelInvoice");
+        confirm.Stop();
+        Assert.False(cancellationAsked);
         TestUI.AnswerMessageBox(DialogResult.Yes);
         Click(grid, RowOf(grid, "InvoiceId", draft.InvoiceId), "btnCancelInvoice");
 

@@ -130,26 +130,36 @@ public class PaymentsTests
         Assert.Equal(100m, saved["RemainderAmount"]);
     }
 
-    /// <summary>Added with no customer in the filter: the customer chosen in the form brings their balance.</summary>
+    /// <summary>
+    /// Added with no customer in the filter: the customer chosen in the form brings their balance,
+    /// the invoice chosen its remainder, and each new remainder less the amount already typed is
+    /// the new balance.
+    /// </summary>
     [Fact]
     public void Payment_CustomerChosenInTheForm_BringsTheirBalance()
     {
         var customer = CustomersTests.NewCustomer();
-        CustomersTests.NewInvoice(customer, 67.80m, DateTime.Now.AddMinutes(-1));
+        var invoice = CustomersTests.NewInvoice(customer, 67.80m, DateTime.Now.AddMinutes(-1));
+        CustomersTests.NewInvoice(customer, 20m, DateTime.Now.AddMinutes(-1));
+        var newBalances = new System.Collections.Generic.List<object>();
         using (var form = Shown<frmPayments>())
         {
             TestUI.WhenShown<FrmPaymentDetails>(f =>
             {
-                TestUI.Find<DropdownWithNew>(f, "ddlContact").FieldValue = customer.CustomerId;
-                Assert.Equal(67.80m, TestUI.Find<AdvControl>(f, "nRemainderAmount").FieldValue);
-                TestUI.Find<DropdownWithNew>(f, "ddlPaymentType").FieldValue = 2;
                 TestUI.Find<AdvControl>(f, "nPaymentAmount").FieldValue = 20m;
+                TestUI.Find<DropdownWithNew>(f, "ddlContact").FieldValue = customer.CustomerId;
+                Assert.Equal(87.80m, TestUI.Find<AdvControl>(f, "nRemainderAmount").FieldValue);
+                newBalances.Add(TestUI.Find<AdvControl>(f, "nNewBalance").FieldValue);
+                TestUI.Find<DropdownWithNew>(f, "ddlInvoice").FieldValue = invoice.InvoiceId;
+                newBalances.Add(TestUI.Find<AdvControl>(f, "nNewBalance").FieldValue);
+                TestUI.Find<DropdownWithNew>(f, "ddlPaymentType").FieldValue = 2;
                 Save(f);
             });
             Press(form, "Νέα Πληρωμή", StandardCode.GeneralCode.DefaultAddText);
         }
         var saved = Assert.Single(new DBPayment { CustomerId = customer.CustomerId }.getRecords().Rows.Cast<DataRow>());
         Assert.Equal(67.80m, saved["RemainderAmount"]);
+        Assert.Equal(new object[] { 67.80m, 47.80m }, newBalances);
     }
 
     /// <summary>

@@ -93,6 +93,10 @@ namespace JalnoNo.SpecialControls.CustomerFin
                     db.BankId = dgvPayments.Rows[e.RowIndex].Cells["BankId"].Value;
                     db.ShowPopupWindow();
                     loadPayments();
+                    if (OnDataChanged != null)
+                    {
+                        OnDataChanged(this, e);
+                    }
                     break;
                 // Despite its name, this column prints the return receipt report; editing goes
                 // through the ReceiptCode column.
