@@ -131,7 +131,10 @@ public class CorrectionsTests
         Assert.Equal(2, Lines(original.InvoiceId).Length);
     }
 
-    /// <summary>A line moved out of the original counts against the totals at once, and no longer once moved back.</summary>
+    /// <summary>
+    /// A line moved out of the original leaves its list and counts against the totals at once, and
+    /// no longer once moved back.
+    /// </summary>
     [Fact]
     public void CorrectingInvoice_TotalsFollowALineMovedOutAndBack()
     {
@@ -144,6 +147,7 @@ public class CorrectionsTests
                 var initial = TestUI.Find<DataGridView>(f, "dgvInitialInvoiceItems");
                 Click(initial, RowOf(initial, "Description", Line(original, 10m)["Description"]), "btnEdit");
                 shown.Add(TestUI.Find<AdvControl>(f, "nOldTotal").FieldValue);
+                Assert.Equal(Line(original, 5.50m)["Description"], Assert.Single(initial.Rows.Cast<DataGridViewRow>()).Cells["Description"].Value);
                 Click(TestUI.Find<DataGridView>(f, "dgvModifiedList"), 0, "btnDelete");
                 shown.Add(TestUI.Find<AdvControl>(f, "nOldTotal").FieldValue);
                 f.Close();

@@ -126,8 +126,8 @@ public class InvoicesTests
     }
 
     /// <summary>
-    /// For each line kind (invoice, offer, credit note): net 10,00 at 24%, quantity 2, opened in
-    /// its editor, where act runs; returns the lines.
+    /// For each line kind (invoice, offer, credit note): net 10,00 at 24%, no discount, quantity 2,
+    /// opened in its editor, where act runs; returns the lines.
     /// </summary>
     static StandardCode.DBEntity[] InEachLineEditor(Action<Form> act)
     {
@@ -135,7 +135,7 @@ public class InvoicesTests
         var lines = new StandardCode.DBEntity[] { new DBInvoiceItem(), new DBOfferItem(), new DBInvoiceReturnItem() };
         foreach (var line in lines)
         {
-            foreach (var (field, value) in new[] { ("Description", (object)"Γραμμή"), ("VATCategoryId", vatId), ("ItemNetPrice", 10.00m), ("ItemFinalPrice", 12.40m), ("Quantity", 2m) })
+            foreach (var (field, value) in new[] { ("Description", (object)"Γραμμή"), ("VATCategoryId", vatId), ("ItemNetPrice", 10.00m), ("ItemFinalPrice", 12.40m), ("ItemNetPriceWithDiscount", 10.00m), ("Quantity", 2m) })
                 line.GetType().GetField(field).SetValue(line, value);
             TestUI.WhenShown(act);
             using (var editor = line is DBOfferItem offerLine ? new frmOfferItemEdit(offerLine)
@@ -167,8 +167,9 @@ public class InvoicesTests
     }
 
     /// <summary>
-    /// In each line editor: a quantity typed while the net price is empty fails, and the next net
-    /// price still recalculates; a gross price typed sets the line total.
+    /// In each line editor: the line opens with its net total; a quantity typed while the net price
+    /// is empty fails, and the next net price still recalculates; a gross price typed sets the
+    /// line total.
     /// </summary>
     [Fact]
     public void LineEditors_RecalculateAfterAFailedOne_AndAGrossPriceSetsTheTotal()
@@ -176,6 +177,7 @@ public class InvoicesTests
         var totals = new System.Collections.Generic.List<decimal>();
         InEachLineEditor(f =>
         {
+            totals.Add((decimal)TestUI.Find<AdvControl>(f, "nTotalNetPrice").FieldValue);
             TestUI.Find<AdvControl>(f, "nItemNetPrice").FieldValue = null;
             Assert.ThrowsAny<Exception>(() => TestUI.Find<AdvControl>(f, "nQuantity").FieldValue = 3m);
             TestUI.Find<AdvControl>(f, "nItemNetPrice").FieldValue = 10m;
@@ -184,7 +186,7 @@ public class InvoicesTests
             totals.Add((decimal)TestUI.Find<AdvControl>(f, "nTotalFinalPrice").FieldValue);
             f.Close();
         });
-        Assert.Equal(new[] { 37.20m, 74.40m, 37.20m, 74.40m, 37.20m, 74.40m }, totals);
+        Assert.Equal(new[] { 20.00m, 37.20m, 74.40m, 20.00m, 37.20m, 74.40m, 20.00m, 37.20m, 74.40m }, totals);
     }
 
     [Fact]

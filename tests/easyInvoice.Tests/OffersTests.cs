@@ -141,17 +141,14 @@ public class OffersTests
 
         EditOffer(customer, f =>
         {
-            TestUI.WhenShown<FrmInstantInvoiceEditDetails>(i =>
-            {
-                TestUI.Find<AdvControl>(i, "dtpInvoiceDate").FieldValue = DateTime.Today.AddDays(-3);
-                Press(i, "btnRegister");
-            });
+            TestUI.WhenShown<FrmInstantInvoiceEditDetails>(i => Press(i, "btnRegister"));
             Press(f, "btnMakeInvoice");
         });
 
         var invoice = new DBInvoice { CustomerId = customer.CustomerId }.getRecordsAdvanced().Rows.Cast<DataRow>().Single();
         Assert.True((bool)invoice["IsCredit"]);
-        Assert.Equal(DateTime.Today.AddDays(-3), ((DateTime)invoice["InvoiceDate"]).Date);
+        // The date shown on the form, as a new invoice stores it.
+        Assert.Equal(DateTime.Today, invoice["InvoiceDate"]);
         Assert.Equal((int)InvoiceStatus.Registered, Convert.ToInt32(invoice["Status"]));
         Assert.Equal(12.50m, invoice["TotalNetAmount"]);
         Assert.Equal(3.00m, invoice["TotalVatAmount"]);

@@ -122,9 +122,11 @@ namespace easyInvoice.Popups
 
                 dtModifiedItems.Rows.Add(tempDR);
 
-                // The grid is bound to dtItems, so removing the grid row also removes it from that
-                // table. Moving it back through dgvModifiedList_CellClick adds it there again.
-                dgvInitialInvoiceItems.Rows.RemoveAt(e.RowIndex);
+                // Deleted through its row view, so it also leaves dtItems, the table the grid is bound
+                // to (removing only the grid row leaves it there under Mono, and the grid then shows
+                // it in place of the next line). Moving it back through dgvModifiedList_CellClick
+                // adds it there again.
+                ((DataRowView)dgvInitialInvoiceItems.Rows[e.RowIndex].DataBoundItem).Delete();
                 // The totals now count the moved item against the invoice.
                 loadInvoiceItemsUI();
             }
