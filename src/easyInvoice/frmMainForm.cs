@@ -13,10 +13,10 @@ namespace easyInvoice
         /// <summary>
         /// The child currently hosted by showForm. It is disposed whenever another child is shown.
         /// </summary>
-        private Form CurrentForm;
+        private Form currentForm;
         /// <summary>
         /// One field per menu entry, so reopening an entry disposes its previous instance.
-        /// CreditNotes and expenses are each shared by two entries.
+        /// creditNotes and expenses are each shared by two entries.
         /// </summary>
         private frmCustomersManagement customers;
         private frmOffers offers;
@@ -37,8 +37,8 @@ namespace easyInvoice
         private frmEmployees employees;
         private frmExpenses expenses;
         private frmSupplierPayments supplierPayments;
-        private frmRALVIBEX_Reports AccountantReports;
-        private frmCreditNotes CreditNotes;
+        private frmRALVIBEX_Reports accountantReports;
+        private frmCreditNotes creditNotes;
         private frmExpensesReturn expenseReturns;
         private frmOfferProducts offerProducts;
         private Popups.RALVIBEX.frmSupplierProducts supplierProducts;
@@ -59,11 +59,11 @@ namespace easyInvoice
         /// </summary>
         public void showForm(Form frm)
         {
-            if (CurrentForm != null)
+            if (currentForm != null)
             {
-                CurrentForm.Dispose();
+                currentForm.Dispose();
             }
-            CurrentForm = frm;
+            currentForm = frm;
 
             // Every child gets the same border, buttons and colour, overriding its own designer
             // settings.
@@ -415,26 +415,26 @@ namespace easyInvoice
 
         private void RALVIBEX_ReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (AccountantReports != null)
+            if (accountantReports != null)
             {
-                AccountantReports.Dispose();
+                accountantReports.Dispose();
             }
-            AccountantReports = new frmRALVIBEX_Reports();
-            showForm(AccountantReports);
+            accountantReports = new frmRALVIBEX_Reports();
+            showForm(accountantReports);
         }
 
         /// <summary>
-        /// Shares CreditNotes with the entry in the accounting drop-down, so opening either one
+        /// Shares creditNotes with the entry in the accounting drop-down, so opening either one
         /// disposes the instance the other opened.
         /// </summary>
         private void creditNotesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (CreditNotes != null)
+            if (creditNotes != null)
             {
-                CreditNotes.Dispose();
+                creditNotes.Dispose();
             }
-            CreditNotes = new frmCreditNotes(false);
-            showForm(CreditNotes);
+            creditNotes = new frmCreditNotes(false);
+            showForm(creditNotes);
         }
 
         private void returnExpensesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -454,7 +454,7 @@ namespace easyInvoice
 
         /// <summary>
         /// No field is kept for this form. The previous instance is released only when showForm
-        /// disposes CurrentForm.
+        /// disposes currentForm.
         /// </summary>
         private void miEditInvoices_Click(object sender, EventArgs e)
         {
@@ -486,12 +486,12 @@ namespace easyInvoice
         /// </summary>
         private void crNotesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (CreditNotes != null)
+            if (creditNotes != null)
             {
-                CreditNotes.Dispose();
+                creditNotes.Dispose();
             }
-            CreditNotes = new frmCreditNotes(false);
-            showForm(CreditNotes);
+            creditNotes = new frmCreditNotes(false);
+            showForm(creditNotes);
         }
 
         private void offerProductsToolStripMenuItem_Click(object sender, EventArgs e)
