@@ -36,7 +36,7 @@ namespace easyInvoice
             this.version = new System.Windows.Forms.ToolStripMenuItem();
             this.actionLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.otherPrintoutsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.suppliersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.accountingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.expenseTypesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.employeesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.expensesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -74,7 +74,7 @@ namespace easyInvoice
             this.setupToolStripMenuItem,
             this.actionLogToolStripMenuItem,
             this.otherPrintoutsToolStripMenuItem,
-            this.suppliersToolStripMenuItem,
+            this.accountingToolStripMenuItem,
             this.cashToolStripMenuItem,
             this.suppliersToolStripMenuItem1});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -226,9 +226,9 @@ namespace easyInvoice
             this.otherPrintoutsToolStripMenuItem.Text = "Άλλες Εκτυπώσεις";
             this.otherPrintoutsToolStripMenuItem.Click += new System.EventHandler(this.otherPrintoutsToolStripMenuItem_Click);
             // 
-            // suppliersToolStripMenuItem
+            // accountingToolStripMenuItem
             // 
-            this.suppliersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.accountingToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.expenseTypesToolStripMenuItem,
             this.employeesToolStripMenuItem,
             this.expensesToolStripMenuItem,
@@ -243,10 +243,10 @@ namespace easyInvoice
             this.accountingSubCateogriesToolStripMenuItem,
             this.openingBalancesToolStripMenuItem,
             this.τραπεζικέςΣυναλλαγέςToolStripMenuItem});
-            this.suppliersToolStripMenuItem.Name = "suppliersToolStripMenuItem";
-            this.suppliersToolStripMenuItem.Size = new System.Drawing.Size(80, 20);
-            this.suppliersToolStripMenuItem.Text = "Λογιστήριο";
-            this.suppliersToolStripMenuItem.Click += new System.EventHandler(this.suppliersToolStripMenuItem_Click);
+            this.accountingToolStripMenuItem.Name = "accountingToolStripMenuItem";
+            this.accountingToolStripMenuItem.Size = new System.Drawing.Size(80, 20);
+            this.accountingToolStripMenuItem.Text = "Λογιστήριο";
+            this.accountingToolStripMenuItem.Click += new System.EventHandler(this.accountingToolStripMenuItem_Click);
             // 
             // expenseTypesToolStripMenuItem
             // 
@@ -458,7 +458,7 @@ namespace easyInvoice
         private System.Windows.Forms.ToolStripMenuItem usersToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem actionLogToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem otherPrintoutsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem suppliersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem accountingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem expenseTypesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem employeesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem expensesToolStripMenuItem;

@@ -101,7 +101,7 @@ namespace easyInvoice
         /// </summary>
         public void refreshUser()
         {                
-            creditNotesToolStripMenuItem.Visible = suppliersToolStripMenuItem.Visible = 
+            creditNotesToolStripMenuItem.Visible = accountingToolStripMenuItem.Visible = 
                 ((StandardCode.GeneralCode.getBool(AppConfigClass.loggedUser.AccountantAccess)) || Properties.Settings.Default.ComputerName == "DevPC");
         }
         private void customersToolStripMenuItem_Click(object sender, EventArgs e)
@@ -364,7 +364,7 @@ namespace easyInvoice
             showForm(printInvoices);
         }
 
-        private void suppliersToolStripMenuItem_Click(object sender, EventArgs e)
+        private void accountingToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 

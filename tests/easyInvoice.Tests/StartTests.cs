@@ -40,7 +40,7 @@ public class StartTests
             Assert.Equal("admin", AppConfigClass.loggedUser.UserName);
             Assert.True(StandardCode.GeneralCode.getBool(AppConfigClass.loggedUser.AccountantAccess));
             Assert.True(main.Visible);
-            Assert.True(MenuAvailable(main, "suppliersToolStripMenuItem"));
+            Assert.True(MenuAvailable(main, "accountingToolStripMenuItem"));
             Assert.Contains(DBCompanyInfo.dtCompanyInfo.Rows.Cast<DataRow>(), r => r["CompanyName"].Equals(company.CompanyName));
         }
     }
@@ -75,12 +75,12 @@ public class StartTests
             {
                 AppConfigClass.loggedUser = new DBUserLogin { UserName = "λογιστής", AccountantAccess = true };
                 main.refreshUser();
-                Assert.True(MenuAvailable(main, "suppliersToolStripMenuItem"));
+                Assert.True(MenuAvailable(main, "accountingToolStripMenuItem"));
                 Assert.True(MenuAvailable(main, "creditNotesToolStripMenuItem"));
 
                 AppConfigClass.loggedUser = new DBUserLogin { UserName = "πωλητής", AccountantAccess = false };
                 main.refreshUser();
-                Assert.False(MenuAvailable(main, "suppliersToolStripMenuItem"));
+                Assert.False(MenuAvailable(main, "accountingToolStripMenuItem"));
                 Assert.False(MenuAvailable(main, "creditNotesToolStripMenuItem"));
             }
         }
