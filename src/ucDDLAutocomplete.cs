@@ -257,7 +257,7 @@ public partial class ucDDLAutocomplete : UserControl
 
         if (GeneralCode.SetLabelFontSize)
         {
-            this.fieldLabel.Font = new Font(FontFamily.GenericSansSerif, GeneralCode.FontSize, FontStyle.Regular, GraphicsUnit.Point); ;
+            this.fieldLabel.Font = new Font(FontFamily.GenericSansSerif, GeneralCode.FontSize, FontStyle.Regular, GraphicsUnit.Point);
         }
 
         // The underline must come after the font settings above, because they replace the label

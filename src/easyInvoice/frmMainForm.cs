@@ -296,7 +296,7 @@ namespace easyInvoice
                 // this message. That case is silently swallowed and an empty table is returned.
                 if (!ex.Message.Contains("The ConnectionString property has not been initialized"))
                 {
-                    MessageBox.Show("Stage: " + stage + "\n" + ex.Message.ToString());
+                    MessageBox.Show("Stage: " + stage + "\n" + ex.Message);
                 }
             }
             finally
