@@ -207,7 +207,7 @@ public class FrmInvoiceDetailsRegistered : Form
     /// <summary>
     /// Looks up the payments recorded against this invoice before offering the cancellation popup.
     /// </summary>
-    private void ntnCancelInvoice_Click(object sender, EventArgs e)
+    private void btnCancelInvoice_Click(object sender, EventArgs e)
     {
         var payments = new DBPayment();
         payments.InvoiceId = _invoice.InvoiceId;
@@ -380,7 +380,7 @@ public class FrmInvoiceDetailsRegistered : Form
         this.btnCancelInvoice.Image = easyInvoice.Properties.Resources.cancelDoc;
         this.btnCancelInvoice.Name = "btnCancelInvoice";
         this.btnCancelInvoice.UseVisualStyleBackColor = false;
-        this.btnCancelInvoice.Click += new System.EventHandler(this.ntnCancelInvoice_Click);
+        this.btnCancelInvoice.Click += new System.EventHandler(this.btnCancelInvoice_Click);
         // 
         // txtCustomerId
         // 

@@ -128,7 +128,7 @@ namespace easyInvoicing
             this.btnCancelInvoice.Image = global::easyInvoice.Properties.Resources.cancelDoc;
             this.btnCancelInvoice.Name = "btnCancelInvoice";
             this.btnCancelInvoice.UseVisualStyleBackColor = false;
-            this.btnCancelInvoice.Click += new System.EventHandler(this.ntnCancelInvoice_Click);
+            this.btnCancelInvoice.Click += new System.EventHandler(this.btnCancelInvoice_Click);
             // 
             // txtCustomerId
             // 

@@ -94,7 +94,7 @@ namespace easyInvoicing
             report.DataSources.Add(new ReportDataSource("dsAging", dtAging));
         }
 
-        private void ntnCancelInvoice_Click(object sender, EventArgs e) { }
+        private void btnCancelInvoice_Click(object sender, EventArgs e) { }
 
         private void btnAddPayments_Click(object sender, EventArgs e)
         {
