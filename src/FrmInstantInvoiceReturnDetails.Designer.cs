@@ -975,8 +975,8 @@ partial class FrmInstantInvoiceReturnDetails
         this.Name = "FrmInstantInvoiceReturnDetails";
         this.Text = "Μη-Καταχωρημένη Πιστωτική Σημείωση";
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-        this.Load += new System.EventHandler(this.FrmInvoiceDetails_Load);
-        this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmInstantInvoiceDetails_KeyDown);
+        this.Load += new System.EventHandler(this.FrmInstantInvoiceReturnDetails_Load);
+        this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmInstantInvoiceReturnDetails_KeyDown);
         this.tableLayoutPanel1.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.dgvInvoiceItems)).EndInit();
         this.tableLayoutPanel3.ResumeLayout(false);

@@ -255,7 +255,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         Close();
     }
 
-    private void FrmInvoiceDetails_Load(object sender, EventArgs e)
+    private void FrmInstantInvoiceReturnDetails_Load(object sender, EventArgs e)
     {
         DBCustomer customer = new DBCustomer();
         ddlContact.Entity = customer;
@@ -366,7 +366,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         }
     }
 
-    private void FrmInstantInvoiceDetails_KeyDown(object sender, KeyEventArgs e)
+    private void FrmInstantInvoiceReturnDetails_KeyDown(object sender, KeyEventArgs e)
     {
         if (dgvInvoiceItems.SelectedRows.Count > 0)
         {

@@ -868,7 +868,7 @@ namespace easyInvoice
 			this.Name = "FrmInstantInvoiceEditDetails";
 			this.Text = "Καταχωρημένο Τιμολόγιο - Αλλαγές Γίνονται μόνο στις περιγραφές";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.Load += new System.EventHandler(this.FrmInvoiceDetails_Load);
+			this.Load += new System.EventHandler(this.FrmInstantInvoiceEditDetails_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmInstantInvoiceEditDetails_KeyDown);
 			this.tableLayoutPanel2.ResumeLayout(false);
 			this.tableLayoutPanel5.ResumeLayout(false);

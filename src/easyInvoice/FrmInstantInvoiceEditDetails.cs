@@ -289,7 +289,7 @@ namespace easyInvoice
 			Close();
 		}
 
-		private void FrmInvoiceDetails_Load(object sender, EventArgs e)
+		private void FrmInstantInvoiceEditDetails_Load(object sender, EventArgs e)
 		{
 
 			DBCustomer customer = new DBCustomer();

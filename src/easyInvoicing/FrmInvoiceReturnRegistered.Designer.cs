@@ -332,7 +332,7 @@ namespace easyInvoicing
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "FrmInvoiceReturnRegistered";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmInvoiceDetailsRegistered_Load);
+            this.Load += new System.EventHandler(this.FrmInvoiceReturnRegistered_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();

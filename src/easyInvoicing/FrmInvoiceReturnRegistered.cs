@@ -21,7 +21,7 @@ namespace easyInvoicing
             txtCustomerId.FieldValue  = _invoice.CustomerId;
         }
 
-        private void FrmInvoiceDetailsRegistered_Load(object sender, EventArgs e)
+        private void FrmInvoiceReturnRegistered_Load(object sender, EventArgs e)
         {
             loadInvoiceReport();
         }

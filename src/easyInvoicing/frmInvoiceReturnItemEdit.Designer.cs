@@ -26,7 +26,7 @@ namespace easyInvoicing
             resources.ApplyResources(this.ucInvoiceReturnItemEdit1, "ucInvoiceReturnItemEdit1");
             this.ucInvoiceReturnItemEdit1.InvoiceId = null;
             this.ucInvoiceReturnItemEdit1.Name = "ucInvoiceReturnItemEdit1";
-            this.ucInvoiceReturnItemEdit1.OnItemReady += new easyInvoicing.ucInvoiceReturnItemEdit.ItemReady(this.ucInvoiceItemEdit1_OnItemReady);
+            this.ucInvoiceReturnItemEdit1.OnItemReady += new easyInvoicing.ucInvoiceReturnItemEdit.ItemReady(this.ucInvoiceReturnItemEdit1_OnItemReady);
             this.ucInvoiceReturnItemEdit1.OnItemClose += new easyInvoicing.ucInvoiceReturnItemEdit.ItemClose(this.ucInvoiceReturnItemEdit1_OnItemClose);
             // 
             // frmInvoiceReturnItemEdit

@@ -15,7 +15,7 @@ namespace easyInvoicing
             ucInvoiceReturnItemEdit1.SetItem(this.InvoiceItem);
         }
 
-        private void ucInvoiceItemEdit1_OnItemReady(DBInvoiceReturnItem item)
+        private void ucInvoiceReturnItemEdit1_OnItemReady(DBInvoiceReturnItem item)
         {
             // Keeps the item the editor hands back, then closes.
             InvoiceItem = item;
