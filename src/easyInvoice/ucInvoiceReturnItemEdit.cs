@@ -163,9 +163,8 @@ namespace easyInvoicing
         /// <summary>
         /// Recalculates the numbers in order for the entered figure to be correct.
         /// </summary>
-        private void nQuantity_Leave(object sender, EventArgs e)
+        private void nQuantity_InputChanged(object sender, EventArgs e)
         {
-            // This handler is wired to the quantity field's InputChanged event.
             recalculateAmounts(5);
         }
 
@@ -1072,7 +1071,7 @@ namespace easyInvoicing
             this.nQuantity.Name = "nQuantity";
             this.nQuantity.ShowDateUpDown = false;
             this.nQuantity.ShowNumericWindow = true;
-            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_Leave);
+            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_InputChanged);
             // 
             // $this
             // 

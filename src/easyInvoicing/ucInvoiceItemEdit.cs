@@ -172,7 +172,7 @@ namespace easyInvoicing {
             }
         }
 
-        private void nQuantity_Leave(object sender, EventArgs e) {
+        private void nQuantity_InputChanged(object sender, EventArgs e) {
 
             // Quantity changes recalculate from the current net price.
             recalculateAmounts(5);
@@ -1101,7 +1101,7 @@ namespace easyInvoicing {
             this.nQuantity.Name = "nQuantity";
             this.nQuantity.ShowDateUpDown = false;
             this.nQuantity.ShowNumericWindow = true;
-            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_Leave);
+            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_InputChanged);
             // 
             // ucInvoiceItemEdit
             // 

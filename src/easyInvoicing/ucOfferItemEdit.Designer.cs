@@ -494,7 +494,7 @@ namespace easyInvoicing
             this.nQuantity.Name = "nQuantity";
             this.nQuantity.ShowDateUpDown = false;
             this.nQuantity.ShowNumericWindow = true;
-            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_Leave);
+            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_InputChanged);
             // 
             // ucOfferItemEdit
             // 

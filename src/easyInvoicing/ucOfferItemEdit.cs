@@ -118,10 +118,7 @@ namespace easyInvoicing
                 OnItemClose();
         }
 
-        /// <summary>
-        /// Wired to nQuantity.InputChanged in the designer, not to Leave.
-        /// </summary>
-        private void nQuantity_Leave(object sender, EventArgs e)
+        private void nQuantity_InputChanged(object sender, EventArgs e)
         {
             recalculateAmounts(5);
         }
