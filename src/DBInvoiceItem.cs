@@ -104,7 +104,7 @@ public class DBInvoiceItem : DBInvoiceLine
     /// </summary>
     public void ShowDialogWindow(bool onlyDescriptions)
     {
-        Form frm = onlyDescriptions ? (Form)new frmInvoiceItemEditOnlyDesc(this) : new frmInvoiceItemEdit(this);
+        Form frm = onlyDescriptions ? new frmInvoiceItemEditOnlyDesc(this) : new frmInvoiceItemEdit(this);
         frm.ShowDialog();
         frm.Dispose();
     }

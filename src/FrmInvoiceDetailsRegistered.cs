@@ -44,7 +44,7 @@ public class FrmInvoiceDetailsRegistered : Form
         txtCustomer.FieldValue = _invoice.CustomerInvoiceName;
         nTotalAmount.FieldValue = _invoice.TotalAmount;
         txtInvoiceCode.FieldValue = _invoice.InvoiceCode;
-        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription((InvoiceStatus)_invoice.Status);
+        txtStatus.FieldValue = DBInvoice.getStatusDescription((InvoiceStatus)_invoice.Status);
         txtCustomerId.FieldValue = _invoice.CustomerId;
 
         // Status is compared as text through getString, so the check does not depend on the type
@@ -75,7 +75,7 @@ public class FrmInvoiceDetailsRegistered : Form
         nTotalAmount.FieldValue = _invoiceReturn.TotalAmount;
         txtInvoiceCode.FieldValue = _invoiceReturn.InvoiceCode;
         // A credit note has no status of its own: it is registered when saved and never cancelled.
-        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription(InvoiceStatus.Registered);
+        txtStatus.FieldValue = DBInvoice.getStatusDescription(InvoiceStatus.Registered);
         txtCustomerId.FieldValue = _invoiceReturn.CustomerId;
 
         var cancelled = false;

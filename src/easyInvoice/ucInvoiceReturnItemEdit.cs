@@ -447,7 +447,7 @@ namespace easyInvoicing
                         // The net is rounded to 2 places before anything else uses it, so the VAT
                         // and totals follow the rounded net. Gross 12.40 at 0.24 gives 10.00;
                         // gross 10.00 gives 8.0645, kept as 8.06.
-                        decimal netPrice = Math.Round((decimal)finalPrice / (1 + VAT), 2, MidpointRounding.AwayFromZero);
+                        decimal netPrice = Math.Round(finalPrice / (1 + VAT), 2, MidpointRounding.AwayFromZero);
 
                         decimal vatAmount = VAT * netPrice;                        
                        

@@ -472,7 +472,7 @@ namespace easyInvoicing
 
         private void ShowDiscountNumberDialog_Click(object sender, EventArgs e)
         {
-            NumericUpDown np = (NumericUpDown)this.nDiscountPercentage;
+            NumericUpDown np = this.nDiscountPercentage;
 
             // A dot is allowed only when the control shows decimal places, which is four for the
             // percentage.
