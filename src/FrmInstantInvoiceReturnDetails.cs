@@ -186,9 +186,6 @@ public partial class FrmInstantInvoiceReturnDetails : Form
 
         if (btn.Name == btnRegister.Name)
         {
-            DBInvoiceReturn inv2 = new DBInvoiceReturn() { CustomerId = this.Invoice.CustomerId};
-            var chargeAmount=   inv2.getCustomerPendingCharge();
-            
             if (cbxPrint.Checked == true)
             {
                 // The report reloads the note from storage by InvoiceReturnId, so it must be saved
@@ -407,7 +404,6 @@ public partial class FrmInstantInvoiceReturnDetails : Form
 
     private void txtCustomerNumber_KeyDown(object sender, KeyEventArgs e)
     {
-        var key = e.KeyCode;
     }
 
     private void txtCustomerNumber_KeyPress(object sender, KeyPressEventArgs e)

@@ -244,9 +244,6 @@ namespace easyInvoice
             {
                 Invoice.Status = InvoiceStatus.Registered;
             }
-            DBInvoice invoice = new DBInvoice();
-            invoice.CustomerId = Invoice.CustomerId;
-
 			Invoice.saveRecord();
           
             Close();
@@ -298,7 +295,6 @@ namespace easyInvoice
 			// The list is filled before FieldValue is set so the customer id can match an entry.
 			ddlContact.Fill();
 
-			DBResponsible responsible = new DBResponsible();
 			ddlContact.FieldValue = Invoice.CustomerId;
             loadInvoiceItemsUI();
             // The date field is always set to the current time on load, replacing what a
@@ -452,7 +448,6 @@ namespace easyInvoice
 
 		private void txtCustomerNumber_KeyDown(object sender, KeyEventArgs e)
 		{
-			int nKeyDown = (int)e.KeyCode;
 		}
 
 		private void txtCustomerNumber_KeyPress(object sender, KeyPressEventArgs e)

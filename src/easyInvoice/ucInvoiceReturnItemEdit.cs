@@ -98,8 +98,6 @@ namespace easyInvoicing
         {
             _InvoiceReturnId = invoiceId;
 
-            new DBProduct();
-
             // Load VAT categories           
             DBVATCategory v = new DBVATCategory();
             ddlVATCategory.Entity = v;

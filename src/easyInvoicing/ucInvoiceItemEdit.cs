@@ -126,8 +126,6 @@ namespace easyInvoicing {
 
             this._InvoiceId               = invoiceId;
 
-            DBProduct Product             = new DBProduct();
-
             // Load the vat categories dropdown
             DBVATCategory VatCategories   = new DBVATCategory();
             ddlVATCategory.Entity         = VatCategories;

@@ -83,7 +83,6 @@ namespace easyInvoicing
         public void LoadDropDowns(object invoiceId)
         {
             _OfferId = invoiceId;
-            DBProduct data = new DBProduct();
             DBVATCategory vatCat = new DBVATCategory();
 
             ddlVATCategory.Entity = vatCat;
