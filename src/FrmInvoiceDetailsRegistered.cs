@@ -176,7 +176,7 @@ public class FrmInvoiceDetailsRegistered : Form
     /// The configuration chooses the template with or without customer balance. Only InvoiceId is
     /// copied to the new DBInvoice, so both queries depend on the id alone.
     /// </summary>
-    internal static void loadInvoiceReport(LocalReport report, DBInvoice _invoice)
+    internal static void loadInvoiceReport(LocalReport report, DBInvoice invoice)
     {
         if (AppConfigClass.invoiceWithBalance())
         {
@@ -187,12 +187,12 @@ public class FrmInvoiceDetailsRegistered : Form
             report.ReportEmbeddedResource = "easyInvoice.Reports.Customers.RptInvoiceDefault.rdlc";
         }
 
-        var objInvoice = new DBInvoice { InvoiceId = _invoice.InvoiceId };
+        var objInvoice = new DBInvoice { InvoiceId = invoice.InvoiceId };
         var dtInvoice = objInvoice.getInvoiceDetails();
         var dtVATAnalysis = objInvoice.getVATAnalysis();
 
         var objItem = new DBInvoiceItem();
-        objItem.InvoiceId = _invoice.InvoiceId;
+        objItem.InvoiceId = invoice.InvoiceId;
         var dsInvoiceItems = objItem.getRecords();
 
         var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
