@@ -7,12 +7,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+/// <summary>
+/// Edit form for one credit note. The Invoice object's item list holds the note's lines; the
+/// grid table is rebuilt from that list after every change.
+/// </summary>
 public partial class FrmInstantInvoiceReturnDetails : Form
 {
-    /// <summary>
-    /// Edit form for one credit note. The Invoice object's item list holds the note's lines; the
-    /// grid table is rebuilt from that list after every change.
-    /// </summary>
     DBInvoiceReturn Invoice;
 
     DataTable dtUIInvoiceItems;
