@@ -395,7 +395,7 @@ namespace easyInvoicing {
             }
 
             decimal oneHundred = 100;
-            decimal discTen = 100.0m;
+            decimal hundredPercent = 100.0m;
 
             decimal VATCategory;
             decimal ItemNetPrice;
@@ -427,20 +427,20 @@ namespace easyInvoicing {
                 VATItemAmount           = VATCategory * ItemNetPrice;
                 FinalItemPrice          = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage        = this.nDiscountPercentage.Value;
-                DiscountAmount          = (DiscntPercentage / discTen) * FinalItemPrice;
-                PriceWithDiscount       = (oneHundred - DiscntPercentage) / discTen * FinalItemPrice;
+                DiscountAmount          = (DiscntPercentage / hundredPercent) * FinalItemPrice;
+                PriceWithDiscount       = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
                 TotalFinalPrice         = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
                 // Only the total VAT is rounded here; the other totals keep full decimal
                 // precision. 10.00 × 2 × 0.90 × 0.24 gives 4.32.
-                nTotalVATAmount.FieldValue  = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);                
+                nTotalVATAmount.FieldValue  = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);                
                 nVATItem.FieldValue         = VATItemAmount;
-                TotalNetPrice               = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
+                TotalNetPrice               = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
                 nTotalNetPrice.FieldValue   = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount        = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
+                NetPriceWithDiscount        = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -457,18 +457,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / discTen) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / discTen * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -489,18 +489,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / discTen) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / discTen * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
                
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nItemNetPrice.FieldValue = ItemNetPrice;
                 nDiscount.Value = DiscountAmount;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
+                this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
                 this.nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
                 this.nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
@@ -519,18 +519,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / discTen) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / discTen * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -547,18 +547,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / discTen) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / discTen * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((discTen - DiscntPercentage) / discTen) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / discTen) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / discTen);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
