@@ -94,28 +94,27 @@ namespace easyInvoice
         private void iniInvoiceItems()
         {
             dtUIInvoiceItems = new DataTable();
-            decimal mydecVariable = 0;
-            dtUIInvoiceItems.Columns.Add("ItemId", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("InvoiceItemId", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("InvoiceId", mydecVariable.GetType());
+            dtUIInvoiceItems.Columns.Add("ItemId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("InvoiceItemId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("InvoiceId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("FullCode", "".GetType());
             dtUIInvoiceItems.Columns.Add("Description", "".GetType());
-            dtUIInvoiceItems.Columns.Add("ItemNetPrice", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("Quantity", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemDiscount", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("TotalNetPrice", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemFinalPrice", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("VATCategoryId", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("VATCategoryValue", mydecVariable.GetType());
+            dtUIInvoiceItems.Columns.Add("ItemNetPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("Quantity", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemDiscount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("TotalNetPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemFinalPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("VATCategoryId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("VATCategoryValue", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryDescription", "".GetType());
-            dtUIInvoiceItems.Columns.Add("TotalFinalPrice", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("TotalVAT", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemVATAmount", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("RuntimeKey", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemDiscountPercent", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemPriceWithDiscount", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemType", mydecVariable.GetType());
-            dtUIInvoiceItems.Columns.Add("ProductSerialNumberId", mydecVariable.GetType());
+            dtUIInvoiceItems.Columns.Add("TotalFinalPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("TotalVAT", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemVATAmount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("RuntimeKey", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemDiscountPercent", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemPriceWithDiscount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemType", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ProductSerialNumberId", typeof(decimal));
 
         }
 

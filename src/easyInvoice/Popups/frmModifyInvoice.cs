@@ -33,29 +33,28 @@ namespace easyInvoice.Popups
         private void iniModifiedItems()
         {
             dtModifiedItems = new DataTable();
-            float t = 0;
             // These column names must match the names of the dgvInitialInvoiceItems columns,
             // because rows are copied across by column name.
             dtModifiedItems.Columns.Add("InvoiceItemId", (1).GetType());
             dtModifiedItems.Columns.Add("InvoiceId", (1).GetType());
             dtModifiedItems.Columns.Add("Description", "".GetType());
             dtModifiedItems.Columns.Add("VATCategoryId", (1).GetType());
-            dtModifiedItems.Columns.Add("VATCategoryValue", t.GetType());
+            dtModifiedItems.Columns.Add("VATCategoryValue", typeof(float));
             dtModifiedItems.Columns.Add("VATCategoryDescription", "".GetType());
             dtModifiedItems.Columns.Add("ProductId", (1).GetType());
-            dtModifiedItems.Columns.Add("ItemNetPrice", t.GetType());
-            dtModifiedItems.Columns.Add("ItemFinalPrice", t.GetType());
-            dtModifiedItems.Columns.Add("TotalNetPrice", t.GetType());
-            dtModifiedItems.Columns.Add("TotalFinalPrice", t.GetType());
-            dtModifiedItems.Columns.Add("TotalVAT", t.GetType());
-            dtModifiedItems.Columns.Add("Quantity", t.GetType());
-            dtModifiedItems.Columns.Add("ItemVATAmount", t.GetType());
-            dtModifiedItems.Columns.Add("ItemDiscountPercent", t.GetType());
-            dtModifiedItems.Columns.Add("ItemDiscount", t.GetType());
-            dtModifiedItems.Columns.Add("ItemPriceWithDiscount", t.GetType());
+            dtModifiedItems.Columns.Add("ItemNetPrice", typeof(float));
+            dtModifiedItems.Columns.Add("ItemFinalPrice", typeof(float));
+            dtModifiedItems.Columns.Add("TotalNetPrice", typeof(float));
+            dtModifiedItems.Columns.Add("TotalFinalPrice", typeof(float));
+            dtModifiedItems.Columns.Add("TotalVAT", typeof(float));
+            dtModifiedItems.Columns.Add("Quantity", typeof(float));
+            dtModifiedItems.Columns.Add("ItemVATAmount", typeof(float));
+            dtModifiedItems.Columns.Add("ItemDiscountPercent", typeof(float));
+            dtModifiedItems.Columns.Add("ItemDiscount", typeof(float));
+            dtModifiedItems.Columns.Add("ItemPriceWithDiscount", typeof(float));
             dtModifiedItems.Columns.Add("FullCode", "".GetType());
-            dtModifiedItems.Columns.Add("ItemNetPriceWithDiscount", t.GetType());
-            dtModifiedItems.Columns.Add("ItemVATWithDiscount", t.GetType());
+            dtModifiedItems.Columns.Add("ItemNetPriceWithDiscount", typeof(float));
+            dtModifiedItems.Columns.Add("ItemVATWithDiscount", typeof(float));
             dtModifiedItems.Columns.Add("SupplierCode", "".GetType());
             
 
@@ -157,28 +156,27 @@ namespace easyInvoice.Popups
         private void iniInvoiceItems()
         {
             dtUIInvoiceItems = new DataTable();
-            decimal d = 0;
-            dtUIInvoiceItems.Columns.Add("ItemId", d.GetType());
-            dtUIInvoiceItems.Columns.Add("InvoiceItemId", d.GetType());
-            dtUIInvoiceItems.Columns.Add("InvoiceId", d.GetType());
+            dtUIInvoiceItems.Columns.Add("ItemId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("InvoiceItemId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("InvoiceId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("FullCode", "".GetType());
             dtUIInvoiceItems.Columns.Add("Description", "".GetType());
-            dtUIInvoiceItems.Columns.Add("ItemNetPrice", d.GetType());
-            dtUIInvoiceItems.Columns.Add("Quantity", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemDiscount", d.GetType());
-            dtUIInvoiceItems.Columns.Add("TotalNetPrice", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemFinalPrice", d.GetType());
-            dtUIInvoiceItems.Columns.Add("VATCategoryId", d.GetType());
-            dtUIInvoiceItems.Columns.Add("VATCategoryValue", d.GetType());
+            dtUIInvoiceItems.Columns.Add("ItemNetPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("Quantity", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemDiscount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("TotalNetPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemFinalPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("VATCategoryId", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("VATCategoryValue", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryDescription", "".GetType());
-            dtUIInvoiceItems.Columns.Add("TotalFinalPrice", d.GetType());
-            dtUIInvoiceItems.Columns.Add("TotalVAT", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemVATAmount", d.GetType());
-            dtUIInvoiceItems.Columns.Add("RuntimeKey", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemDiscountPercent", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemPriceWithDiscount", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ItemType", d.GetType());
-            dtUIInvoiceItems.Columns.Add("ProductSerialNumberId", d.GetType());
+            dtUIInvoiceItems.Columns.Add("TotalFinalPrice", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("TotalVAT", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemVATAmount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("RuntimeKey", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemDiscountPercent", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemPriceWithDiscount", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ItemType", typeof(decimal));
+            dtUIInvoiceItems.Columns.Add("ProductSerialNumberId", typeof(decimal));
         }
 
         /// <summary>
