@@ -100,9 +100,8 @@ public class FrmInvoiceDetailsRegistered : Form
     {
         if(this._invoice != null)
         { 
-            var objInvoice = _invoice;
-            var dtInvoice = objInvoice.getInvoiceDetails();
-            var dtVATAnalysis = objInvoice.getVATAnalysis();
+            var dtInvoice = _invoice.getInvoiceDetails();
+            var dtVATAnalysis = _invoice.getVATAnalysis();
 
             var objCustomer = new DBCustomer();
             var dtCustomerBalance = objCustomer.getCustomerAgingReportForInvoice(_invoice.InvoiceId);
@@ -132,9 +131,8 @@ public class FrmInvoiceDetailsRegistered : Form
         }
         else
         { 
-            var objInvoice = _invoiceReturn;
-            var dtInvoice = objInvoice.getInvoiceDetails();
-            var dtVATAnalysis = objInvoice.getVATAnalysis();
+            var dtInvoice = _invoiceReturn.getInvoiceDetails();
+            var dtVATAnalysis = _invoiceReturn.getVATAnalysis();
 
             var objCustomer = new DBCustomer();
             var dtCustomerBalance = objCustomer.getCustomerAgingReport(_invoiceReturn.CustomerId, _invoiceReturn.InvoiceDate);
