@@ -7,12 +7,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+/// <summary>
+/// Edit form for one credit note. The Invoice object's item list holds the note's lines; the
+/// grid table is rebuilt from that list after every change.
+/// </summary>
 public partial class FrmInstantInvoiceReturnDetails : Form
 {
-    /// <summary>
-    /// Edit form for one credit note. The Invoice object's item list holds the note's lines; the
-    /// grid table is rebuilt from that list after every change.
-    /// </summary>
     DBInvoiceReturn Invoice;
 
     DataTable dtUIInvoiceItems;
@@ -186,9 +186,6 @@ public partial class FrmInstantInvoiceReturnDetails : Form
 
         if (btn.Name == btnRegister.Name)
         {
-            DBInvoiceReturn inv2 = new DBInvoiceReturn() { CustomerId = this.Invoice.CustomerId};
-            var chargeAmount=   inv2.getCustomerPendingCharge();
-            
             if (cbxPrint.Checked == true)
             {
                 // The report reloads the note from storage by InvoiceReturnId, so it must be saved
@@ -255,7 +252,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         Close();
     }
 
-    private void FrmInvoiceDetails_Load(object sender, EventArgs e)
+    private void FrmInstantInvoiceReturnDetails_Load(object sender, EventArgs e)
     {
         DBCustomer customer = new DBCustomer();
         ddlContact.Entity = customer;
@@ -366,7 +363,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         }
     }
 
-    private void FrmInstantInvoiceDetails_KeyDown(object sender, KeyEventArgs e)
+    private void FrmInstantInvoiceReturnDetails_KeyDown(object sender, KeyEventArgs e)
     {
         if (dgvInvoiceItems.SelectedRows.Count > 0)
         {
@@ -407,7 +404,6 @@ public partial class FrmInstantInvoiceReturnDetails : Form
 
     private void txtCustomerNumber_KeyDown(object sender, KeyEventArgs e)
     {
-        var key = e.KeyCode;
     }
 
     private void txtCustomerNumber_KeyPress(object sender, KeyPressEventArgs e)

@@ -44,7 +44,7 @@ public class FrmInvoiceDetailsRegistered : Form
         txtCustomer.FieldValue = _invoice.CustomerInvoiceName;
         nTotalAmount.FieldValue = _invoice.TotalAmount;
         txtInvoiceCode.FieldValue = _invoice.InvoiceCode;
-        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription((InvoiceStatus)_invoice.Status);
+        txtStatus.FieldValue = DBInvoice.getStatusDescription((InvoiceStatus)_invoice.Status);
         txtCustomerId.FieldValue = _invoice.CustomerId;
 
         // Status is compared as text through getString, so the check does not depend on the type
@@ -75,7 +75,7 @@ public class FrmInvoiceDetailsRegistered : Form
         nTotalAmount.FieldValue = _invoiceReturn.TotalAmount;
         txtInvoiceCode.FieldValue = _invoiceReturn.InvoiceCode;
         // A credit note has no status of its own: it is registered when saved and never cancelled.
-        txtStatus.FieldValue = (Object)DBInvoice.getStatusDescription(InvoiceStatus.Registered);
+        txtStatus.FieldValue = DBInvoice.getStatusDescription(InvoiceStatus.Registered);
         txtCustomerId.FieldValue = _invoiceReturn.CustomerId;
 
         var cancelled = false;
@@ -100,9 +100,8 @@ public class FrmInvoiceDetailsRegistered : Form
     {
         if(this._invoice != null)
         { 
-            var objInvoice = _invoice;
-            var dtInvoice = objInvoice.getInvoiceDetails();
-            var dtVATAnalysis = objInvoice.getVATAnalysis();
+            var dtInvoice = _invoice.getInvoiceDetails();
+            var dtVATAnalysis = _invoice.getVATAnalysis();
 
             var objCustomer = new DBCustomer();
             var dtCustomerBalance = objCustomer.getCustomerAgingReportForInvoice(_invoice.InvoiceId);
@@ -132,9 +131,8 @@ public class FrmInvoiceDetailsRegistered : Form
         }
         else
         { 
-            var objInvoice = _invoiceReturn;
-            var dtInvoice = objInvoice.getInvoiceDetails();
-            var dtVATAnalysis = objInvoice.getVATAnalysis();
+            var dtInvoice = _invoiceReturn.getInvoiceDetails();
+            var dtVATAnalysis = _invoiceReturn.getVATAnalysis();
 
             var objCustomer = new DBCustomer();
             var dtCustomerBalance = objCustomer.getCustomerAgingReport(_invoiceReturn.CustomerId, _invoiceReturn.InvoiceDate);
@@ -176,7 +174,7 @@ public class FrmInvoiceDetailsRegistered : Form
     /// The configuration chooses the template with or without customer balance. Only InvoiceId is
     /// copied to the new DBInvoice, so both queries depend on the id alone.
     /// </summary>
-    internal static void loadInvoiceReport(LocalReport report, DBInvoice _invoice)
+    internal static void loadInvoiceReport(LocalReport report, DBInvoice invoice)
     {
         if (AppConfigClass.invoiceWithBalance())
         {
@@ -187,12 +185,12 @@ public class FrmInvoiceDetailsRegistered : Form
             report.ReportEmbeddedResource = "easyInvoice.Reports.Customers.RptInvoiceDefault.rdlc";
         }
 
-        var objInvoice = new DBInvoice { InvoiceId = _invoice.InvoiceId };
+        var objInvoice = new DBInvoice { InvoiceId = invoice.InvoiceId };
         var dtInvoice = objInvoice.getInvoiceDetails();
         var dtVATAnalysis = objInvoice.getVATAnalysis();
 
         var objItem = new DBInvoiceItem();
-        objItem.InvoiceId = _invoice.InvoiceId;
+        objItem.InvoiceId = invoice.InvoiceId;
         var dsInvoiceItems = objItem.getRecords();
 
         var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
@@ -207,7 +205,7 @@ public class FrmInvoiceDetailsRegistered : Form
     /// <summary>
     /// Looks up the payments recorded against this invoice before offering the cancellation popup.
     /// </summary>
-    private void ntnCancelInvoice_Click(object sender, EventArgs e)
+    private void btnCancelInvoice_Click(object sender, EventArgs e)
     {
         var payments = new DBPayment();
         payments.InvoiceId = _invoice.InvoiceId;
@@ -380,7 +378,7 @@ public class FrmInvoiceDetailsRegistered : Form
         this.btnCancelInvoice.Image = easyInvoice.Properties.Resources.cancelDoc;
         this.btnCancelInvoice.Name = "btnCancelInvoice";
         this.btnCancelInvoice.UseVisualStyleBackColor = false;
-        this.btnCancelInvoice.Click += new System.EventHandler(this.ntnCancelInvoice_Click);
+        this.btnCancelInvoice.Click += new System.EventHandler(this.btnCancelInvoice_Click);
         // 
         // txtCustomerId
         // 

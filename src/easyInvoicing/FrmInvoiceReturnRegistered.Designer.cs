@@ -128,7 +128,7 @@ namespace easyInvoicing
             this.btnCancelInvoice.Image = global::easyInvoice.Properties.Resources.cancelDoc;
             this.btnCancelInvoice.Name = "btnCancelInvoice";
             this.btnCancelInvoice.UseVisualStyleBackColor = false;
-            this.btnCancelInvoice.Click += new System.EventHandler(this.ntnCancelInvoice_Click);
+            this.btnCancelInvoice.Click += new System.EventHandler(this.btnCancelInvoice_Click);
             // 
             // txtCustomerId
             // 
@@ -332,7 +332,7 @@ namespace easyInvoicing
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "FrmInvoiceReturnRegistered";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmInvoiceDetailsRegistered_Load);
+            this.Load += new System.EventHandler(this.FrmInvoiceReturnRegistered_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();

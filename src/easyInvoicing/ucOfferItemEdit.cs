@@ -83,7 +83,6 @@ namespace easyInvoicing
         public void LoadDropDowns(object invoiceId)
         {
             _OfferId = invoiceId;
-            DBProduct data = new DBProduct();
             DBVATCategory vatCat = new DBVATCategory();
 
             ddlVATCategory.Entity = vatCat;
@@ -118,10 +117,7 @@ namespace easyInvoicing
                 OnItemClose();
         }
 
-        /// <summary>
-        /// Wired to nQuantity.InputChanged in the designer, not to Leave.
-        /// </summary>
-        private void nQuantity_Leave(object sender, EventArgs e)
+        private void nQuantity_InputChanged(object sender, EventArgs e)
         {
             recalculateAmounts(5);
         }
@@ -475,7 +471,7 @@ namespace easyInvoicing
 
         private void ShowDiscountNumberDialog_Click(object sender, EventArgs e)
         {
-            NumericUpDown np = (NumericUpDown)this.nDiscountPercentage;
+            NumericUpDown np = this.nDiscountPercentage;
 
             // A dot is allowed only when the control shows decimal places, which is four for the
             // percentage.

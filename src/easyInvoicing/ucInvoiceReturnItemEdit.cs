@@ -98,8 +98,6 @@ namespace easyInvoicing
         {
             _InvoiceReturnId = invoiceId;
 
-            new DBProduct();
-
             // Load VAT categories           
             DBVATCategory v = new DBVATCategory();
             ddlVATCategory.Entity = v;
@@ -163,9 +161,8 @@ namespace easyInvoicing
         /// <summary>
         /// Recalculates the numbers in order for the entered figure to be correct.
         /// </summary>
-        private void nQuantity_Leave(object sender, EventArgs e)
+        private void nQuantity_InputChanged(object sender, EventArgs e)
         {
-            // This handler is wired to the quantity field's InputChanged event.
             recalculateAmounts(5);
         }
 
@@ -448,7 +445,7 @@ namespace easyInvoicing
                         // The net is rounded to 2 places before anything else uses it, so the VAT
                         // and totals follow the rounded net. Gross 12.40 at 0.24 gives 10.00;
                         // gross 10.00 gives 8.0645, kept as 8.06.
-                        decimal netPrice = Math.Round((decimal)finalPrice / (1 + VAT), 2, MidpointRounding.AwayFromZero);
+                        decimal netPrice = Math.Round(finalPrice / (1 + VAT), 2, MidpointRounding.AwayFromZero);
 
                         decimal vatAmount = VAT * netPrice;                        
                        
@@ -1072,7 +1069,7 @@ namespace easyInvoicing
             this.nQuantity.Name = "nQuantity";
             this.nQuantity.ShowDateUpDown = false;
             this.nQuantity.ShowNumericWindow = true;
-            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_Leave);
+            this.nQuantity.InputChanged += new StandardCode.StandardControls.AdvControl.InputValueChanged(this.nQuantity_InputChanged);
             // 
             // $this
             // 
