@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static StandardCode.OEConnector;
 using StandardCode;
 using StandardCode.StandardControls;
 using static StandardCode.GeneralCode;
