@@ -61,16 +61,16 @@ public partial class frmCustomerDetails : Form
 
     private void initializeAutocompleteSources()
     {
-        DataTable dt_a1 = DBCustomer.getDistinctCities();
+        DataTable cities = DBCustomer.getDistinctCities();
 
         // DisplayMember must match the column names that the distinct-value queries return.
         txtCity.DisplayMember = "City";
-        txtCity.AutocompleteSource = dt_a1;
+        txtCity.AutocompleteSource = cities;
 
-        DataTable dt_a2 = DBCustomer.getDistinctAreas();
+        DataTable areas = DBCustomer.getDistinctAreas();
 
         txtArea.DisplayMember = "AddressArea";
-        txtArea.AutocompleteSource = dt_a2;
+        txtArea.AutocompleteSource = areas;
 
     }
 
