@@ -96,12 +96,12 @@ namespace easyInvoice
             switch (dgvInvoices.Columns[e.ColumnIndex].Name)
             {
                 case "IsPaid":
-                    var iInvoiceId = new DBInvoice
+                    var iToggledInvoice = new DBInvoice
                     {
                         InvoiceId = dgvInvoices.Rows[e.RowIndex].Cells["InvoiceId"].Value
                     };
 
-                    iInvoiceId.togglePaidInvoice();
+                    iToggledInvoice.togglePaidInvoice();
 
                     loadCharges();
                     return;
