@@ -145,7 +145,7 @@ namespace easyInvoice
                     // underlying type, or this throws.
                     if ((InvoiceStatus)Status == InvoiceStatus.Cancelled)
                     {
-                        MessageBox.Show("Δεν μπορείτε να ακυρώσετε ένα ακυρωμένο τιμολόγιο.\nThe selected invoice is already cancelled. "); ;
+                        MessageBox.Show("Δεν μπορείτε να ακυρώσετε ένα ακυρωμένο τιμολόγιο.\nThe selected invoice is already cancelled. ");
                         return;
                     }
 
