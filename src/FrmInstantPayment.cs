@@ -32,8 +32,7 @@ public partial class FrmInstantPayment : Form {
         ddlPaymentType.SelectDefaultValue(1);
         // Set here because the selection handler is not active yet and would not set it.
         _payment.IsCredit = true;
-        DBBank bank = new DBBank();
-        ddlBank.Entity = bank;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
     }
 
@@ -55,8 +54,7 @@ public partial class FrmInstantPayment : Form {
         // Type 1 is on credit; without credit it is not listed and the return is not on credit.
         _paymentReturn.IsCredit = !_paymentReturn.IsCreditUnavailable;
 
-        DBBank bank = new DBBank();
-        ddlBank.Entity = bank;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
     }
 

@@ -130,13 +130,11 @@ public partial class FrmPaymentDetails : Form
         ddlPaymentType.SelectDefaultValue(1);
 
         //update customers
-        DBCustomer c = new DBCustomer();
-        ddlContact.Entity = c;
+        ddlContact.Entity = new DBCustomer();
         ddlContact.Fill();
 
         //update banks
-        DBBank b = new DBBank();
-        ddlBank.Entity = b;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
 
         //update invoices
