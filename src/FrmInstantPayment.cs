@@ -36,10 +36,10 @@ public partial class FrmInstantPayment : Form {
         ddlBank.Fill();
     }
 
-    public FrmInstantPayment(DBPaymentReturn payment) {
+    public FrmInstantPayment(DBPaymentReturn paymentReturn) {
         InitializeComponent();
 
-        _paymentReturn = payment;
+        _paymentReturn = paymentReturn;
         txtAmount.FieldValue = GeneralCode.getDecimalValue (_paymentReturn.PaymentAmount).ToString("C2");
         DBPaymentType dbPaymentType = new DBPaymentType();
         // Set on the entity before Fill, so the list is loaded with it in place.

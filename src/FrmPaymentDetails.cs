@@ -38,14 +38,14 @@ public partial class FrmPaymentDetails : Form
         ddlBank.Enabled = txtCheckNo.Enabled = true;
     }
 
-    public FrmPaymentDetails(DBPaymentReturn _payment)
+    public FrmPaymentDetails(DBPaymentReturn _paymentReturn)
     {
         InitializeComponent();
         this.Text = "Επιστροφή Χρημάτων";
         // Refunds carry no manual receipt or receipt code, so those fields are hidden.
         cbxManualReceipt.Visible = false;
         txtReceiptCode.Visible = false;
-        paymentReturn = _payment;
+        paymentReturn = _paymentReturn;
 
         //change fields labels
         nPaymentAmount.FieldLabel = "Ποσό  Επιστροφής";
