@@ -32,15 +32,14 @@ public partial class FrmInstantPayment : Form {
         ddlPaymentType.SelectDefaultValue(1);
         // Set here because the selection handler is not active yet and would not set it.
         _payment.IsCredit = true;
-        DBBank bank = new DBBank();
-        ddlBank.Entity = bank;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
     }
 
-    public FrmInstantPayment(DBPaymentReturn payment) {
+    public FrmInstantPayment(DBPaymentReturn paymentReturn) {
         InitializeComponent();
 
-        _paymentReturn = payment;
+        _paymentReturn = paymentReturn;
         txtAmount.FieldValue = GeneralCode.getDecimalValue (_paymentReturn.PaymentAmount).ToString("C2");
         DBPaymentType dbPaymentType = new DBPaymentType();
         // Set on the entity before Fill, so the list is loaded with it in place.
@@ -55,8 +54,7 @@ public partial class FrmInstantPayment : Form {
         // Type 1 is on credit; without credit it is not listed and the return is not on credit.
         _paymentReturn.IsCredit = !_paymentReturn.IsCreditUnavailable;
 
-        DBBank bank = new DBBank();
-        ddlBank.Entity = bank;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
     }
 

@@ -38,14 +38,14 @@ public partial class FrmPaymentDetails : Form
         ddlBank.Enabled = txtCheckNo.Enabled = true;
     }
 
-    public FrmPaymentDetails(DBPaymentReturn _payment)
+    public FrmPaymentDetails(DBPaymentReturn _paymentReturn)
     {
         InitializeComponent();
         this.Text = "Επιστροφή Χρημάτων";
         // Refunds carry no manual receipt or receipt code, so those fields are hidden.
         cbxManualReceipt.Visible = false;
         txtReceiptCode.Visible = false;
-        paymentReturn = _payment;
+        paymentReturn = _paymentReturn;
 
         //change fields labels
         nPaymentAmount.FieldLabel = "Ποσό  Επιστροφής";
@@ -130,13 +130,11 @@ public partial class FrmPaymentDetails : Form
         ddlPaymentType.SelectDefaultValue(1);
 
         //update customers
-        DBCustomer c = new DBCustomer();
-        ddlContact.Entity = c;
+        ddlContact.Entity = new DBCustomer();
         ddlContact.Fill();
 
         //update banks
-        DBBank b = new DBBank();
-        ddlBank.Entity = b;
+        ddlBank.Entity = new DBBank();
         ddlBank.Fill();
 
         //update invoices

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static StandardCode.OEConnector;
 using StandardCode;
 using StandardCode.StandardControls;
 using static StandardCode.GeneralCode;
@@ -97,12 +96,12 @@ namespace easyInvoice
             switch (dgvInvoices.Columns[e.ColumnIndex].Name)
             {
                 case "IsPaid":
-                    var iInvoiceId = new DBInvoice
+                    var iToggledInvoice = new DBInvoice
                     {
                         InvoiceId = dgvInvoices.Rows[e.RowIndex].Cells["InvoiceId"].Value
                     };
 
-                    iInvoiceId.togglePaidInvoice();
+                    iToggledInvoice.togglePaidInvoice();
 
                     loadCharges();
                     return;
@@ -146,7 +145,7 @@ namespace easyInvoice
                     // underlying type, or this throws.
                     if ((InvoiceStatus)Status == InvoiceStatus.Cancelled)
                     {
-                        MessageBox.Show("Δεν μπορείτε να ακυρώσετε ένα ακυρωμένο τιμολόγιο.\nThe selected invoice is already cancelled. "); ;
+                        MessageBox.Show("Δεν μπορείτε να ακυρώσετε ένα ακυρωμένο τιμολόγιο.\nThe selected invoice is already cancelled. ");
                         return;
                     }
 
