@@ -4,8 +4,6 @@ using System;
 using System.Windows.Forms;
 using StandardCode.StandardControls;
 
-using List = System.Collections.Generic.List<StandardCode.DBField>;
-
 namespace CarManagement.Popups
 {
     public partial class frmPartDetails : Form
