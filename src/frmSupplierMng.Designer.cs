@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 public partial class frmSupplierMng : Form
 {
-  private IContainer components = (IContainer) null;
+  private IContainer components = null;
   private TableLayoutPanel tableLayoutPanel1;
   private TabControl tbcInvPayments;
   private TabPage tabPage1;
@@ -68,9 +68,9 @@ public partial class frmSupplierMng : Form
     this.SuspendLayout();
     this.tableLayoutPanel1.ColumnCount = 1;
     this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
-    this.tableLayoutPanel1.Controls.Add((Control) this.tableLayoutPanel2, 0, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnClose, 0, 2);
-    this.tableLayoutPanel1.Controls.Add((Control) this.tbcInvPayments, 0, 1);
+    this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanel2, 0, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnClose, 0, 2);
+    this.tableLayoutPanel1.Controls.Add(this.tbcInvPayments, 0, 1);
     this.tableLayoutPanel1.Dock = DockStyle.Fill;
     this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
     this.tableLayoutPanel1.Margin = new Padding(2, 2, 2, 2);
@@ -85,14 +85,14 @@ public partial class frmSupplierMng : Form
     this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
     this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
     this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
-    this.tableLayoutPanel2.Controls.Add((Control) this.txtDescription, 0, 0);
-    this.tableLayoutPanel2.Controls.Add((Control) this.txtPhone, 0, 1);
-    this.tableLayoutPanel2.Controls.Add((Control) this.txtFax, 0, 2);
-    this.tableLayoutPanel2.Controls.Add((Control) this.txtAddress, 1, 0);
-    this.tableLayoutPanel2.Controls.Add((Control) this.txtNotes, 1, 1);
-    this.tableLayoutPanel2.Controls.Add((Control) this.nOldBalance, 2, 0);
-    this.tableLayoutPanel2.Controls.Add((Control) this.dOldBalanceDate, 2, 1);
-    this.tableLayoutPanel2.Controls.Add((Control) this.btnEditSupplier, 2, 2);
+    this.tableLayoutPanel2.Controls.Add(this.txtDescription, 0, 0);
+    this.tableLayoutPanel2.Controls.Add(this.txtPhone, 0, 1);
+    this.tableLayoutPanel2.Controls.Add(this.txtFax, 0, 2);
+    this.tableLayoutPanel2.Controls.Add(this.txtAddress, 1, 0);
+    this.tableLayoutPanel2.Controls.Add(this.txtNotes, 1, 1);
+    this.tableLayoutPanel2.Controls.Add(this.nOldBalance, 2, 0);
+    this.tableLayoutPanel2.Controls.Add(this.dOldBalanceDate, 2, 1);
+    this.tableLayoutPanel2.Controls.Add(this.btnEditSupplier, 2, 2);
     this.tableLayoutPanel2.Dock = DockStyle.Fill;
     this.tableLayoutPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f);
     this.tableLayoutPanel2.Location = new System.Drawing.Point(2, 2);
@@ -250,7 +250,7 @@ public partial class frmSupplierMng : Form
     });
     this.txtNotes.MinValue = new Decimal(new int[4]);
     this.txtNotes.Name = "txtNotes";
-    this.tableLayoutPanel2.SetRowSpan((Control) this.txtNotes, 2);
+    this.tableLayoutPanel2.SetRowSpan(this.txtNotes, 2);
     this.txtNotes.ShowDateUpDown = false;
     this.txtNotes.ShowNumericWindow = false;
     this.txtNotes.Size = new System.Drawing.Size(192, 48);
@@ -333,10 +333,10 @@ public partial class frmSupplierMng : Form
     this.btnEditSupplier.Text = "Επεξεργασία Στοιχείων";
     this.btnEditSupplier.Click += new EventHandler(this.btnEditSupplier_Click);
     this.tbcInvPayments.Appearance = TabAppearance.Buttons;
-    this.tbcInvPayments.Controls.Add((Control) this.tabPage1);
-    this.tbcInvPayments.Controls.Add((Control) this.tabPage2);
-    this.tbcInvPayments.Controls.Add((Control) this.tabPage3);
-    this.tbcInvPayments.Controls.Add((Control) this.tabPage4);
+    this.tbcInvPayments.Controls.Add(this.tabPage1);
+    this.tbcInvPayments.Controls.Add(this.tabPage2);
+    this.tbcInvPayments.Controls.Add(this.tabPage3);
+    this.tbcInvPayments.Controls.Add(this.tabPage4);
     this.tbcInvPayments.Dock = DockStyle.Fill;
     this.tbcInvPayments.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f);
     this.tbcInvPayments.Location = new System.Drawing.Point(2, 81);
@@ -346,7 +346,7 @@ public partial class frmSupplierMng : Form
     this.tbcInvPayments.Size = new System.Drawing.Size(585, 388);
     this.tbcInvPayments.TabIndex = 0;
     this.tabPage1.BackColor = Color.PowderBlue;
-    this.tabPage1.Controls.Add((Control) this.ucSupplierCharges1);
+    this.tabPage1.Controls.Add(this.ucSupplierCharges1);
     this.tabPage1.Location = new System.Drawing.Point(4, 25);
     this.tabPage1.Margin = new Padding(2, 2, 2, 2);
     this.tabPage1.Name = "tabPage1";
@@ -355,7 +355,7 @@ public partial class frmSupplierMng : Form
     this.tabPage1.TabIndex = 0;
     this.tabPage1.Text = "Τιμολόγια Προμηθευτή";
     this.tabPage2.BackColor = Color.LightGreen;
-    this.tabPage2.Controls.Add((Control) this.ucSupplierPayments1);
+    this.tabPage2.Controls.Add(this.ucSupplierPayments1);
     this.tabPage2.Location = new System.Drawing.Point(4, 25);
     this.tabPage2.Margin = new Padding(2, 2, 2, 2);
     this.tabPage2.Name = "tabPage2";
@@ -363,7 +363,7 @@ public partial class frmSupplierMng : Form
     this.tabPage2.Size = new System.Drawing.Size(577, 359);
     this.tabPage2.TabIndex = 1;
     this.tabPage2.Text = "Πληρωμές Προμηθευτή";
-    this.tabPage3.Controls.Add((Control) this.ucSupplierReturns1);
+    this.tabPage3.Controls.Add(this.ucSupplierReturns1);
     this.tabPage3.Location = new System.Drawing.Point(4, 25);
     this.tabPage3.Margin = new Padding(2, 2, 2, 2);
     this.tabPage3.Name = "tabPage3";
@@ -372,7 +372,7 @@ public partial class frmSupplierMng : Form
     this.tabPage3.TabIndex = 2;
     this.tabPage3.Text = "Επιστροφές Τιμολογίων";
     this.tabPage3.UseVisualStyleBackColor = true;
-    this.tabPage4.Controls.Add((Control) this.ucSupplierPaymentReturns1);
+    this.tabPage4.Controls.Add(this.ucSupplierPaymentReturns1);
     this.tabPage4.Location = new System.Drawing.Point(4, 25);
     this.tabPage4.Margin = new Padding(2, 2, 2, 2);
     this.tabPage4.Name = "tabPage4";
@@ -413,7 +413,7 @@ public partial class frmSupplierMng : Form
     this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new System.Drawing.Size(589, 515);
-    this.Controls.Add((Control) this.tableLayoutPanel1);
+    this.Controls.Add(this.tableLayoutPanel1);
     this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f);
     this.Name = nameof (frmSupplierMng);
     this.Text = "Προμηθευτής";

@@ -10,13 +10,13 @@ public partial class frmSupplierMng : Form
   {
     this.InitializeComponent();
     this.Supplier = sup;
-    this.txtDescription.FieldValue = (object) sup.SupplierName;
-    this.txtPhone.FieldValue = (object) sup.Phone1;
-    this.txtFax.FieldValue = (object) sup.Fax;
-    this.txtAddress.FieldValue = (object) sup.FullAddress;
-    this.txtNotes.FieldValue = (object) sup.Notes;
-    this.nOldBalance.FieldValue = (object) sup.OpeningBalance;
-    this.dOldBalanceDate.FieldValue = (object) sup.OpeningBalanceDate;
+    this.txtDescription.FieldValue = sup.SupplierName;
+    this.txtPhone.FieldValue = sup.Phone1;
+    this.txtFax.FieldValue = sup.Fax;
+    this.txtAddress.FieldValue = sup.FullAddress;
+    this.txtNotes.FieldValue = sup.Notes;
+    this.nOldBalance.FieldValue = sup.OpeningBalance;
+    this.dOldBalanceDate.FieldValue = sup.OpeningBalanceDate;
     // The ids are set here, before the Load handler calls loadPayments on these controls.
     this.ucSupplierPayments1.SupplierId = this.Supplier.SupplierId;
     this.ucSupplierPaymentReturns1.SupplierId = this.Supplier.SupplierId;
@@ -35,13 +35,13 @@ public partial class frmSupplierMng : Form
     this.Supplier.ShowPopupWindow();
     // The popup may change the supplier, so every field is re-read from the same object
     // afterwards.
-    this.txtDescription.FieldValue = (object) this.Supplier.SupplierName;
-    this.txtPhone.FieldValue = (object) this.Supplier.Phone1;
-    this.txtFax.FieldValue = (object) this.Supplier.Fax;
-    this.txtAddress.FieldValue = (object) this.Supplier.FullAddress;
-    this.txtNotes.FieldValue = (object) this.Supplier.Notes;
-    this.nOldBalance.FieldValue = (object) this.Supplier.OpeningBalance;
-    this.dOldBalanceDate.FieldValue = (object) this.Supplier.OpeningBalanceDate;
+    this.txtDescription.FieldValue = this.Supplier.SupplierName;
+    this.txtPhone.FieldValue = this.Supplier.Phone1;
+    this.txtFax.FieldValue = this.Supplier.Fax;
+    this.txtAddress.FieldValue = this.Supplier.FullAddress;
+    this.txtNotes.FieldValue = this.Supplier.Notes;
+    this.nOldBalance.FieldValue = this.Supplier.OpeningBalance;
+    this.dOldBalanceDate.FieldValue = this.Supplier.OpeningBalanceDate;
   }
 
   private void frmSupplierMng_Load(object sender, EventArgs e)
