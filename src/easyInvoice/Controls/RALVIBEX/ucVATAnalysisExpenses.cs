@@ -160,16 +160,15 @@ namespace easyInvoice.Controls.RALVIBEX
 
 
             VATs = new DataTable();
-            VATs.Columns.Add("ExpenseVATId", 1.GetType());
-            VATs.Columns.Add("VATCategoryId", 1.GetType());
-            VATs.Columns.Add("VATDescription", "".GetType());
+            VATs.Columns.Add("ExpenseVATId", typeof(int));
+            VATs.Columns.Add("VATCategoryId", typeof(int));
+            VATs.Columns.Add("VATDescription", typeof(string));
             // The rate is a fraction that multiplies the net amount directly. For example, a rate
             // of 0.24 on a net of 100.00 gives 24.00 VAT and 124.00 gross.
-            VATs.Columns.Add("VATValue", 0.1M.GetType());
-            VATs.Columns.Add("NetAmount", 0.1M.GetType());
-            VATs.Columns.Add("VATAmount", 0.1M.GetType());
-            VATs.Columns.Add("GrossAmount", 0.1M.GetType());
-;
+            VATs.Columns.Add("VATValue", typeof(decimal));
+            VATs.Columns.Add("NetAmount", typeof(decimal));
+            VATs.Columns.Add("VATAmount", typeof(decimal));
+            VATs.Columns.Add("GrossAmount", typeof(decimal));
 
             DataTable vatcategories = new DBVATCategory().getRecords();
             for (int i = 0; i < vatcategories.Rows.Count; i++)
