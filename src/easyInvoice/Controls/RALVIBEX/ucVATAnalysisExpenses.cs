@@ -244,21 +244,21 @@ namespace easyInvoice.Controls.RALVIBEX
             // Header cells report -1 and are ignored.
             if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             if (this.DesignMode) return;
-            decimal? NetAmount;
-            decimal? VATValue;
+            decimal? netAmount;
+            decimal? vatValue;
 
             string curCell = dgvVATAnalysis.Columns[e.ColumnIndex].Name;
             switch (curCell)
             {
                 case "NetAmount":
                     
-                   NetAmount = GeneralCode.getDecimalValue(dgvVATAnalysis.Rows[e.RowIndex].Cells["NetAmount"].Value);
+                   netAmount = GeneralCode.getDecimalValue(dgvVATAnalysis.Rows[e.RowIndex].Cells["NetAmount"].Value);
 
-                    VATValue = GeneralCode.getDecimalValue(dgvVATAnalysis.Rows[e.RowIndex].Cells["VATValue"].Value);
+                    vatValue = GeneralCode.getDecimalValue(dgvVATAnalysis.Rows[e.RowIndex].Cells["VATValue"].Value);
                     // Rounds to 2 places with halves away from zero. A net of 0.75 at 0.06 gives
                     // 0.045, which becomes 0.05 here, where banker's rounding would give 0.04.
-                    dgvVATAnalysis.Rows[e.RowIndex].Cells["VATAmount"].Value = Math.Round((VATValue.Value) *NetAmount.Value,2,MidpointRounding.AwayFromZero);
-                    dgvVATAnalysis.Rows[e.RowIndex].Cells["GrossAmount"].Value = Math.Round( (1+VATValue.Value) *NetAmount.Value,2,MidpointRounding.AwayFromZero);
+                    dgvVATAnalysis.Rows[e.RowIndex].Cells["VATAmount"].Value = Math.Round((vatValue.Value) *netAmount.Value,2,MidpointRounding.AwayFromZero);
+                    dgvVATAnalysis.Rows[e.RowIndex].Cells["GrossAmount"].Value = Math.Round( (1+vatValue.Value) *netAmount.Value,2,MidpointRounding.AwayFromZero);
                     if (OnValuesChanged!=null)
                     {
                         // Totals are summed over the whole table, not only the edited row.
