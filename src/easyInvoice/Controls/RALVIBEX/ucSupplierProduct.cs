@@ -67,7 +67,6 @@ namespace easyInvoice.Controls.RALVIBEX
             _supplierProduct.ProductCode = txtProductCode.FieldValue;
 
             _supplierProduct.ProductDescription = txtProductDescription.FieldValue;
-            _supplierProduct.ProductCategoryId = ddlProductCategory.FieldValue;
             _supplierProduct.SupplierId = ddlSupplier.FieldValue;
 
             // The record is saved before listeners are told, so they receive it already stored.
