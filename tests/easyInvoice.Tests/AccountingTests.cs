@@ -97,7 +97,7 @@ public class AccountingTests
         using (var form = Open<frmEmployees>())
         {
             Set(form, "txtEmployeeName", name);
-            Set(form, "txtEmployeeId", "ΑΒ 123456");
+            Set(form, "txtEmployeeIdentity", "ΑΒ 123456");
             Set(form, "txtAddress", "Ερμού 1, Αθήνα");
             Save(form);
 
@@ -106,7 +106,7 @@ public class AccountingTests
             var id = row.Cells["EmployeeId"].Value;
 
             Click(row, "btnEdit");
-            Assert.Equal("ΑΒ 123456", Get(form, "txtEmployeeId"));
+            Assert.Equal("ΑΒ 123456", Get(form, "txtEmployeeIdentity"));
             Set(form, "cbxIsActive", false);
             Set(form, "txtNotes", "Αποχώρησε");
             Save(form);

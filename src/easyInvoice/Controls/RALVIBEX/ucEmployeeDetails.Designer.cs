@@ -25,7 +25,7 @@ partial class ucEmployeeDetails
         this.cbxIsActive = new StandardCode.StandardControls.AdvControl();
         this.txtNotes = new StandardCode.StandardControls.AdvControl();
         this.advSaveCancel1 = new StandardCode.StandardControls.AdvSaveCancel();
-        this.txtEmployeeId = new StandardCode.StandardControls.AdvControl();
+        this.txtEmployeeIdentity = new StandardCode.StandardControls.AdvControl();
         this.txtAddress = new StandardCode.StandardControls.AdvControl();
         this.tableLayoutPanel1.SuspendLayout();
         this.SuspendLayout();
@@ -35,7 +35,7 @@ partial class ucEmployeeDetails
         this.tableLayoutPanel1.ColumnCount = 2;
         this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 384F));
         this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-        this.tableLayoutPanel1.Controls.Add(this.txtEmployeeId, 0, 2);
+        this.tableLayoutPanel1.Controls.Add(this.txtEmployeeIdentity, 0, 2);
         this.tableLayoutPanel1.Controls.Add(this.lblID, 0, 0);
         this.tableLayoutPanel1.Controls.Add(this.txtEmployeeName, 0, 1);
         this.tableLayoutPanel1.Controls.Add(this.cbxIsActive, 0, 4);
@@ -160,32 +160,32 @@ partial class ucEmployeeDetails
         this.advSaveCancel1.OnSave_Click += new StandardCode.StandardControls.AdvSaveCancel.ButtonClickedEventHandler(this.advSaveCancel1_OnSave_Click);
         this.advSaveCancel1.OnCancel_Click += new StandardCode.StandardControls.AdvSaveCancel.ButtonClickedEventHandler(this.advSaveCancel1_OnCancel_Click);
         // 
-        // txtEmployeeId
+        // txtEmployeeIdentity
         // 
-        this.txtEmployeeId.Alignment = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtEmployeeId.AllowEdit = true;
-        this.txtEmployeeId.AutocompleteSource = null;
-        this.txtEmployeeId.BackColor = System.Drawing.Color.Transparent;
-        this.txtEmployeeId.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
-        this.txtEmployeeId.ControlType = StandardCode.AdvControlType.Text;
-        this.txtEmployeeId.CustomDateFormat = null;
-        this.txtEmployeeId.DataField = null;
-        this.txtEmployeeId.DataIndex = -1;
-        this.txtEmployeeId.Decimals = 2;
-        this.txtEmployeeId.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.txtEmployeeId.ErrorMessage = null;
-        this.txtEmployeeId.FieldLabel = "Ταυτότητα";
-        this.txtEmployeeId.IsRequired = false;
-        this.txtEmployeeId.LabelSize = StandardCode.LabelSize.Medium;
-        this.txtEmployeeId.Location = new System.Drawing.Point(1, 71);
-        this.txtEmployeeId.Margin = new System.Windows.Forms.Padding(1);
-        this.txtEmployeeId.MaxValue = new decimal(new int[] { 1569325055, 23283064, 0, 0 });
-        this.txtEmployeeId.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
-        this.txtEmployeeId.Name = "txtEmployeeId";
-        this.txtEmployeeId.ShowDateUpDown = false;
-        this.txtEmployeeId.ShowNumericWindow = false;
-        this.txtEmployeeId.Size = new System.Drawing.Size(382, 33);
-        this.txtEmployeeId.TabIndex = 5;
+        this.txtEmployeeIdentity.Alignment = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtEmployeeIdentity.AllowEdit = true;
+        this.txtEmployeeIdentity.AutocompleteSource = null;
+        this.txtEmployeeIdentity.BackColor = System.Drawing.Color.Transparent;
+        this.txtEmployeeIdentity.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+        this.txtEmployeeIdentity.ControlType = StandardCode.AdvControlType.Text;
+        this.txtEmployeeIdentity.CustomDateFormat = null;
+        this.txtEmployeeIdentity.DataField = null;
+        this.txtEmployeeIdentity.DataIndex = -1;
+        this.txtEmployeeIdentity.Decimals = 2;
+        this.txtEmployeeIdentity.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.txtEmployeeIdentity.ErrorMessage = null;
+        this.txtEmployeeIdentity.FieldLabel = "Ταυτότητα";
+        this.txtEmployeeIdentity.IsRequired = false;
+        this.txtEmployeeIdentity.LabelSize = StandardCode.LabelSize.Medium;
+        this.txtEmployeeIdentity.Location = new System.Drawing.Point(1, 71);
+        this.txtEmployeeIdentity.Margin = new System.Windows.Forms.Padding(1);
+        this.txtEmployeeIdentity.MaxValue = new decimal(new int[] { 1569325055, 23283064, 0, 0 });
+        this.txtEmployeeIdentity.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
+        this.txtEmployeeIdentity.Name = "txtEmployeeIdentity";
+        this.txtEmployeeIdentity.ShowDateUpDown = false;
+        this.txtEmployeeIdentity.ShowNumericWindow = false;
+        this.txtEmployeeIdentity.Size = new System.Drawing.Size(382, 33);
+        this.txtEmployeeIdentity.TabIndex = 5;
         // 
         // txtAddress
         // 
@@ -232,6 +232,6 @@ partial class ucEmployeeDetails
     private StandardCode.StandardControls.AdvControl cbxIsActive;
     private StandardCode.StandardControls.AdvControl txtNotes;
     private StandardCode.StandardControls.AdvSaveCancel advSaveCancel1;
-    private StandardCode.StandardControls.AdvControl txtEmployeeId;
+    private StandardCode.StandardControls.AdvControl txtEmployeeIdentity;
     private StandardCode.StandardControls.AdvControl txtAddress;
 }

@@ -33,7 +33,7 @@ public partial class ucEmployeeDetails : UserControl
         
         lblID.Text = _employee.EmployeeId == null ? "#NEW" : string.Format("#{0}", _employee.EmployeeId);
         txtAddress.FieldValue = _employee.EmployeeAddress;
-        txtEmployeeId.FieldValue = _employee.EmployeeIdentity;
+        txtEmployeeIdentity.FieldValue = _employee.EmployeeIdentity;
     }
 
     private void advSaveCancel1_OnSave_Click(object sender, EventArgs e)
@@ -42,7 +42,7 @@ public partial class ucEmployeeDetails : UserControl
         _employee.Active = cbxIsActive.FieldValue;
         _employee.Notes = txtNotes.FieldValue;
         _employee.EmployeeAddress = txtAddress.FieldValue;
-        _employee.EmployeeIdentity = txtEmployeeId.FieldValue;
+        _employee.EmployeeIdentity = txtEmployeeIdentity.FieldValue;
 
         _employee.saveRecord();
 
