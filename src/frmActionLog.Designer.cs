@@ -100,7 +100,7 @@ partial class frmActionLog
         this.ddlTableName.Size = new System.Drawing.Size(306, 28);
         this.ddlTableName.TabIndex = 8;
         this.ddlTableName.ValueMember = null;
-        this.ddlTableName.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.dActionFrom_InputChanged);
+        this.ddlTableName.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
         // 
         // ddlUser
         // 
@@ -138,7 +138,7 @@ partial class frmActionLog
         this.ddlUser.Size = new System.Drawing.Size(306, 28);
         this.ddlUser.TabIndex = 9;
         this.ddlUser.ValueMember = null;
-        this.ddlUser.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.dActionFrom_InputChanged);
+        this.ddlUser.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
         // 
         // dActionFrom
         // 
@@ -176,7 +176,7 @@ partial class frmActionLog
         this.dActionFrom.Size = new System.Drawing.Size(306, 30);
         this.dActionFrom.TabIndex = 10;
         this.dActionFrom.ValueMember = null;
-        this.dActionFrom.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.dActionFrom_InputChanged);
+        this.dActionFrom.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
         // 
         // dActionTo
         // 
@@ -214,7 +214,7 @@ partial class frmActionLog
         this.dActionTo.Size = new System.Drawing.Size(306, 30);
         this.dActionTo.TabIndex = 11;
         this.dActionTo.ValueMember = null;
-        this.dActionTo.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.dActionFrom_InputChanged);
+        this.dActionTo.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
         // 
         // txtSearchText
         // 

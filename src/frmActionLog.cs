@@ -55,7 +55,7 @@ public partial class frmActionLog : Form
     /// Shared by the table, user and both date filters, so changing any of them reloads at once;
     /// search text has no such hook and applies only on Search.
     /// </summary>
-    private void dActionFrom_InputChanged(object sender, EventArgs e)
+    private void filter_InputChanged(object sender, EventArgs e)
     {
         loadActionLog();
     }

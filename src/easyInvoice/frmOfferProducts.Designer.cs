@@ -394,7 +394,7 @@ partial class frmOfferProducts {
 			txtProductDescription.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
 			txtProductDescription.Name = "txtProductDescription";
 			txtProductDescription.ValueMember = null;
-			txtProductDescription.InputChanged += txtColor_InputChanged;
+			txtProductDescription.InputChanged += filter_InputChanged;
 			// 
 			// dllSearchProductCategory
 			// 
@@ -419,7 +419,7 @@ partial class frmOfferProducts {
 			dllSearchProductCategory.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
 			dllSearchProductCategory.Name = "dllSearchProductCategory";
 			dllSearchProductCategory.ValueMember = null;
-			dllSearchProductCategory.InputChanged += txtColor_InputChanged;
+			dllSearchProductCategory.InputChanged += filter_InputChanged;
 			// 
 			// txtFullCode
 			// 
@@ -444,7 +444,7 @@ partial class frmOfferProducts {
 			txtFullCode.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
 			txtFullCode.Name = "txtFullCode";
 			txtFullCode.ValueMember = null;
-			txtFullCode.InputChanged += txtColor_InputChanged;
+			txtFullCode.InputChanged += filter_InputChanged;
 			// 
 			// dataGridViewImageColumn1
 			// 

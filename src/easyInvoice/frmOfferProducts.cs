@@ -105,7 +105,7 @@ public partial class frmOfferProducts : Form {
 		loadProducts();
 	}
 
-	private void txtColor_InputChanged(object? sender, EventArgs e) {
+	private void filter_InputChanged(object? sender, EventArgs e) {
 		// With automatic search off, edits wait for Search to be clicked.
 		if (advSearchClear1.AutomaticSearchOn) {
 			loadProducts();

@@ -411,7 +411,7 @@ namespace easyInvoice
             0});
             this.txtProductDescription.Name = "txtProductDescription";
             this.txtProductDescription.ValueMember = null;
-            this.txtProductDescription.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.txtColor_InputChanged);
+            this.txtProductDescription.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
             // 
             // dllSearchProductCategory
             // 
@@ -444,7 +444,7 @@ namespace easyInvoice
             0});
             this.dllSearchProductCategory.Name = "dllSearchProductCategory";
             this.dllSearchProductCategory.ValueMember = null;
-            this.dllSearchProductCategory.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.txtColor_InputChanged);
+            this.dllSearchProductCategory.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
             // 
             // txtFullCode
             // 
@@ -477,7 +477,7 @@ namespace easyInvoice
             0});
             this.txtFullCode.Name = "txtFullCode";
             this.txtFullCode.ValueMember = null;
-            this.txtFullCode.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.txtColor_InputChanged);
+            this.txtFullCode.InputChanged += new StandardCode.StandardControls.ucFilterControl.InputValueChanged(this.filter_InputChanged);
             // 
             // dataGridViewImageColumn1
             // 

@@ -125,7 +125,7 @@ namespace easyInvoice
             this.loadProducts();
         }
 
-        private void txtColor_InputChanged(object sender, EventArgs e)
+        private void filter_InputChanged(object sender, EventArgs e)
         {
             // All three filters share this handler. Without automatic search, the list waits for
             // the Search button.
