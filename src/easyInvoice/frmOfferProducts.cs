@@ -12,11 +12,11 @@ public partial class frmOfferProducts : Form {
 	/// </summary>
 	public frmOfferProducts() {
 		InitializeComponent();
-		var dalProducts = new DBProductCategory();
-		var dtProducts = dalProducts.getRecords();
-		dllSearchProductCategory.Datasource = dtProducts;
-		dllSearchProductCategory.DisplayMember = dalProducts.DisplayMember;
-		dllSearchProductCategory.ValueMember = dalProducts.ValueMember;
+		var dalCategories = new DBProductCategory();
+		var dtCategories = dalCategories.getRecords();
+		dllSearchProductCategory.Datasource = dtCategories;
+		dllSearchProductCategory.DisplayMember = dalCategories.DisplayMember;
+		dllSearchProductCategory.ValueMember = dalCategories.ValueMember;
 	}
 
 	protected void loadProducts() {

@@ -86,11 +86,11 @@ namespace easyInvoice
         private void btnColor_Click(object sender, EventArgs e)
         {
             // The new product starts with the text currently in the description filter.
-            DBProduct color = new DBProduct()
+            DBProduct product = new DBProduct()
             {
                 Description = this.txtProductDescription.FieldValue
             };
-            color.ShowPopupWindow();
+            product.ShowPopupWindow();
             this.loadProducts();
         }
 
@@ -137,8 +137,8 @@ namespace easyInvoice
 
         private void advSearchClear1_OnAdd_Click(object sender, EventArgs e)
         {
-            DBProduct diBColor = new DBProduct();
-            diBColor.ShowPopupWindow();
+            DBProduct product = new DBProduct();
+            product.ShowPopupWindow();
             // The reload runs once ShowPopupWindow returns.
             this.loadProducts();
         }
