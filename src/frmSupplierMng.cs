@@ -61,6 +61,6 @@ public partial class frmSupplierMng : Form
 
   private void ucSupplierReturns1_OnDataChanged(object sender, EventArgs e)
   {
-    this.ucSupplierReturns1.loadCharges();
+    this.ucSupplierReturns1.loadReturns();
   }
 }

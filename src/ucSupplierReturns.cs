@@ -23,10 +23,10 @@ public partial class ucSupplierReturns : UserControl
     public void initializeSupplier(object supplierId)
     {
         SupplierId = supplierId;
-        loadCharges();
+        loadReturns();
     }
 
-    public void loadCharges()
+    public void loadReturns()
     {
         if (SupplierId == null || SupplierId == DBNull.Value)
         {
