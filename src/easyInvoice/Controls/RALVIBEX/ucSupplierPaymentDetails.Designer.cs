@@ -44,7 +44,7 @@ namespace easyInvoice.Controls.RALVIBEX
             this.dReceiptDate = new StandardCode.StandardControls.AdvControl();
             this.nPaymentAmount = new StandardCode.StandardControls.AdvControl();
             this.txtNotes = new StandardCode.StandardControls.AdvControl();
-            this.newExpense = new System.Windows.Forms.Button();
+            this.btnNewPayment = new System.Windows.Forms.Button();
             this.ucPaymentExpenses1 = new easyInvoice.Controls.RALVIBEX.ucPaymentExpenses();
             this.tableLayoutPanel1.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
@@ -67,7 +67,7 @@ namespace easyInvoice.Controls.RALVIBEX
             this.tableLayoutPanel1.Controls.Add(this.nPaymentAmount, 0, 5);
             this.tableLayoutPanel1.Controls.Add(this.ucPaymentExpenses1, 0, 6);
             this.tableLayoutPanel1.Controls.Add(this.txtNotes, 1, 6);
-            this.tableLayoutPanel1.Controls.Add(this.newExpense, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.btnNewPayment, 1, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -444,17 +444,17 @@ namespace easyInvoice.Controls.RALVIBEX
             this.txtNotes.Size = new System.Drawing.Size(328, 181);
             this.txtNotes.TabIndex = 8;
             // 
-            // newExpense
+            // btnNewPayment
             // 
-            this.newExpense.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.newExpense.Location = new System.Drawing.Point(498, 10);
-            this.newExpense.Name = "newExpense";
-            this.tableLayoutPanel1.SetRowSpan(this.newExpense, 2);
-            this.newExpense.Size = new System.Drawing.Size(159, 29);
-            this.newExpense.TabIndex = 13;
-            this.newExpense.Text = "Νέα Πληρωμή  (Ctr+N)";
-            this.newExpense.UseVisualStyleBackColor = true;
-            this.newExpense.Click += new System.EventHandler(this.newExpense_Click);
+            this.btnNewPayment.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.btnNewPayment.Location = new System.Drawing.Point(498, 10);
+            this.btnNewPayment.Name = "btnNewPayment";
+            this.tableLayoutPanel1.SetRowSpan(this.btnNewPayment, 2);
+            this.btnNewPayment.Size = new System.Drawing.Size(159, 29);
+            this.btnNewPayment.TabIndex = 13;
+            this.btnNewPayment.Text = "Νέα Πληρωμή  (Ctr+N)";
+            this.btnNewPayment.UseVisualStyleBackColor = true;
+            this.btnNewPayment.Click += new System.EventHandler(this.btnNewPayment_Click);
             // 
             // ucPaymentExpenses1
             // 
@@ -494,7 +494,7 @@ namespace easyInvoice.Controls.RALVIBEX
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private System.Windows.Forms.Button newExpense;
+        private System.Windows.Forms.Button btnNewPayment;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TextBox txtSupplierSearch;
         private System.Windows.Forms.Label label5;

@@ -218,7 +218,7 @@ namespace easyInvoice.Controls.RALVIBEX
                 ucPaymentExpenses1.PaymentDate = (DateTime?)dReceiptDate.FieldValue;
         }
 
-        private void newExpense_Click(object sender, EventArgs e)
+        private void btnNewPayment_Click(object sender, EventArgs e)
         {
             setItem(new DBExpensePayment());
         }
