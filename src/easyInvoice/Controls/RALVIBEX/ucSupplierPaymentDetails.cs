@@ -158,10 +158,10 @@ namespace easyInvoice.Controls.RALVIBEX
 
         private void txtReceiptCode_InputChanged(object sender, EventArgs e)
         {
-            checkInvoiceCodeUniqueness();
+            checkReceiptNoUniqueness();
         }
 
-        private void checkInvoiceCodeUniqueness()
+        private void checkReceiptNoUniqueness()
         {
             // The check runs only when a supplier, a code and a current payment exist. Otherwise
             // the colour is left as it is.
