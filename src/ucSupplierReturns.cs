@@ -10,7 +10,7 @@ public partial class ucSupplierReturns : UserControl
     public object SupplierId;
 
     public delegate void DataChanged(object sender, EventArgs e);
-    // The card listens for it, like the customer tabs; this list changes nothing itself yet.
+    // The card listens for it, like the customer tabs; this list changes nothing itself.
 #pragma warning disable CS0067
     public event DataChanged OnDataChanged;
 #pragma warning restore CS0067
