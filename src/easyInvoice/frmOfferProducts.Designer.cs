@@ -501,7 +501,7 @@ partial class frmOfferProducts {
 			AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			Controls.Add(tableLayoutPanel1);
 			Name = "frmOfferProducts";
-			Load += frmProducts_Load;
+			Load += frmOfferProducts_Load;
 			tableLayoutPanel1.ResumeLayout(false);
 			tableLayoutPanel1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(dgvProducts)).EndInit();

@@ -118,7 +118,7 @@ public partial class frmOfferProducts : Form {
 		loadProducts();
 	}
 
-	private void frmProducts_Load(object? sender, EventArgs e) {
+	private void frmOfferProducts_Load(object? sender, EventArgs e) {
 		loadProducts();
 	}
 }

@@ -337,7 +337,7 @@ namespace easyInvoicing
             this.Controls.Add(this.tableLayoutPanel4);
             this.Name = "frmProductDetails";
             this.Text = "Προϊόν (Γενική Ρύθμιση)";
-            this.Load += new System.EventHandler(this.frmProductDetails_Load);
+            this.Load += new System.EventHandler(this.frmOfferProductDetails_Load);
             this.tableLayoutPanel4.ResumeLayout(false);
             this.tableLayoutPanel4.PerformLayout();
             this.ResumeLayout(false);

@@ -125,7 +125,7 @@ namespace easyInvoicing
             resetVAT();
         }
 
-        private void frmProductDetails_Load(object sender, EventArgs e)
+        private void frmOfferProductDetails_Load(object sender, EventArgs e)
         {
 
             // Enter in the dialog triggers the save button.
