@@ -13,13 +13,13 @@ namespace easyInvoicing
     {
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
-        private DBProductCategory ProductCategory = new DBProductCategory();
+        private DBProductCategory _productCategory = new DBProductCategory();
 
-        public frmProductCategory(DBProductCategory _ProductCategory)
+        public frmProductCategory(DBProductCategory productCategory)
         {
             InitializeComponent();
-            ProductCategory = _ProductCategory;
-            txtCategoryName.FieldValue = ProductCategory.CategoryName;
+            _productCategory = productCategory;
+            txtCategoryName.FieldValue = _productCategory.CategoryName;
         }
 
 
@@ -29,8 +29,8 @@ namespace easyInvoicing
         }
         private void advSaveCancel1_OnSave_Click(object sender, EventArgs e)
         {
-            ProductCategory.CategoryName = txtCategoryName.FieldValue;
-            ProductCategory.saveRecord();
+            _productCategory.CategoryName = txtCategoryName.FieldValue;
+            _productCategory.saveRecord();
             Close();
         }
         // Clean up any resources being used.
