@@ -12,11 +12,11 @@ public partial class frmOfferProducts : Form {
 	/// </summary>
 	public frmOfferProducts() {
 		InitializeComponent();
-		var dalProducts = new DBProductCategory();
-		var dtProducts = dalProducts.getRecords();
-		dllSearchProductCategory.Datasource = dtProducts;
-		dllSearchProductCategory.DisplayMember = dalProducts.DisplayMember;
-		dllSearchProductCategory.ValueMember = dalProducts.ValueMember;
+		var dalCategories = new DBProductCategory();
+		var dtCategories = dalCategories.getRecords();
+		dllSearchProductCategory.Datasource = dtCategories;
+		dllSearchProductCategory.DisplayMember = dalCategories.DisplayMember;
+		dllSearchProductCategory.ValueMember = dalCategories.ValueMember;
 	}
 
 	protected void loadProducts() {
@@ -105,7 +105,7 @@ public partial class frmOfferProducts : Form {
 		loadProducts();
 	}
 
-	private void txtColor_InputChanged(object? sender, EventArgs e) {
+	private void filter_InputChanged(object? sender, EventArgs e) {
 		// With automatic search off, edits wait for Search to be clicked.
 		if (advSearchClear1.AutomaticSearchOn) {
 			loadProducts();
@@ -118,7 +118,7 @@ public partial class frmOfferProducts : Form {
 		loadProducts();
 	}
 
-	private void frmProducts_Load(object? sender, EventArgs e) {
+	private void frmOfferProducts_Load(object? sender, EventArgs e) {
 		loadProducts();
 	}
 }

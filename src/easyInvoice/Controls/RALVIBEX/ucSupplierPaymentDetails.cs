@@ -158,10 +158,10 @@ namespace easyInvoice.Controls.RALVIBEX
 
         private void txtReceiptCode_InputChanged(object sender, EventArgs e)
         {
-            checkInvoiceCodeUniqueness();
+            checkReceiptNoUniqueness();
         }
 
-        private void checkInvoiceCodeUniqueness()
+        private void checkReceiptNoUniqueness()
         {
             // The check runs only when a supplier, a code and a current payment exist. Otherwise
             // the colour is left as it is.
@@ -218,7 +218,7 @@ namespace easyInvoice.Controls.RALVIBEX
                 ucPaymentExpenses1.PaymentDate = (DateTime?)dReceiptDate.FieldValue;
         }
 
-        private void newExpense_Click(object sender, EventArgs e)
+        private void btnNewPayment_Click(object sender, EventArgs e)
         {
             setItem(new DBExpensePayment());
         }
