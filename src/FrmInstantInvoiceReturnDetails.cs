@@ -45,8 +45,8 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         dtUIInvoiceItems.Columns.Add("ItemId", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("InvoiceItemId", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("InvoiceId", typeof(decimal));
-        dtUIInvoiceItems.Columns.Add("FullCode", "".GetType());
-        dtUIInvoiceItems.Columns.Add("Description", "".GetType());
+        dtUIInvoiceItems.Columns.Add("FullCode", typeof(string));
+        dtUIInvoiceItems.Columns.Add("Description", typeof(string));
 
         dtUIInvoiceItems.Columns.Add("ItemNetPrice", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("Quantity", typeof(decimal));
@@ -55,7 +55,7 @@ public partial class FrmInstantInvoiceReturnDetails : Form
         dtUIInvoiceItems.Columns.Add("ItemFinalPrice", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("VATCategoryId", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("VATCategoryValue", typeof(decimal));
-        dtUIInvoiceItems.Columns.Add("VATCategoryDescription", "".GetType());
+        dtUIInvoiceItems.Columns.Add("VATCategoryDescription", typeof(string));
         dtUIInvoiceItems.Columns.Add("TotalFinalPrice", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("TotalVAT", typeof(decimal));
         dtUIInvoiceItems.Columns.Add("ItemVATAmount", typeof(decimal));

@@ -97,8 +97,8 @@ namespace easyInvoice
             dtUIInvoiceItems.Columns.Add("ItemId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("InvoiceItemId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("InvoiceId", typeof(decimal));
-            dtUIInvoiceItems.Columns.Add("FullCode", "".GetType());
-            dtUIInvoiceItems.Columns.Add("Description", "".GetType());
+            dtUIInvoiceItems.Columns.Add("FullCode", typeof(string));
+            dtUIInvoiceItems.Columns.Add("Description", typeof(string));
             dtUIInvoiceItems.Columns.Add("ItemNetPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("Quantity", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("ItemDiscount", typeof(decimal));
@@ -106,7 +106,7 @@ namespace easyInvoice
             dtUIInvoiceItems.Columns.Add("ItemFinalPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryValue", typeof(decimal));
-            dtUIInvoiceItems.Columns.Add("VATCategoryDescription", "".GetType());
+            dtUIInvoiceItems.Columns.Add("VATCategoryDescription", typeof(string));
             dtUIInvoiceItems.Columns.Add("TotalFinalPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("TotalVAT", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("ItemVATAmount", typeof(decimal));
@@ -266,8 +266,8 @@ namespace easyInvoice
             DataTable dtInvoiceItems = invoiceItem.getRecords();
             DataTable dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
 
-            DBCustomer o = new DBCustomer();
-            DataTable dtAging = o.getCustomerAgingReport(Invoice.CustomerId, Invoice.InvoiceDate);
+            DBCustomer customer = new DBCustomer();
+            DataTable dtAging = customer.getCustomerAgingReport(Invoice.CustomerId, Invoice.InvoiceDate);
 
             // Clearing first keeps repeated calls from adding the same sources twice.
             report.DataSources.Clear();

@@ -35,13 +35,13 @@ namespace easyInvoice.Popups
             dtModifiedItems = new DataTable();
             // These column names must match the names of the dgvInitialInvoiceItems columns,
             // because rows are copied across by column name.
-            dtModifiedItems.Columns.Add("InvoiceItemId", (1).GetType());
-            dtModifiedItems.Columns.Add("InvoiceId", (1).GetType());
-            dtModifiedItems.Columns.Add("Description", "".GetType());
-            dtModifiedItems.Columns.Add("VATCategoryId", (1).GetType());
+            dtModifiedItems.Columns.Add("InvoiceItemId", typeof(int));
+            dtModifiedItems.Columns.Add("InvoiceId", typeof(int));
+            dtModifiedItems.Columns.Add("Description", typeof(string));
+            dtModifiedItems.Columns.Add("VATCategoryId", typeof(int));
             dtModifiedItems.Columns.Add("VATCategoryValue", typeof(float));
-            dtModifiedItems.Columns.Add("VATCategoryDescription", "".GetType());
-            dtModifiedItems.Columns.Add("ProductId", (1).GetType());
+            dtModifiedItems.Columns.Add("VATCategoryDescription", typeof(string));
+            dtModifiedItems.Columns.Add("ProductId", typeof(int));
             dtModifiedItems.Columns.Add("ItemNetPrice", typeof(float));
             dtModifiedItems.Columns.Add("ItemFinalPrice", typeof(float));
             dtModifiedItems.Columns.Add("TotalNetPrice", typeof(float));
@@ -52,10 +52,10 @@ namespace easyInvoice.Popups
             dtModifiedItems.Columns.Add("ItemDiscountPercent", typeof(float));
             dtModifiedItems.Columns.Add("ItemDiscount", typeof(float));
             dtModifiedItems.Columns.Add("ItemPriceWithDiscount", typeof(float));
-            dtModifiedItems.Columns.Add("FullCode", "".GetType());
+            dtModifiedItems.Columns.Add("FullCode", typeof(string));
             dtModifiedItems.Columns.Add("ItemNetPriceWithDiscount", typeof(float));
             dtModifiedItems.Columns.Add("ItemVATWithDiscount", typeof(float));
-            dtModifiedItems.Columns.Add("SupplierCode", "".GetType());
+            dtModifiedItems.Columns.Add("SupplierCode", typeof(string));
             
 
         }
@@ -159,8 +159,8 @@ namespace easyInvoice.Popups
             dtUIInvoiceItems.Columns.Add("ItemId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("InvoiceItemId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("InvoiceId", typeof(decimal));
-            dtUIInvoiceItems.Columns.Add("FullCode", "".GetType());
-            dtUIInvoiceItems.Columns.Add("Description", "".GetType());
+            dtUIInvoiceItems.Columns.Add("FullCode", typeof(string));
+            dtUIInvoiceItems.Columns.Add("Description", typeof(string));
             dtUIInvoiceItems.Columns.Add("ItemNetPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("Quantity", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("ItemDiscount", typeof(decimal));
@@ -168,7 +168,7 @@ namespace easyInvoice.Popups
             dtUIInvoiceItems.Columns.Add("ItemFinalPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryId", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("VATCategoryValue", typeof(decimal));
-            dtUIInvoiceItems.Columns.Add("VATCategoryDescription", "".GetType());
+            dtUIInvoiceItems.Columns.Add("VATCategoryDescription", typeof(string));
             dtUIInvoiceItems.Columns.Add("TotalFinalPrice", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("TotalVAT", typeof(decimal));
             dtUIInvoiceItems.Columns.Add("ItemVATAmount", typeof(decimal));
