@@ -135,12 +135,6 @@ public class DBInvoiceReturn : DBEntity
         return get("dbo.getInvoiceReturnVATAnalysis", idParameter());
     }
 
-    /// <summary>The customer's balance now, in column PendingCharge.</summary>
-    public DataTable getCustomerPendingCharge()
-    {
-        return get("dbo.getCustomerPendingCharge", new SqlParameter("CustomerId", GeneralCode.IsNull(CustomerId)));
-    }
-
     public int getNextRuntimeKey()
     {
         return ++lastRuntimeKey;

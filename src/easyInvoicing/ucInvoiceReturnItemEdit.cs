@@ -330,7 +330,6 @@ namespace easyInvoicing
         private void calcDiscountPercentage()
         {
             decimal discper = 0;
-            discper = 0;
             decimal itemprice = (decimal)nFinalItemPrice.FieldValue;
 
             // A zero gross price would divide by zero, so the percentage is reset to 0 instead.
