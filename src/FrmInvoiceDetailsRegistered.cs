@@ -3,6 +3,7 @@ using easyInvoice.Popups;
 using Microsoft.Reporting.WinForms;
 using PrintingEngine;
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 /// <summary>
@@ -78,9 +79,8 @@ public class FrmInvoiceDetailsRegistered : Form
         txtStatus.FieldValue = DBInvoice.getStatusDescription(InvoiceStatus.Registered);
         txtCustomerId.FieldValue = _invoiceReturn.CustomerId;
 
-        var cancelled = false;
-        btnCancelInvoice.Enabled = !cancelled;
-        txtCancellationReason.Visible = dCancellationDate.Visible = cancelled;
+        btnCancelInvoice.Enabled = true;
+        txtCancellationReason.Visible = dCancellationDate.Visible = false;
     }
 
     /// <summary>
@@ -110,23 +110,7 @@ public class FrmInvoiceDetailsRegistered : Form
             objItem.InvoiceId = _invoice.InvoiceId;
             var dsInvoiceItems = objItem.getRecords();
 
-            var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
-
-
-
-            // Clearing first makes repeated calls replace the sources instead of adding a second
-            // set under the same names.
-            reportViewer1.LocalReport.DataSources.Clear();
-            // Each name must match a dataset name in the report definition, or that dataset gets
-            // no data.
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsInvoice", dtInvoice));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsInvoiceItems", dsInvoiceItems));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsCompanyInfo", dtCompanyInfo));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsVATAnalysis", dtVATAnalysis));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsAging", dtCustomerBalance));
-
-            reportViewer1.RefreshReport();
-            reportViewer1.Refresh();
+            showPreview(dtInvoice, dsInvoiceItems, dtVATAnalysis, dtCustomerBalance);
             showCancellation(dtInvoice.Rows[0]);
         }
         else
@@ -141,18 +125,28 @@ public class FrmInvoiceDetailsRegistered : Form
             objItem.InvoiceReturnId = _invoiceReturn.InvoiceReturnId;
             var dsInvoiceItems = objItem.getRecords();
 
-            var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
-
-            reportViewer1.LocalReport.DataSources.Clear();
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsInvoice", dtInvoice));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsInvoiceItems", dsInvoiceItems));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsCompanyInfo", dtCompanyInfo));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsVATAnalysis", dtVATAnalysis));
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsAging", dtCustomerBalance));
-
-            reportViewer1.RefreshReport();
-            reportViewer1.Refresh();
+            showPreview(dtInvoice, dsInvoiceItems, dtVATAnalysis, dtCustomerBalance);
         }
+    }
+
+    /// <summary>Gives the preview the document's data sources, with the company info, and redraws it.</summary>
+    private void showPreview(DataTable dtInvoice, DataTable dsInvoiceItems, DataTable dtVATAnalysis, DataTable dtCustomerBalance)
+    {
+        var dtCompanyInfo = DBCompanyInfo.dtCompanyInfo;
+
+        // Clearing first makes repeated calls replace the sources instead of adding a second
+        // set under the same names.
+        reportViewer1.LocalReport.DataSources.Clear();
+        // Each name must match a dataset name in the report definition, or that dataset gets
+        // no data.
+        reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsInvoice", dtInvoice));
+        reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsInvoiceItems", dsInvoiceItems));
+        reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsCompanyInfo", dtCompanyInfo));
+        reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DsVATAnalysis", dtVATAnalysis));
+        reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("dsAging", dtCustomerBalance));
+
+        reportViewer1.RefreshReport();
+        reportViewer1.Refresh();
     }
 
     /// <summary>
