@@ -167,7 +167,6 @@ namespace easyInvoice
                             {
                                 OnDataChanged(this, e);
                             }
-                            return;
                         }
                         return;
                     }

@@ -395,7 +395,6 @@ namespace easyInvoicing {
             }
 
             decimal oneHundred = 100;
-            decimal hundredPercent = 100.0m;
 
             decimal VATCategory;
             decimal ItemNetPrice;
@@ -427,20 +426,20 @@ namespace easyInvoicing {
                 VATItemAmount           = VATCategory * ItemNetPrice;
                 FinalItemPrice          = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage        = this.nDiscountPercentage.Value;
-                DiscountAmount          = (DiscntPercentage / hundredPercent) * FinalItemPrice;
-                PriceWithDiscount       = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
+                DiscountAmount          = (DiscntPercentage / oneHundred) * FinalItemPrice;
+                PriceWithDiscount       = (oneHundred - DiscntPercentage) / oneHundred * FinalItemPrice;
                 TotalFinalPrice         = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
                 // Only the total VAT is rounded here; the other totals keep full decimal
                 // precision. 10.00 × 2 × 0.90 × 0.24 gives 4.32.
-                nTotalVATAmount.FieldValue  = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);                
+                nTotalVATAmount.FieldValue  = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * VATCategory);                
                 nVATItem.FieldValue         = VATItemAmount;
-                TotalNetPrice               = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
+                TotalNetPrice               = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * ItemNetPrice;
                 nTotalNetPrice.FieldValue   = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount        = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
+                NetPriceWithDiscount        = ItemNetPrice * ((oneHundred - DiscntPercentage) / oneHundred);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -457,18 +456,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / oneHundred) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / oneHundred * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / oneHundred);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -489,18 +488,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / oneHundred) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / oneHundred * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / oneHundred);
                
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nItemNetPrice.FieldValue = ItemNetPrice;
                 nDiscount.Value = DiscountAmount;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
+                this.nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * VATCategory);
                 this.nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * ItemNetPrice;
                 this.nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
@@ -519,18 +518,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / oneHundred) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / oneHundred * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / oneHundred);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
@@ -547,18 +546,18 @@ namespace easyInvoicing {
                 VATItemAmount = VATCategory * ItemNetPrice;
                 FinalItemPrice = ItemNetPrice * (1 + VATCategory);
                 DiscntPercentage = this.nDiscountPercentage.Value;
-                DiscountAmount = (DiscntPercentage / hundredPercent) * FinalItemPrice;
-                PriceWithDiscount = (oneHundred - DiscntPercentage) / hundredPercent * FinalItemPrice;
+                DiscountAmount = (DiscntPercentage / oneHundred) * FinalItemPrice;
+                PriceWithDiscount = (oneHundred - DiscntPercentage) / oneHundred * FinalItemPrice;
                 TotalFinalPrice = (decimal)nQuantity.FieldValue * PriceWithDiscount;
                 nFinalItemPrice.FieldValue = FinalItemPrice;
                 nTotalFinalPrice.FieldValue = TotalFinalPrice;
-                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((hundredPercent - DiscntPercentage) / hundredPercent) * VATCategory);
+                nTotalVATAmount.FieldValue = round(ItemNetPrice * (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * VATCategory);
                 nVATItem.FieldValue = VATItemAmount;
-                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / hundredPercent) * ItemNetPrice;
+                TotalNetPrice = (decimal)nQuantity.FieldValue * ((oneHundred - DiscntPercentage) / oneHundred) * ItemNetPrice;
                 nTotalNetPrice.FieldValue = TotalNetPrice;
 
                 // RECALCULATE - THE VAT AND THE NET PRICE
-                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / hundredPercent);
+                NetPriceWithDiscount = ItemNetPrice * ((oneHundred - DiscntPercentage) / oneHundred);
                 nNetPriceWithDiscount.FieldValue = NetPriceWithDiscount;
                 nPriceWithDiscount.FieldValue = PriceWithDiscount;
                 nDiscount.Value = DiscountAmount;
